@@ -103,7 +103,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
           string basePackagePath;
           // The base path comes from the resolved package, or from the owning package when the
           // dependency is on root, or otherwise from the stored original path.
-          if (referenceBase.PackageRef.AccessKind == ORTargetAccessErrorKind.NoErrors)
+          if (referenceBase.PackageRef.AccessKind == ORTargetAccessErrorKind.NoError)
           {
             basePackagePath = referenceBase.PackageRef.Value.AUTOSARPathName;
           }
@@ -189,12 +189,15 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
       // unchanged.
       switch (objectReference.AccessKind)
       {
-        case ORTargetAccessErrorKind.NoErrors:
+        case ORTargetAccessErrorKind.NoError:
           {
             return GetExportInformationForORef(objectReference);
           }
+        case ORTargetAccessErrorKind.Unresolved:
+        case ORTargetAccessErrorKind.Ambiguous:
+        case ORTargetAccessErrorKind.AmbiguousDestination:
+        case ORTargetAccessErrorKind.NeverResolve:
         case ORTargetAccessErrorKind.TargetNotAccessible:
-        case ORTargetAccessErrorKind.TargetNotFound:
         case ORTargetAccessErrorKind.RootNotFound:
         case ORTargetAccessErrorKind.DependencyOnRoot:
         case ORTargetAccessErrorKind.ReferenceBaseNotFound:
@@ -274,7 +277,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         return null;
       }
 
-      if (referenceBase.PackageRef.AccessKind == ORTargetAccessErrorKind.NoErrors)
+      if (referenceBase.PackageRef.AccessKind == ORTargetAccessErrorKind.NoError)
       {
         return JoinAbsolute(GetAbsoluteAUTOSARPath(referenceBase.PackageRef.Value), relativeArReference);
       }

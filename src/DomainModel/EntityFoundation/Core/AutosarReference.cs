@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Attributes;
 using torneTec.ZalmeRa.DomainModel.Exceptions;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages;
 
@@ -87,7 +86,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// <param name="indexAttr">The AUTOSAR index attribute.</param>
         /// <param name="blueprintValue">The blueprint value.</param>
         /// <param name="access">The access.</param>
-        public AutosarReference(BaseElement ownerElement, BaseElement targetElement, Guid id, string dest = null, uint? indexAttr = null, string blueprintValue = null, ORTargetAccessErrorKind access = ORTargetAccessErrorKind.None)
+        public AutosarReference(BaseElement ownerElement, BaseElement targetElement, Guid id, string dest = null, uint? indexAttr = null, string blueprintValue = null, ORTargetAccessErrorKind access = ORTargetAccessErrorKind.NoError)
             : base(ownerElement, targetElement, id, access)
         {
             typeDestination = dest;
@@ -137,7 +136,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             if (id == Guid.Empty)
                 id = Guid.NewGuid();
 
-            AutosarReference reference = new AutosarReference(ownerElement, target, id, dest, index, blueprintValue, ORTargetAccessErrorKind.None);
+            AutosarReference reference = new AutosarReference(ownerElement, target, id, dest, index, blueprintValue, ORTargetAccessErrorKind.NoError);
             // Registered so the target can find and notify this reference, for example through
             // TargetNotifyDeleted when the target is removed.
             BaseElement.AddToTargetDictionary(reference);
@@ -307,7 +306,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                             AutosarReference newRef = null;
                             switch (access)
                             {
-                                case ORTargetAccessErrorKind.None:
+                                case ORTargetAccessErrorKind.NoError:
                                     newRef = oRef.CreateAndReplaceResolvedReference(resolvedTarget);
                                     break;
                                 case ORTargetAccessErrorKind.Unresolved:
@@ -315,7 +314,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                                 case ORTargetAccessErrorKind.Ambiguous:
                                 case ORTargetAccessErrorKind.NeverResolve:
                                 default:
-                                    // Every outcome other than None keeps the path and records
+                                    // Every outcome other than NoError keeps the path and records
                                     // only the new access state.
                                     newRef = oRef.CreateAndReplaceReference(null, null, null, null, access, null, null, null, null, true);
                                     break;
@@ -356,7 +355,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                         access = ORTargetAccessErrorKind.AmbiguousDestination;
                     else
                     {
-                        access = ORTargetAccessErrorKind.None;
+                        access = ORTargetAccessErrorKind.NoError;
                         return (BaseElement)matchingFiltered.Single();
                     }
                 }
@@ -371,7 +370,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                         access = ORTargetAccessErrorKind.Unresolved;
                     else
                     {
-                        access = ORTargetAccessErrorKind.None;
+                        access = ORTargetAccessErrorKind.NoError;
                         return (BaseElement)nonMatchingFiltered.Single();
                     }
                 }
@@ -405,7 +404,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                     // short name. Every Ambiguous reference is also retried, because a new element
                     // can change how many targets match.
                     var affectedORefs = new HashSet<AutosarReference>(project.QueryElements<AutosarReference>().
-                        Where(oRef => oRef.AccessKind != ORTargetAccessErrorKind.None &&
+                        Where(oRef => oRef.AccessKind != ORTargetAccessErrorKind.NoError &&
                         oRef.AccessKind != ORTargetAccessErrorKind.NeverResolve && (oRef.OriginalArReference.Contains(arPackage.ShortName.Value) || oRef.AccessKind == ORTargetAccessErrorKind.Ambiguous)));
                     ResolveORefsByPathMatching(project, affectedORefs);
                     var refBases = new HashSet<AutosarReference>();
@@ -413,29 +412,29 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                     // relative paths resolvable. Collects references that name that base, or have
                     // no base and a path without a leading '/'. The direct pass above has already
                     // resolved the package references, so the final pass works only on refBases.
-                    foreach (var refBase in affectedORefs.Where(item => item.AccessKind == ORTargetAccessErrorKind.None && !(item.AccessKind == ORTargetAccessErrorKind.NeverResolve)).Select(item => item.Owner).OfType<AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferenceBase>())
+                    foreach (var refBase in affectedORefs.Where(item => item.AccessKind == ORTargetAccessErrorKind.NoError && !(item.AccessKind == ORTargetAccessErrorKind.NeverResolve)).Select(item => item.Owner).OfType<AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferenceBase>())
                     {
                         refBases.UnionWith(project.QueryElements<AutosarReference>().
-                            Where(oRef => oRef.AccessKind != ORTargetAccessErrorKind.None && !(oRef.AccessKind == ORTargetAccessErrorKind.NeverResolve) && ((!string.IsNullOrEmpty(oRef.BasePackageName) && oRef.BasePackageName.Equals(refBase.ShortLabel.Value)) || (string.IsNullOrEmpty(oRef.BasePackageName) && !oRef.OriginalArReference.StartsWith("/")))));
+                            Where(oRef => oRef.AccessKind != ORTargetAccessErrorKind.NoError && !(oRef.AccessKind == ORTargetAccessErrorKind.NeverResolve) && ((!string.IsNullOrEmpty(oRef.BasePackageName) && oRef.BasePackageName.Equals(refBase.ShortLabel.Value)) || (string.IsNullOrEmpty(oRef.BasePackageName) && !oRef.OriginalArReference.StartsWith("/")))));
                     }
                     filteredORefs = refBases;
                 }
                 else if (identifiableRef != null)
                 {
                     filteredORefs = new HashSet<AutosarReference>(project.QueryElements<AutosarReference>().
-                        Where(oRef => oRef.AccessKind != ORTargetAccessErrorKind.None&& oRef.AccessKind != ORTargetAccessErrorKind.NeverResolve && (oRef.OriginalArReference.Contains(identifiableRef.ShortName.Value) || oRef.AccessKind == ORTargetAccessErrorKind.Ambiguous)));
+                        Where(oRef => oRef.AccessKind != ORTargetAccessErrorKind.NoError&& oRef.AccessKind != ORTargetAccessErrorKind.NeverResolve && (oRef.OriginalArReference.Contains(identifiableRef.ShortName.Value) || oRef.AccessKind == ORTargetAccessErrorKind.Ambiguous)));
                 }
                 else if (changedItem != null)
                 {
                     // For a plain referrable, only paths that end with its short name are
                     // considered.
                     filteredORefs = new HashSet<AutosarReference>(project.QueryElements<AutosarReference>().
-                        Where(oRef => oRef.AccessKind != ORTargetAccessErrorKind.None && oRef.AccessKind != ORTargetAccessErrorKind.NeverResolve && (oRef.OriginalArReference.EndsWith(changedItem.ShortName.Value) || oRef.AccessKind == ORTargetAccessErrorKind.Ambiguous)));
+                        Where(oRef => oRef.AccessKind != ORTargetAccessErrorKind.NoError && oRef.AccessKind != ORTargetAccessErrorKind.NeverResolve && (oRef.OriginalArReference.EndsWith(changedItem.ShortName.Value) || oRef.AccessKind == ORTargetAccessErrorKind.Ambiguous)));
                 }
                 else if (referenceBase != null)
                 {
                     filteredORefs = new HashSet<AutosarReference>(project.QueryElements<AutosarReference>().Where(oRef =>
-                        oRef.AccessKind != ORTargetAccessErrorKind.None &&
+                        oRef.AccessKind != ORTargetAccessErrorKind.NoError &&
                         oRef.AccessKind != ORTargetAccessErrorKind.NeverResolve &&
                         ((!string.IsNullOrEmpty(oRef.BasePackageName) && oRef.BasePackageName.Equals(referenceBase.ShortLabel.Value))
                         || (string.IsNullOrEmpty(oRef.BasePackageName) && !oRef.OriginalArReference.StartsWith("/")))));
@@ -444,7 +443,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 {
                     // A null element means a full pass: every reference that is not resolved and
                     // not NeverResolve.
-                    filteredORefs = new HashSet<AutosarReference>(project.QueryElements<AutosarReference>().Where(oRef => oRef.AccessKind != ORTargetAccessErrorKind.None && !(oRef.AccessKind == ORTargetAccessErrorKind.NeverResolve)));
+                    filteredORefs = new HashSet<AutosarReference>(project.QueryElements<AutosarReference>().Where(oRef => oRef.AccessKind != ORTargetAccessErrorKind.NoError && !(oRef.AccessKind == ORTargetAccessErrorKind.NeverResolve)));
                 }
 
                 // Reached when the changed element matches none of the handled kinds; nothing is
@@ -507,8 +506,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             // During a keep-alive scope the reference is turned back into a path-based Unresolved
             // reference built from the deleted target's absolute path, so a later resolve can
             // retarget it.
+            // A reference made from an element has no stored DEST, so it takes the target's, else
+            // it could never resolve again.
             if (IsKeepAliveForRetarget)
-                this.CreateAndReplaceReference(null, null, AUTOSARPathHelper.GetAbsoluteAUTOSARPath(Target), null,
+                this.CreateAndReplaceReference(null, null, AUTOSARPathHelper.GetAbsoluteAUTOSARPath(Target), this.TypeDestination ?? AUTOSARMapper.Dest(BaseTarget.GetType()),
                     ORTargetAccessErrorKind.Unresolved, null, null, null, null, true);
 
             // The owner learns about the deletion through the descriptor of this reference. This
@@ -754,6 +755,32 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             }
 
             NotifyReferenceDeleted();
+        }
+
+        /// <summary>
+        /// Gets the state of this reference: the target if resolved, the message that tells why it is
+        /// not, and the path to write.
+        /// </summary>
+        public override ObjectReferenceState ReferenceState =>
+            new ObjectReferenceState(StatusMessage(), AccessKind == ORTargetAccessErrorKind.NoError ? BaseTarget : null, AccessKind,
+                () => this.GetExportInformation(), OrId, () => AUTOSARPathHelper.GetAbsoluteAUTOSARPath(this));
+
+        /// <summary>
+        /// Selects the message that tells the access state; null for a resolved or never resolved reference.
+        /// </summary>
+        private protected Func<RawMessage> StatusMessage()
+        {
+            switch (AccessKind)
+            {
+                case ORTargetAccessErrorKind.Unresolved:
+                    return string.IsNullOrEmpty(BasePackageName) ? GetNotFoundMessage : GetNotFoundWithBaseMessage;
+                case ORTargetAccessErrorKind.Ambiguous:
+                    return GetAmbiguousMessage;
+                case ORTargetAccessErrorKind.AmbiguousDestination:
+                    return GetWrongDestinationTypeMessage;
+                default:
+                    return null;
+            }
         }
 
         private RawMessage GetNotFoundMessage()

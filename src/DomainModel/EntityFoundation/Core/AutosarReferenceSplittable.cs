@@ -1,7 +1,6 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Views;
 using torneTec.ZalmeRa.Core;
 using System;
 using System.Collections;
@@ -92,10 +91,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             else
             {
                 // The target exists but lies outside the copied set: the copy starts as
-                // ErrorResolving from the exported path and is registered with the protocol, so it
+                // Unresolved from the exported path and is registered with the protocol, so it
                 // can be resolved once the target is known.
                 ARPathExportInformation info = AUTOSARPathHelper.GetExportInformation(this);
-                ar = new AutosarReferenceSplittable((BaseElement)newOwner, info.Path, info.Dest, ORTargetAccessErrorKind.ErrorResolving,
+                ar = new AutosarReferenceSplittable((BaseElement)newOwner, info.Path, info.Dest, ORTargetAccessErrorKind.Unresolved,
                     info.Base, Guid.NewGuid(), null, info.Index, info.BlueprintValue);
                 if (copyProtocol != null)
                 {
@@ -142,7 +141,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             AutosarReferenceSplittable reference;
 
             // An empty dest skips the type check; a dest that does not fit the target gives an
-            // unresolved WrongTargetType reference that keeps the target's path instead of
+            // unresolved AmbiguousDestination reference that keeps the target's path instead of
             // throwing.
             if (String.IsNullOrEmpty(dest) || AUTOSARMapper.AllActualDest(targetElement).Contains(dest))
             {
@@ -153,15 +152,15 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 }
                 reference = new AutosarReferenceSplittable(ownerElement, baseTargetElement, id, autosarProjectFiles, dest, index, blueprintValue, ORTargetAccessErrorKind.NoError);
                 // Only resolved references are registered in the target dictionary and reported to
-                // the target; the WrongTargetType branch returns before this.
-                AddToTargetDictionary(reference);
+                // the target; the AmbiguousDestination branch returns before this.
+                BaseElement.AddToTargetDictionary(reference);
                 (targetElement as IObjectReferedObserver)?.NotifyReferenceCreated(ownerElement);
             }
             else
             {
                 // The given id is passed on unchanged here, so an empty Guid stays empty on this
                 // path.
-                return new AutosarReferenceSplittable(ownerElement, ((IReferrable)targetElement).AUTOSARPathName, dest, ORTargetAccessErrorKind.WrongTargetType, null, id, autosarProjectFiles, index, blueprintValue);
+                return new AutosarReferenceSplittable(ownerElement, ((IReferrable)targetElement).AUTOSARPathName, dest, ORTargetAccessErrorKind.AmbiguousDestination, null, id, autosarProjectFiles, index, blueprintValue);
             }
             return reference;
         }
@@ -193,12 +192,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             if ((String.IsNullOrEmpty(dest)) && (!neverResolve))
                 throw new ArgumentNullException("dest");
             if (!String.IsNullOrEmpty(baseName))
-                EvaluateResultForException(ElementCheckResultHelper.IsStringAutosarIdentifier(baseName));
+                BaseElement.EvaluateResultForException(ElementCheckResultHelper.IsStringAutosarIdentifier(baseName));
             // The path is limited in length and must match slash-separated identifiers: each
             // segment starts with a letter and has at most 128 characters, for example
             // "/Pkg/Comp_1".
-            EvaluateResultForException(ElementCheckResultHelper.IsStringShorterThanSpecificLimit(autosarPath, 4000));
-            EvaluateResultForException(ElementCheckResultHelper.StringConfirmsPattern(autosarPath, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"));
+            BaseElement.EvaluateResultForException(ElementCheckResultHelper.IsStringShorterThanSpecificLimit(autosarPath, 4000));
+            BaseElement.EvaluateResultForException(ElementCheckResultHelper.StringConfirmsPattern(autosarPath, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"));
 
             if (id == Guid.Empty)
             {
@@ -246,19 +245,19 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         }
 
         internal override AutosarReference CreateAndReplaceReference(IInternalReferenceDescriptor descriptor = null, BaseElement newOwner = null, string newPath = null, string newDest = null,
-                                ORTargetAccessErrorKind newAccess = ORTargetAccessErrorKind.E_Default, string newBase = null, uint? newIndex = null, string newBlueprintValue = null,
+                                ORTargetAccessErrorKind newAccess = ORTargetAccessErrorKind.Unknown, string newBase = null, uint? newIndex = null, string newBlueprintValue = null,
                                 IEnumerable<IAutosarProjectFile> newAutosarProjectFiles = null, bool fireEvent = true)
         {
             AutosarReferenceSplittable replacement;
-            // An explicit ErrorResolving request forces a path-based replacement even while the
+            // An explicit Unresolved request forces a path-based replacement even while the
             // target still exists; this is how a retarget keeps a reference alive.
-            if (this.Target == null || this.Target.IsDeleted || newAccess == ORTargetAccessErrorKind.ErrorResolving)
+            if (this.Target == null || this.Target.IsDeleted || newAccess == ORTargetAccessErrorKind.Unresolved)
                 replacement = new AutosarReferenceSplittable(newOwner == null ? this.BaseOwner : newOwner, newPath == null ? this.OriginalArReference : newPath,
                     newDest == null ? this.TypeDestination : newDest,
-                    newAccess == ORTargetAccessErrorKind.E_Default ? this.AccessKind : newAccess, newBase == null ? this.BasePackageName : newBase,
+                    newAccess == ORTargetAccessErrorKind.Unknown ? this.AccessKind : newAccess, newBase == null ? this.BasePackageName : newBase,
                     this.OrId, newAutosarProjectFiles ?? this.AutosarProjectFileRefs, newIndex == null ? this.Index : newIndex, newBlueprintValue ?? this.BlueprintValue);
             else
-                replacement = new AutosarReferenceSplittable(newOwner == null ? this.BaseOwner : newOwner, this.BaseTarget, this.OrId, newAutosarProjectFiles ?? this.AutosarProjectFileRefs, newDest == null ? this.TypeDestination : newDest,
+                replacement = new AutosarReferenceSplittable(newOwner == null ? this.BaseOwner : newOwner, (BaseElement)this.BaseTarget, this.OrId, newAutosarProjectFiles ?? this.AutosarProjectFileRefs, newDest == null ? this.TypeDestination : newDest,
                         newIndex == null ? this.Index : newIndex, newBlueprintValue ?? this.BlueprintValue);
 
             (descriptor == null ? BaseOwner.ClassInfo.GetDescriptorForReference<AutosarReferenceSplittable>(this, BaseOwner) : (IInternalReferenceDescriptor<AutosarReferenceSplittable>)descriptor).ReplaceReference(this, replacement, fireEvent);
@@ -292,7 +291,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             {
                 // With keep-alive enabled, a path-based replacement is put in the owner's slot
                 // before this reference is deleted, so the path to the deleted target survives.
-                CreateAndReplaceReference(null, null, AUTOSARPathHelper.GetAbsoluteAUTOSARPath(Target), null, ORTargetAccessErrorKind.ErrorResolving);
+                CreateAndReplaceReference(null, null, AUTOSARPathHelper.GetAbsoluteAUTOSARPath(Target), TypeDestination ?? AUTOSARMapper.Dest(BaseTarget.GetType()), ORTargetAccessErrorKind.Unresolved);
             }
 
             // The owner is told of the deletion before this reference is deleted, while the
@@ -313,6 +312,16 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         #endregion
 
         #region Autosar project file specific
+
+        /// <summary>
+        /// Gets the state of this reference together with its project files.
+        /// </summary>
+        public SplittableObjectReferenceState SplittableReferenceState =>
+            new SplittableObjectReferenceState(StatusMessage(), AccessKind == ORTargetAccessErrorKind.NoError ? BaseTarget : null, AccessKind,
+                () => this.GetExportInformation(), OrId, GetAutosarProjectFileRefs, () => AUTOSARPathHelper.GetAbsoluteAUTOSARPath(this));
+
+        /// <inheritdoc/>
+        public override ObjectReferenceState ReferenceState => SplittableReferenceState;
 
         /// <summary>
         /// Checks the integrity of this autosar reference.

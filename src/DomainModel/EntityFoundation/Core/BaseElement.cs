@@ -12,7 +12,6 @@ using torneTec.ZalmeRa.Core.UndoRedo;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarExtensions;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.Caches;
@@ -21,7 +20,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages;
 using torneTec.ZalmeRa.DomainModel.Exceptions;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 {
@@ -1606,6 +1604,18 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             }
         }
 
+        private static void AddDeletionDependenciesInternal(ISupportsDependencyDeletion element, ISet<IBaseElement> allDependencies, IList<IBaseElement> newDependencies, IList<IBaseElement> deletionSources)
+        {
+            foreach (IBaseElement dependency in element.GetDirectDeletionDependencies())
+            {
+                // Sources are deleted anyway; an element is reported as new only once, so cycles stop.
+                if (dependency != null && !dependency.IsDeleted && !deletionSources.Contains(dependency) && allDependencies.Add(dependency))
+                {
+                    newDependencies.Add(dependency);
+                }
+            }
+        }
+
         private IEnumerable<IBaseElement> GetAncestors()
         {
             var ancestor = this.Owner;
@@ -1645,15 +1655,15 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 // must also be an IDynamicDescriptor, or the Cast throws.
                 Dictionary<string, IDynamicDescriptor> descriptorDictionary = Descriptors.Cast<IDynamicDescriptor>().ToDictionary(descriptor => descriptor.PropertyName);
 
-                IInternalBaseDescriptor sdidDescriptor = null;
+                List<IInternalBaseDescriptor> mixedContentDescriptors = new List<IInternalBaseDescriptor>();
                 foreach (IInternalBaseDescriptor descriptor in resultBaseElement.Descriptors.OfType<IInternalBaseDescriptor>())
                 {
                     // descriptors can be mixed-content descritpors for for Xml serialization. 
                     // These descriptors have no correspondent entries in descriptorDictionary. 
-                    // Mixed-content descritpors shall be handled after the last iteration to ensure this being the last mixed-content descritped is the SdId descriptor.  
+                    // Mixed-content descritpors shall be handled after the last iteration, in their order.
                     if (descriptor.IsMixedContentDescriptor)
                     {
-                        sdidDescriptor = descriptor;
+                        mixedContentDescriptors.Add(descriptor);
                     }
                     else
                     {
@@ -1662,8 +1672,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                         descriptor.CloneValues(descriptorDictionary[descriptor.PropertyName], copyProtocol);
                     }
                 }
-                // Override SdId with new value from constructor.
-                sdidDescriptor?.CloneValues(descriptorDictionary[sdidDescriptor.PropertyName], copyProtocol);
+                foreach (IInternalBaseDescriptor descriptor in mixedContentDescriptors)
+                {
+                    descriptor.CloneValues(descriptorDictionary[descriptor.PropertyName], copyProtocol);
+                }
 
                 resultBaseElement.InitializeAfterDeepCopy(copyProtocol);
             }
@@ -2295,7 +2307,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// <param name="action">The CollectionChangeAction.</param>
         /// <param name="item">The item.</param>
         /// <param name="setDirty">If <code>true</code>, the project representing the element will be set dirty.</param>
-        public void NotifyCollectionChanged(IBaseDescriptor descriptor, NotifyCollectionChangedAction action, object item, bool setDirty = true)
+        public void NotifyCollectionChanged(IBaseDescriptor descriptor, NotifyCollectionChangedAction action, object item = null, bool setDirty = true)
         {
             if (!IsDialogOpen())
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 {

@@ -7,8 +7,6 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Text;
 using torneTec.ZalmeRa.Core;
-using torneTec.ZalmeRa.Core.Reflection;
-using torneTec.ZalmeRa.Core.Special;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages;
 
 using torneTec.ZalmeRa.DomainModel.Properties;
@@ -34,7 +32,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             string fileNameBase = "torneTec.ZalmeRa.DomainClassInfo";
             // Version and build are part of the file name, so another build never picks up these
             // cache files.
-            string version = DetermineFileName(fileNameBase);
+            string version = DetermineFileName(fileNameBase) + "_" + DetermineAssembliesKey(options.Assemblies);
             string subDirectory = DetermineDirectory();
             var cachePathAssembly = System.IO.Path.Combine(subDirectory, version + ".dll");
             var cachePathDictionary = System.IO.Path.Combine(subDirectory, version + ".dict");
@@ -80,7 +78,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 foreach (var type in types)
                 {
                     // skip existing classes
-                    if (!options.ExistingDomainClassInfos.ContainsKey(type) && typeof(BaseElement).IsAssignableFrom(type) && !type.IsAbstract)
+                    if (!options.ExistingDomainClassInfos.ContainsKey(type) && typeof(BaseElement).IsAssignableFrom(type) && !type.IsAbstract && !type.ContainsGenericParameters)
                     {
                         string className;
                         var source = DomainClassSourceGenerator.CreateDomainClassSource(type, sources.Count, out className);
@@ -165,6 +163,18 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             var environmentManager = ServiceProvider.TryGetService<IEnvironmentManager>();
             var aa = environmentManager.ApplicationProgramData;
             return aa;
+        }
+
+        /// <summary>
+        /// A short key of the assembly set, so that caches of different sets are not mixed up.
+        /// </summary>
+        static string DetermineAssembliesKey(IEnumerable<Assembly> assemblies)
+        {
+            var names = string.Join("|", assemblies.Select(a => a.FullName).OrderBy(n => n, StringComparer.Ordinal));
+            using (var sha = System.Security.Cryptography.SHA256.Create())
+            {
+                return BitConverter.ToString(sha.ComputeHash(Encoding.UTF8.GetBytes(names)), 0, 6).Replace("-", string.Empty);
+            }
         }
 
         static string DetermineFileName(string fileNameBase)
@@ -287,7 +297,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 if (!result.Success)
                 {
                     var sb = new StringBuilder();
-                    sb.AppendFormat(EntityFoundationProperties.EntityFoundationResources.Error_CouldNotCreateDomainClasses);
+                    sb.AppendFormat(Properties.EntityFoundationProperties.EntityFoundationResources.Error_CouldNotCreateDomainClasses);
                     sb.AppendLine();
                     // Only errors are listed in the message, together with warnings that are
                     // treated as errors.
@@ -322,7 +332,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             foreach (var assembly in assemblies)
             {
                 // add top assembly
-                if (!assNamToPath.ContainsKey(assembly.GetName().Name))
+                if (!assNamToPath.ContainsKey(assembly.GetName().Name) && !string.IsNullOrEmpty(assembly.Location))
                 {
                     assNamToPath.Add(assembly.GetName().Name, assembly.Location);
                 }
@@ -331,9 +341,18 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 foreach (var assem in assembly.GetReferencedAssemblies())
                 {
                     // Loads each referenced assembly to get its location; one that cannot be
-                    // loaded throws and aborts compilation.
-                    var asm = Assembly.Load(assem);
-                    if (!assNamToPath.ContainsKey(asm.GetName().Name))
+                    // loaded, or that has no file, is left out.
+                    Assembly asm;
+                    try
+                    {
+                        asm = Assembly.Load(assem);
+                    }
+                    catch (Exception)
+                    {
+                        continue;
+                    }
+
+                    if (!assNamToPath.ContainsKey(asm.GetName().Name) && !string.IsNullOrEmpty(asm.Location))
                     {
                         assNamToPath.Add(asm.GetName().Name, asm.Location);
                     }

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
+using System.Reflection;
 using System.Linq;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
@@ -180,6 +180,25 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         protected virtual IEnumerable<IBaseDescriptor> GetDescriptorsInternal(BaseElement element)
         {
             yield break;
+        }
+
+        /// <summary>
+        /// Reads a descriptor property the generated code cannot reach directly (not public, or
+        /// of a type not visible outside its assembly); the most derived declaration wins.
+        /// </summary>
+        protected static IBaseDescriptor ReadDescriptor(BaseElement element, string propertyName)
+        {
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+            for (var type = element.GetType(); type != null; type = type.BaseType)
+            {
+                var property = type.GetProperty(propertyName, flags);
+                if (property != null)
+                {
+                    return (IBaseDescriptor)property.GetValue(element);
+                }
+            }
+
+            throw new ArgumentException("\"" + propertyName + "\" is unkown");
         }
 
         /// <summary>

@@ -170,19 +170,28 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             foreach (var descriptorProperty in descriptorProperties)
             {
                 // The generated code reads each descriptor from the element cast to the model
-                // type.
-                descriptors.Add(@"yield return currentElement." + descriptorProperty.Name + ";");
+                // type; what the generated assembly may not see is read by reflection.
+                descriptors.Add(IsAccessible(type, descriptorProperty)
+                    ? @"yield return currentElement." + descriptorProperty.Name + ";"
+                    : @"yield return ReadDescriptor(element, """ + descriptorProperty.Name + @""");");
             }
 
             var descriptorBuilder = new StringBuilder();
             descriptorBuilder.AppendLine(@"protected override System.Collections.Generic.IEnumerable<torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IBaseDescriptor> " + "GetDescriptorsInternal(torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.BaseElement element)");
             descriptorBuilder.AppendLine(@"{");
 
-            if (descriptors.Count > 0)
+            if (descriptors.Count > 0 && type.IsVisible)
             {
                 // The cast is emitted only when there are descriptors, so types without any never
                 // need element to be of that type.
-                descriptorBuilder.AppendFormat(@"{0} currentElement = ({0})element;", type.FullName);
+                descriptorBuilder.AppendFormat(@"global::{0} currentElement = (global::{0})element;", type.FullName.Replace('+', '.'));
+                foreach (var descriptor in descriptors)
+                {
+                    descriptorBuilder.AppendLine(descriptor);
+                }
+            }
+            else if (descriptors.Count > 0)
+            {
                 foreach (var descriptor in descriptors)
                 {
                     descriptorBuilder.AppendLine(descriptor);
@@ -196,6 +205,26 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             }
             descriptorBuilder.AppendLine("}");
             return descriptorBuilder.ToString();
+        }
+
+        /// <summary>
+        /// True if the generated code can read the property directly: a visible type and a public
+        /// getter.
+        /// </summary>
+        private static bool IsAccessible(Type type, PropertyInfo property)
+        {
+            return type.IsVisible && property.GetMethod != null && property.GetMethod.IsPublic;
+        }
+
+        private static int Depth(Type type)
+        {
+            int depth = 0;
+            for (; type != null; type = type.BaseType)
+            {
+                depth++;
+            }
+
+            return depth;
         }
 
         /// <summary>
@@ -272,6 +301,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 type.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
                     .ToList()
                     .Where(propertyInfo => typeof(IBaseDescriptor).IsAssignableFrom(propertyInfo.PropertyType))
+                    // Explicit interface implementations (dotted names) hand out a descriptor the
+                    // class has anyway; a property hidden by "new" comes once, the most derived.
+                    .Where(propertyInfo => !propertyInfo.Name.Contains('.') && propertyInfo.GetIndexParameters().Length == 0)
+                    .GroupBy(propertyInfo => propertyInfo.Name)
+                    .Select(group => group.OrderByDescending(propertyInfo => Depth(propertyInfo.DeclaringType)).First())
                     .ToList();
 
             // The class name comes only from the caller's number, so numbers must be unique within

@@ -14,7 +14,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         #region Public Members
 
 
-        protected ObjectReference(BaseElement ownerElement, BaseElement targetElement, Guid id, ORTargetAccessErrorKind access = ORTargetAccessErrorKind.NO_ERROR )
+        protected ObjectReference(BaseElement ownerElement, BaseElement targetElement, Guid id, ORTargetAccessErrorKind access = ORTargetAccessErrorKind.NoError )
         {
             owner = ownerElement;
             target = targetElement;
@@ -167,8 +167,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             {
                 switch(AccessKind)
                 {
-                    case ORTargetAccessErrorKind.NO_ERROR:
-                        // Only NO_ERROR exposes the target; TARGET_NOT_AVAILABLE reports a message
+                    case ORTargetAccessErrorKind.NoError:
+                        // Only NoError exposes the target; TARGET_NOT_AVAILABLE reports a message
                         // with no target, and any other kind yields the empty state.
                         return new ObjectReferenceState(statusMessageRepresentation: null, BaseTarget, AccessKind, decoratedPathProvider: null, identifier: OrId);
                     case ORTargetAccessErrorKind.TARGET_NOT_AVAILABLE:
@@ -220,7 +220,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             {
                 // Only references whose target was copied in the same protocol are redirected;
                 // references to targets outside the copy keep their old target.
-                var newOR = CreateObjectReference(BaseOwner, (BaseElement)protocol[baseTarget], newAccess: ORTargetAccessErrorKind.TARGET_NOT_AVAILABLE);
+                var newOR = CreateObjectReference(BaseOwner, (BaseElement)protocol[baseTarget], newAccess: ORTargetAccessErrorKind.NoError);
                 // This assumes the owner has a class info and a descriptor for this reference; a
                 // null here throws.
                 BaseOwner!.ClassInfo!
@@ -229,11 +229,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             }
         }
 
-        static internal ObjectReference CreateObjectReference(ObjectReference oldReference, ORTargetAccessErrorKind newAccess = ORTargetAccessErrorKind.TARGET_NOT_AVAILABLE, BaseElement? newOwner = null, Guid id = default(Guid))
+        static internal ObjectReference CreateObjectReference(ObjectReference oldReference, ORTargetAccessErrorKind newAccess = ORTargetAccessErrorKind.Unknown, BaseElement? newOwner = null, Guid id = default(Guid))
         {
-            // TARGET_NOT_AVAILABLE is the default here and doubles as "keep the old access kind",
-            // so passing it explicitly can never set that value on the copy.
-            var newOR = new ObjectReference(newOwner ?? oldReference.BaseOwner, (BaseElement)oldReference.BaseTarget, id == Guid.Empty ? Guid.NewGuid() :id , newAccess == ORTargetAccessErrorKind.TARGET_NOT_AVAILABLE ? oldReference.AccessKind : newAccess);
+            // Unknown is the default here and means "keep the old access kind".
+            var newOR = new ObjectReference(newOwner ?? oldReference.BaseOwner, (BaseElement)oldReference.BaseTarget, id == Guid.Empty ? Guid.NewGuid() :id , newAccess == ORTargetAccessErrorKind.Unknown ? oldReference.AccessKind : newAccess);
             // Every created reference is registered with the target dictionary and announced to an
             // observing target, keeping reference counts on the target in step with Delete.
             BaseElement.AddToTargetDictionary(newOR);
@@ -245,7 +244,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             return newOR;
         }
 
-        static internal ObjectReference CreateObjectReference(BaseElement ownerElement, IBaseElement targetElement, ORTargetAccessErrorKind newAccess = ORTargetAccessErrorKind.TARGET_NOT_AVAILABLE, Guid id = default(Guid))
+        static internal ObjectReference CreateObjectReference(BaseElement ownerElement, IBaseElement targetElement, ORTargetAccessErrorKind newAccess = ORTargetAccessErrorKind.NoError, Guid id = default(Guid))
         {
             // An empty id means "generate a new one", so a caller can never assign Guid.Empty as
             // an id.

@@ -446,7 +446,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 // old one without the source, plus the target. Because r is passed by ref, the
                 // caller receives the replacement object.
                 r = (AutosarReferenceSplittable)r.CreateAndReplaceReference((IInternalAutosarReferenceDescriptor)descriptor, null, null, null,
-                    ORTargetAccessErrorKind.None, null, null, null,
+                    ORTargetAccessErrorKind.Unknown, null, null, null,
                     r.AutosarProjectFileRefs.Where(i => i != source).Append(target));
 
                 // The id of the replacement is needed so the owner update below leaves this
@@ -468,7 +468,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 // The reference already lists the target, so moving only means dropping the
                 // source, which leaves a pure unsplit.
                 r = (AutosarReferenceSplittable)r.CreateAndReplaceReference((IInternalAutosarReferenceDescriptor)descriptor, null, null, null,
-                    ORTargetAccessErrorKind.None, null, null, null,
+                    ORTargetAccessErrorKind.Unknown, null, null, null,
                     r.AutosarProjectFileRefs.Where(i => i != source));
             }
             return true;
@@ -682,7 +682,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             // The reference is rebuilt with the target appended to its current files. The
             // replacement is not returned here, so callers must read it back from the descriptor.
             r.CreateAndReplaceReference((IInternalAutosarReferenceDescriptor)descriptor, null, null, null,
-                ORTargetAccessErrorKind.None, null, null, null,
+                ORTargetAccessErrorKind.Unknown, null, null, null,
                 r.AutosarProjectFileRefs.Append(target));
 
             // The owner must also belong to the target. Checks are skipped because this can be an
@@ -1186,7 +1186,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             XAttribute? baseAttribute = node.Attribute("BASE");
             if (baseAttribute is not null)
             {
-                string? referenceBase = AUTOSARPathHelper.FindReferenceBase((BaseElement)owner, baseAttribute.Value);
+                IReferenceBase referenceBase = AUTOSARPathHelper.FindReferenceBase((BaseElement)owner, baseAttribute.Value);
                 // The relative path is resolved against the package named by the BASE attribute.
                 return AUTOSARPathHelper.MergeToAbsolutePath(referenceBase, path);
             }

@@ -224,7 +224,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 
       // A single Reset notification replaces one Add per item; listeners must reread the whole
       // list.
-      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
     }
 
     /// <summary>
@@ -381,7 +381,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 
       if (this.IsMixedContent)
       {
-        ((IMixedContentDescriptor)this.MixedContentDescriptor).AddContent(oRef, this.PropertyName);
+        this.MixedContentDescriptor.AddContent(oRef, this.PropertyName);
       }
 
       return addCheckResult;
@@ -400,8 +400,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     protected internal virtual AutosarReference CreateUnresolvedReference(BaseElement owner, string autosarPath, string dest, string baseName = null, uint? index = null, string blueprintValue = null)
     {
       // The owner argument is not used here; the reference is always created for this descriptor's
-      // owner. NeverResolve is passed on, and forced is false.
-      return AutosarReference.CreateAutosarReference(this.Owner, autosarPath, dest, baseName, index, blueprintValue, this.NeverResolve, forced: false);
+      // owner. NeverResolve is passed on, and forceResolve is false.
+      return AutosarReference.CreateAutosarReference(this.Owner, autosarPath, dest, baseName, index, blueprintValue, this.NeverResolve, forceResolve: false);
     }
 
     /// <summary>
@@ -474,7 +474,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         }
       }
 
-      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
     }
 
     /// <summary>
@@ -571,7 +571,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         return clearCheckResult;
       }
 
-      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
       if (this.IsMixedContent)
       {
         this.GetMixedContentDescriptor().ClearContent(this.PropertyName);
@@ -615,7 +615,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
       AutosarReference oRef = this.GetRelatedORef(item);
       if (oRef != null && this.MoveInList(oRef, toIndex))
       {
-        this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+        this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
       }
 
       return writeableResult;
@@ -659,7 +659,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
       AutosarReference oRef = this.GetRelatedORef(state);
       if (oRef != null && this.MoveInList(oRef, toIndex))
       {
-        this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+        this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
       }
 
       return writeableResult;
@@ -761,8 +761,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
       }
 
       // Both lists get a single Reset notification after the loop instead of one per item.
-      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
-      this.Owner.NotifyCollectionChanged(target, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
+      this.Owner.NotifyCollectionChanged(target, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
     }
 
     /// <summary>
@@ -777,18 +777,18 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     public bool Contains(string autosarPath, string dest, string baseName = null, uint? index = null, string blueprintValue = null)
     {
       // With no base package only the path, index and blueprint value are compared; with a package
-      // the base package name must also match. In both cases only unresolved references (Unknown
-      // or PathUnknown) are considered.
+      // the base package name must also match. In both cases only unresolved references are
+      // considered.
       if (string.IsNullOrEmpty(baseName))
       {
         // without a base package we can only look for unresolved references => assume prefix
-        return this.GetList().Any(item => (item.AccessKind == ORTargetAccessErrorKind.Unknown || item.AccessKind == ORTargetAccessErrorKind.PathUnknown) &&
+        return this.GetList().Any(item => item.AccessKind == ORTargetAccessErrorKind.Unresolved &&
         item.OriginalArReference.Equals(autosarPath) &&
         (!index.HasValue || item.Index.Equals(index.Value)) &&
         (blueprintValue == null || blueprintValue == item.BlueprintValue));
       }
 
-      return this.GetList().Any(item => (item.AccessKind == ORTargetAccessErrorKind.Unknown || item.AccessKind == ORTargetAccessErrorKind.PathUnknown) &&
+      return this.GetList().Any(item => item.AccessKind == ORTargetAccessErrorKind.Unresolved &&
       ((autosarPath.Equals(item.OriginalArReference) && baseName.Equals(item.BasePackageName)) &&
       (!index.HasValue || item.Index.Equals(index.Value)) &&
       (blueprintValue == null || blueprintValue == item.BlueprintValue)));
@@ -881,7 +881,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
       {
         if (this.IsMixedContent)
         {
-          ((IMixedContentDescriptor)this.MixedContentDescriptor).RemoveContent(reference, this.PropertyName);
+          this.MixedContentDescriptor.RemoveContent(reference, this.PropertyName);
         }
       }
 
@@ -912,7 +912,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 
       if (this.IsMixedContent)
       {
-        ((IMixedContentDescriptor)this.MixedContentDescriptor).ReplaceContent(oldRef, newElement, this.PropertyName);
+        this.MixedContentDescriptor.ReplaceContent(oldRef, newElement, this.PropertyName);
       }
 
       if (doNotify)

@@ -4,8 +4,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     using Core;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using Core.ErrorHandling;
-    using Core.Undo;
+    using torneTec.ZalmeRa.Core;
     using FoundationAttributes;
     using InterfaceLayer.Exceptions;
     using Messages;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.Splittables;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
 
@@ -156,7 +155,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                     // An empty project-file set is passed here because the owner sits in one file,
                     // so every reference is stored unsplit and inherits that file.
                     oRef.CreateAndReplaceReference(this, null, null, null,
-                        autosarProjectFiles: Enumerable.Empty<IAutosarProjectFile>(), unsplit: false);
+                        newAutosarProjectFiles: Enumerable.Empty<IAutosarProjectFile>());
                 }
             }
             else
@@ -172,14 +171,14 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                         if (pureUnsplit)
                         {
                             oRef.CreateAndReplaceReference(this, null, null, null,
-                                autosarProjectFiles: oRef.AutosarProjectFileRefs.Where(r => r != source), unsplit: false);
+                                newAutosarProjectFiles: oRef.AutosarProjectFileRefs.Where(r => r != source));
                         }
                         else
                         {
                             // Here source is replaced by target. If the reference already lists
                             // target, Append adds it a second time.
                             oRef.CreateAndReplaceReference(this, null, null, null,
-                                autosarProjectFiles: oRef.AutosarProjectFileRefs.Where(r => r != source).Append(target), unsplit: false);
+                                newAutosarProjectFiles: oRef.AutosarProjectFileRefs.Where(r => r != source).Append(target));
                         }
                     }
                 }
@@ -195,7 +194,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 if (!oRef.AutosarProjectFileRefs.Contains(target) && oRef.OrId != excludeRef)
                 {
                     oRef.CreateAndReplaceReference(this, null, null, null,
-                        autosarProjectFiles: oRef.AutosarProjectFileRefs.Append(target), unsplit: false);
+                        newAutosarProjectFiles: oRef.AutosarProjectFileRefs.Append(target));
                 }
             }
         }
@@ -211,7 +210,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         {
             ((AutosarReferenceSplittable)GetList().First(oRef => oRef.OrId.Equals(state.OrId))).
                 CreateAndReplaceReference(this, Owner, autosarPath,
-                    dest, ORTargetAccessErrorKind.UnsetOrIgnoreIWannaFixIt,
+                    dest, ORTargetAccessErrorKind.Unknown,
                     baseName, index, blueprintValue, null, true);
             // This calls the public split method, not a bare one, so it goes through Splittables
             // and fires the change event only when that reports a change.
@@ -234,9 +233,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                     }
                     else
                     {
-                        sOref.CreateAndReplaceReference(this, null, null, null, autosarProjectFiles:
-                            sOref.AutosarProjectFileRefs.Where(r => r != autosarProjectFile),
-                            unsplit: false);
+                        sOref.CreateAndReplaceReference(this, null, null, null, newAutosarProjectFiles:
+                            sOref.AutosarProjectFileRefs.Where(r => r != autosarProjectFile));
 
                     }
                 }

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.CoreUtilities;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages;
 using torneTec.ZalmeRa.DomainModel.Exceptions;
 
@@ -33,10 +32,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             {
                 // Yields at most one state, since this descriptor holds a single reference; a
                 // deleted field yields nothing.
-                var field = GetField() as AutosarReferenceSplittable;
+                var splittable = GetField() as AutosarReferenceSplittable;
 
-                if (field != null && !field.IsDeleted)
-                    yield return field.SplittableReferenceState;
+                if (splittable != null && !splittable.IsDeleted)
+                    yield return splittable.SplittableReferenceState;
             }
         }
 
@@ -156,7 +155,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             {
                 // set setting to empty autosar project file set, this leads to a reference with current dest
                 field.CreateAndReplaceReference(this, null, null, null,
-                    ORTargetAccessErrorKind.Error,
+                    ORTargetAccessErrorKind.Unknown,
                     null, null, null, Enumerable.Empty<IAutosarProjectFile>(), true);
                 return;
             }
@@ -168,7 +167,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             if (pureUnsplit)
             {
                 field.CreateAndReplaceReference(this, null, null, null,
-                    ORTargetAccessErrorKind.Error,
+                    ORTargetAccessErrorKind.Unknown,
                     null, null, null, field.AutosarProjectFileRefs.Where(r => r != source), true);
             }
             else
@@ -176,7 +175,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 // The trailing false here, unlike the true in the move and unsplit paths, is
                 // passed through unchanged to CreateAndReplaceReference.
                 field.CreateAndReplaceReference(this, null, null, null,
-                    ORTargetAccessErrorKind.Error,
+                    ORTargetAccessErrorKind.Unknown,
                     null, null, null,
                     field.AutosarProjectFileRefs.Where(r => r != source).Append(target), true);
             }
@@ -194,7 +193,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             if (!field.AutosarProjectFileRefs.Contains(target))
             {
                 field.CreateAndReplaceReference(this, null, null, null,
-                    ORTargetAccessErrorKind.Error,
+                    ORTargetAccessErrorKind.Unknown,
                     null, null, null,
                     field.AutosarProjectFileRefs.Append(target), false);
             }
@@ -240,7 +239,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                     return;
                 }
                 field.CreateAndReplaceReference(this, null, null, null,
-                    ORTargetAccessErrorKind.Error,
+                    ORTargetAccessErrorKind.Unknown,
                     null, null, null, field.AutosarProjectFileRefs.Where(r => r != autosarProjectFile), true);
             }
         }

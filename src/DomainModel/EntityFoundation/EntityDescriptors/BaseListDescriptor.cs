@@ -16,7 +16,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     [DataContract]
     public abstract class BaseListDescriptor<TListItemInterface, TListItemType> :
         BaseDescriptor,
-        IListDescriptor<TListItemInterface>
+        IListDescriptor<TListItemInterface>,
+        ICollectionChangeDescriptor
         where TListItemInterface : class
         where TListItemType : class, IAmCloneableWithPrototol, IEntityId
     {
@@ -779,7 +780,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             BaseElement.EvaluateResultForException(Owner.CheckIsActive());
 
             ElementCheckResult result = Owner.CheckIsWriteable();
-            result = result || ElementCheckResultHelper.IsMaxOccurenceReached(GetList(), MaxOccurrence);
+            result = result && ElementCheckResultHelper.IsMaxOccurenceReached(GetList(), MaxOccurrence);
 
             if (result && checkAddNew != null)
             {

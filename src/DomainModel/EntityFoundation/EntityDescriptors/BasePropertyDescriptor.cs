@@ -19,7 +19,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     /// <typeparam name="TPropertyType">The class type of the related object.</typeparam>
     [DataContract]
     public abstract class BasePropertyDescriptor<TPropertyInterface, TPropertyType> : BaseDescriptor,
-        IPropertyDescriptor<TPropertyInterface>
+        IPropertyDescriptor<TPropertyInterface>, IPropertyChangeDescriptor
         where TPropertyInterface : class, IBaseElement
         where TPropertyType : class, IMayBeDeleted, IAmCloneableWithPrototol, IEntityId
     {

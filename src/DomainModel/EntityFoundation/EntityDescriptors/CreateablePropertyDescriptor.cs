@@ -127,7 +127,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             }
             // The existing copy is passed as the create delegate, so the same set-new checks and
             // replacement of the former child apply as in SetNew.
-            return this.TrySetNewGeneric(() => copy, checkSetNewDelegate, out _);
+            return this.TrySetNewGeneric<TPropertyType, TPropertyInterface>(() => copy, checkSetNewDelegate, out _);
         }
         
         object ICreateablePropertyDescriptor.SetNew()

@@ -38,6 +38,20 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     }
 
     /// <summary>
+    /// Reference descriptors that hold AUTOSAR (path) references.
+    /// </summary>
+    internal interface IInternalAutosarReferenceDescriptor : IInternalReferenceDescriptor
+    {
+    }
+
+    /// <summary>
+    /// Descriptors of primitive values.
+    /// </summary>
+    internal interface IInternalPrimitiveDescriptor : IBaseDescriptor
+    {
+    }
+
+    /// <summary>
     /// Edits for mixed-content descriptors; each operation is keyed by the property name of the
     /// content.
     /// </summary>

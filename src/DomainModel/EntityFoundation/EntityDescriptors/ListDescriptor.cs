@@ -10,11 +10,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
   using torneTec.ZalmeRa.Core;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.RawContainers.Entities;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages;
   using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
   using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
-  using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 
   [DataContract]
   [SuppressMessage("StyleCop.CSharp.MaintainabilityRules", "SA1402:File may only contain a single class", Justification = "Descriptors shall keep several similar classes in one file", Scope = "Class", Target = "~T:torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ListDescriptor`2")]
@@ -146,10 +144,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         targetDescriptor.AddToList(item as TListItemType);
         AutosarReference.ResolveAutosarReferences(item);
 
-        // The target notification goes to the parent list descriptor of the target, not to the
-        // target itself.
         targetDescriptor.Owner.NotifyCollectionChanged(
-          target.AnyToParentListDescriptor(),
+          targetDescriptor,
           NotifyCollectionChangedAction.Add,
           item,
           true);

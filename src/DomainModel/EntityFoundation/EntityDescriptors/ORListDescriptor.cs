@@ -127,7 +127,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 return result;
             }
             var oRef = ObjectReference.CreateObjectReference(
-                Owner, item, ORTargetAccessErrorKind.Default);
+                Owner, item, ORTargetAccessErrorKind.NoError);
             AddToList(oRef);
             Owner.NotifyCollectionChanged(
                 this, System.Collections.Specialized.NotifyCollectionChangedAction.Add, oRef.ReferenceState, true);
@@ -150,7 +150,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             foreach (var element in elements)
             {
                 var oRef = ObjectReference.CreateObjectReference(
-                    Owner, element, ORTargetAccessErrorKind.AccessReadOnlyVariant);
+                    Owner, element, ORTargetAccessErrorKind.NoError);
                 AddToList(oRef);
                 if (IsMixedContent)
                 {
@@ -159,7 +159,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             }
             Owner.NotifyCollectionChanged(this,
                 // "Reset" a little bit hacky, but "Add" would require an "TListItemInterface" reference
-                System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+                System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
         }
 
         public ElementCheckResult CheckAdd(TListItemInterface item)
@@ -229,7 +229,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 }
             }
             Owner.NotifyCollectionChanged(this,
-                System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+                System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
         }
 
         public ElementCheckResult TryRemove(ObjectReferenceState state)
@@ -271,7 +271,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         {
             UserTransactionManager.CheckRead();
             return GetList()
-                .FirstOrDefault<ObjectReference>(oRef => oRef.AccessKind == ORTargetAccessErrorKind.Default && oRef.BaseTarget.Equals(item));
+                .FirstOrDefault<ObjectReference>(oRef => oRef.AccessKind == ORTargetAccessErrorKind.NoError && oRef.BaseTarget.Equals(item));
         }
 
         private IList<ObjectReference> GetRelatedORefs(IEnumerable<TListItemInterface> items)
@@ -279,7 +279,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             UserTransactionManager.CheckRead();
             var elements = items as IList<TListItemInterface> ?? items.ToList();
             return GetList().Where(oRef =>
-                oRef.AccessKind == ORTargetAccessErrorKind.Default && elements.Contains(oRef.BaseTarget)).ToList();
+                oRef.AccessKind == ORTargetAccessErrorKind.NoError && elements.Contains(oRef.BaseTarget)).ToList();
         }
 
         public override ElementCheckResult TryClear()
@@ -298,7 +298,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 // notification and without deleting anything.
                 return result;
             }
-            Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+            Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
             if (IsMixedContent)
             {
                 GetMixedContentDescriptor().ClearContent(PropertyName);
@@ -328,7 +328,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             var oRef = GetRelatedORef(item);
             if (oRef != null && MoveInList(oRef, toIndex))
             {
-                Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+                Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
             }
             return result;
         }
@@ -402,13 +402,13 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             }
             // Both Reset notifications are raised through the source Owner, one for each
             // descriptor.
-            Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
-            Owner.NotifyCollectionChanged(target, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+            Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
+            Owner.NotifyCollectionChanged(target, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
         }
 
         public override int GetCount()
         {
-            return GetList().Count(item => item.AccessKind == ORTargetAccessErrorKind.Default);
+            return GetList().Count(item => item.AccessKind == ORTargetAccessErrorKind.NoError);
         }
 
         internal override void DeleteValues()
@@ -483,17 +483,17 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 
         public override bool Contains(TListItemInterface element)
         {
-            return GetList().Where((item) => item.AccessKind == ORTargetAccessErrorKind.Default).Select((item) => (item.BaseTarget)).Contains(element);
+            return GetList().Where((item) => item.AccessKind == ORTargetAccessErrorKind.NoError).Select((item) => (item.BaseTarget)).Contains(element);
         }
 
         public override IEnumerator<TListItemInterface> GetEnumerator()
         {
-            return GetList().Where((item) => item.AccessKind == ORTargetAccessErrorKind.Default).Select((item) => (item.BaseTarget)).Cast<TListItemInterface>().GetEnumerator();
+            return GetList().Where((item) => item.AccessKind == ORTargetAccessErrorKind.NoError).Select((item) => (item.BaseTarget)).Cast<TListItemInterface>().GetEnumerator();
         }
 
         public override int IndexOf(TListItemInterface item)
         {
-            var actList = GetList().Where((element) => element.AccessKind == ORTargetAccessErrorKind.Default).ToList();
+            var actList = GetList().Where((element) => element.AccessKind == ORTargetAccessErrorKind.NoError).ToList();
             // The index is a position among the Default entries only, so it can differ from the
             // raw list position when other entries come first. If no target matches, IndexOf(null)
             // gives -1.

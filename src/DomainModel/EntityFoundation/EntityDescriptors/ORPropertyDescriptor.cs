@@ -5,9 +5,7 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
 using torneTec.ZalmeRa.Core.UndoRedo;
-using torneTec.ZalmeRa.Core.Checks;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Serialization;
 
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors 
 {
@@ -186,7 +184,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             var oRef = GetField();
             // A stored reference whose target cannot be reached fails the read with the
             // reference's own message, while an empty field passes.
-            if (oRef != null && oRef.AccessKind != ORTargetAccessErrorKind.None)
+            if (oRef != null && oRef.AccessKind != ORTargetAccessErrorKind.NoError)
                 return new ElementCheckResult(() => oRef.ReferenceState.Message, () => new TargetNotAvailableException());
 
             return result;
@@ -239,12 +237,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             var oldOref = GetField();
             // Setting the same live target or null onto null is a no-op and fires no notification;
             // a broken old reference is always replaced, even when its target equals value.
-            if ((oldOref != null && oldOref.AccessKind == ORTargetAccessErrorKind.None && oldOref.BaseTarget == value) || (oldOref == null && value == null))
+            if ((oldOref != null && oldOref.AccessKind == ORTargetAccessErrorKind.NoError && oldOref.BaseTarget == value) || (oldOref == null && value == null))
                 return result;
 
             ObjectReference? newOref = null;
             if (value != null)
-                newOref = ObjectReference.CreateObjectReference(Owner, value, ORTargetAccessErrorKind.None, Guid.Empty);
+                newOref = ObjectReference.CreateObjectReference(Owner, value, ORTargetAccessErrorKind.NoError, Guid.Empty);
 
             // The new reference is stored before the old one is deleted, so the field never holds
             // a deleted reference.

@@ -8,6 +8,7 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using System.Diagnostics.CodeAnalysis;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.Core.UndoRedo;
+using torneTec.ZalmeRa.DomainModel.Exceptions;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
 
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
@@ -16,7 +17,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     [DataContract]
     [SuppressMessage("StyleCop.CSharp.LayoutRules", "SA1519:CurlyBracketsMustNotBeOmitted", Justification = "Generated code.")]
     public class PrimitiveDescriptor<TValueType> 
-        : BaseDescriptor, IPrimitiveDescriptor<TValueType>, INotifyPropertyChanged
+        : BaseDescriptor, IPrimitiveDescriptor<TValueType>, INotifyPropertyChanged, IPropertyChangeDescriptor, IInternalPrimitiveDescriptor
     {
 
         #region Fields
@@ -368,7 +369,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             {
                 // Model elements may not subscribe directly; a BaseElement target throws.
                 if (value.Target is BaseElement)
-                    throw new Exceptions.WrongTypeForPropertyChangedException((BaseElement)value.Target);
+                    throw new WrongTypeForPropertyChangedException((BaseElement)value.Target);
 
                 if (BaseElement.IsDialogOpen())
                 {
@@ -384,7 +385,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             remove
             {
                 if (value.Target is BaseElement)
-                    throw new Exceptions.WrongTypeForPropertyChangedException((BaseElement)value.Target);
+                    throw new WrongTypeForPropertyChangedException((BaseElement)value.Target);
 
                 if (BaseElement.IsDialogOpen())
                 {

@@ -6,7 +6,7 @@ using torneTec.ZalmeRa.DomainModel.Exceptions;
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 {
     /// <summary />
-    public class PrimitiveDescriptorStatic : BaseDescriptorStatic, IPrimitiveDescriptorStatic
+    public class PrimitiveDescriptorStatic : BaseDescriptorStatic, IPrimitiveDescriptorStatic, IPropertyChangeDescriptorStatic
     {
         /// <summary />
         public PrimitiveDescriptorStatic(string propertyName) : base(propertyName) { }

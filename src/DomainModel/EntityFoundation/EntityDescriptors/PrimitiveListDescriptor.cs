@@ -18,7 +18,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     /// Primitive list descriptor
     /// </summary>
     [DataContract]
-    public class PrimitiveListDescriptor<TValueType> : BaseDescriptor, IPrimitiveListDescriptor<TValueType>
+    public class PrimitiveListDescriptor<TValueType> : BaseDescriptor, IPrimitiveListDescriptor<TValueType>, IInternalPrimitiveDescriptor, ICollectionChangeDescriptor
     {
         #region OnSerializing declaration
 
@@ -280,7 +280,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             // first.
             UserTransactionManager.CheckRead();
             // Ensure this descriptor is part of the data model to prevent exceptions while navigating
-            EvaluateResultForException(Owner.CheckIsActive());
+            BaseElement.EvaluateResultForException(Owner.CheckIsActive());
 
             // While a dialog is being edited, callers see the dialog copy rather than the live
             // list.
@@ -537,7 +537,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             UserTransactionManager.CheckRead();
 
             // Ensure this descriptor is part of the data model to prevent exceptions while navigating
-            EvaluateResultForException(this.Owner.CheckIsActive());
+            BaseElement.EvaluateResultForException(this.Owner.CheckIsActive());
 
             // Checks run in this order: writeable, then maximum count, then the undefined enum
             // value, then the custom delegate. The first failure is returned.
@@ -578,7 +578,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 
         public void Add(TValueType item)
         {
-            EvaluateResultForException(this.TryAdd(item));
+            BaseElement.EvaluateResultForException(this.TryAdd(item));
         }
 
         public ElementCheckResult CheckRemove(TValueType item)
@@ -586,7 +586,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             UserTransactionManager.CheckRead();
 
             // Ensure this descriptor is part of the data model to prevent exceptions while navigating
-            EvaluateResultForException(this.Owner.CheckIsActive());
+            BaseElement.EvaluateResultForException(this.Owner.CheckIsActive());
 
             var result = Owner.CheckIsWriteable();
 
@@ -622,14 +622,14 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         {
             // The check result is converted to a bool by EvaluateResultForException, which is
             // expected to throw on failure.
-            return (bool)EvaluateResultForException(TryRemove(item));
+            return (bool)BaseElement.EvaluateResultForException(TryRemove(item));
         }
 
         public ElementCheckResult CheckClear()
         {
             UserTransactionManager.CheckRead();
             // Ensure this descriptor is part of the data model to prevent exceptions while navigating
-            EvaluateResultForException(this.Owner.CheckIsActive());
+            BaseElement.EvaluateResultForException(this.Owner.CheckIsActive());
 
             var result = Owner.CheckIsWriteable();
 
@@ -662,14 +662,14 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 
         public void Clear()
         {
-            EvaluateResultForException(this.TryClear());
+            BaseElement.EvaluateResultForException(this.TryClear());
         }
 
         public virtual ElementCheckResult TryMove(TValueType item, int toIndex)
         {
             UserTransactionManager.CheckRead();
             // Ensure this descriptor is part of the data model to prevent exceptions while navigating
-            EvaluateResultForException(this.Owner.CheckIsActive());
+            BaseElement.EvaluateResultForException(this.Owner.CheckIsActive());
 
             var result = Owner.CheckIsWriteable();
 
@@ -681,7 +681,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             // - the given index is less than 0
             if (IsDefaultSorting || toIndex < 0)
             {
-                return new ElementCheckResult(() => EntityFoundationMessages.CannotPerformListOperationMessage(PropertyName, nameof(Move), item.ToString()), () => new CannotPerformListOperationException(PropertyName, nameof(Move), item.ToString()));
+                return new ElementCheckResult(() => EntityFoundationMessages.CannotPerformListOperationMessage(PropertyName, "Move", item.ToString()), () => new CannotPerformListOperationException(PropertyName, "Move", item.ToString()));
             }
 
             // A Reset is raised even if the item was not present and nothing moved.
@@ -693,7 +693,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 
         internal virtual bool Replace(TValueType newItem, int atIndex)
         {
-            EvaluateResultForException(this.Owner.CheckIsActive());
+            BaseElement.EvaluateResultForException(this.Owner.CheckIsActive());
             
             // An index past the end returns false without any change. The write-access check is
             // left to ReplaceInList.

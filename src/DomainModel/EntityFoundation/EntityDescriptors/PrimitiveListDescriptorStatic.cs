@@ -15,7 +15,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
   /// this descriptor exists only once. The type of this instance is a descendant of
   /// <see cref="BaseDescriptorStatic"/>.
   /// </remarks>
-  public class PrimitiveListDescriptorStatic : BaseDescriptorStatic, IPrimitiveListDescriptorStatic
+  public class PrimitiveListDescriptorStatic : BaseDescriptorStatic, IPrimitiveListDescriptorStatic, ICollectionChangeDescriptorStatic
   {
     /// <summary>
     /// Constructor.

@@ -6,7 +6,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
   using torneTec.ZalmeRa.DomainModel.AUTOSAR;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-  using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 
   /// <summary>
   /// Encapsulation of a property

@@ -15,7 +15,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
   /// this descriptor exists only once. The type of this instance is a descendant of
   /// <see cref="PropertyDescriptorStatic"/>.
   /// </remarks>
-  public class PropertyDescriptorStatic : BaseDescriptorStatic, IPropertyDescriptorStatic
+  public class PropertyDescriptorStatic : BaseDescriptorStatic, IPropertyDescriptorStatic, IPropertyChangeDescriptorStatic
   {
     /// <summary>
     /// Constructor.

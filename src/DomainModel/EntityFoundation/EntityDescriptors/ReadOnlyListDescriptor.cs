@@ -18,7 +18,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
   /// <seealso cref="IReadOnlyListDescriptor{TListItemInterface}"/>
   /// <typeparam name="TListItemInterface">Specification of the type of the list/collection entities as INTERFACE.
   /// This type is used to return the value by property getter, e.g. PropertyName.</typeparam>
-  public class ReadOnlyListDescriptor<TListItemInterface> : BaseDescriptor, IReadOnlyListDescriptor<TListItemInterface>, IInternalReadOnlyDescriptor
+  public class ReadOnlyListDescriptor<TListItemInterface> : BaseDescriptor, IReadOnlyListDescriptor<TListItemInterface>, IInternalReadOnlyDescriptor, ICollectionChangeDescriptor
   {
     /// <summary>
     /// The method to invoke for getting the items.

@@ -2,14 +2,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages
 {
     using System;
 	using torneTec.ZalmeRa.Core;
-	using torneTec.ZalmeRa.Core.Enumerations;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataConstraints;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Exceptions;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages;
 
 

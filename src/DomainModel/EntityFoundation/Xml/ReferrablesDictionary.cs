@@ -93,7 +93,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         /// <param name="element"></param>
         public void RemoveSplittable(ISplitCarrier element)
         {
-            Remove(element.SplitKey(), element);
+            Remove(element.SplitKey() ?? string.Empty, element);
         }
 
         /// <summary>

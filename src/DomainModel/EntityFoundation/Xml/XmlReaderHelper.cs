@@ -2,7 +2,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClass
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Versioning;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -238,7 +237,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         /// <param name="node"></param>
         /// <param name="element">The element to show where the parsing failed</param>
         /// <returns></returns>
-        public static double? ReadCustomDouble(XElement node, IBaseElement element)
+        public static double? ReadCustomDouble(this XElement node, IBaseElement element)
         {
             string nodeName = node.Name.LocalName;
             string value = node.Value;
@@ -304,7 +303,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         /// <param name="node"></param>
         /// <param name="element">The BaseElement to show where the parsing failed</param>
         /// <returns></returns>
-        public static DateTime? ReadCustomDateTime(XElement node, IBaseElement element)
+        public static DateTime? ReadCustomDateTime(this XElement node, IBaseElement element)
         {
             string nodeName = node.Name.LocalName;
             string value = node.Value;
@@ -554,7 +553,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         /// <param name="index"></param>
         /// <param name="blueprintValue"></param>
         /// <returns></returns>
-        public static string ReadObjectReferenceContent(XElement node, out string dest, out string @base, out uint? index, out string blueprintValue)
+        public static string ReadObjectReferenceContent(this XElement node, out string dest, out string @base, out uint? index, out string blueprintValue)
         {
             dest = null;
             @base = null;
@@ -717,13 +716,13 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         /// </summary>
         /// <param name="mixedContentElement"></param>
         /// <param name="writer"></param>
-        public static void WriteMixedContent(MixedContentElement mixedContentElement, XmlWriter writer)
+        public static void WriteMixedContent(this IMixedContentElement mixedContentElement, XmlWriter writer)
         {
             // Only the first non-null member is written, in this order: base element, string,
             // reference, value.
             if (mixedContentElement.BaseElement is not null)
             {
-                ((ARObject)mixedContentElement.BaseElement).WriteToXml(writer, null, true);
+                ((ARObject)mixedContentElement.BaseElement).WriteToXml(writer, null, true, null);
                 return;
             }
             if (mixedContentElement.StringElement is not null)
@@ -731,9 +730,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
                 writer.WriteString(mixedContentElement.StringElement);
                 return;
             }
-            if (mixedContentElement.OrElement is not null)
+            // A content without reference hands out the empty state.
+            if (mixedContentElement.ObjectReference is ObjectReferenceState referenceState && referenceState != ObjectReferenceState.Empty)
             {
-                writer.WriteObjectReferenceContent(mixedContentElement.OrElement.ReferenceState);
+                writer.WriteObjectReferenceContent(referenceState);
                 return;
             }
             if (mixedContentElement.ValueElement is not null)
@@ -767,7 +767,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         /// </summary>
         /// <param name="value"></param>
         /// <returns></returns>
-        public static string GetCustomDoubleString(double value)
+        public static string GetCustomDoubleString(this double value)
         {
             // These strings must match the keywords ReadCustomDouble accepts, so that values
             // round-trip.

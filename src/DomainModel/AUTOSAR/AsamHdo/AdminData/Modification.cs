@@ -12,24 +12,18 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclRoleSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.DocumentRevisionSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VerificationSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.DocumentationContextSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSetSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
-using ArtifactLocatorSubtypes;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData
 {
@@ -153,7 +147,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData
             if ((childNode = node.Element(node.Name.Namespace + "CHANGE")) != null)
             {
                 if (Change.Value == null)
-                    Change.SetNew(initialize:false);
+                    Change.SetNew(configure:false);
                 ((ARObject)(object)Change.Value).ReadFromXml(childNode, ref atElement, protocol,true);
             }
             else if (clearNonSplits && Change.Value != null)
@@ -164,7 +158,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData
             if ((childNode = node.Element(node.Name.Namespace + "REASON")) != null)
             {
                 if (Reason.Value == null)
-                    Reason.SetNew(initialize:false);
+                    Reason.SetNew(configure:false);
                 ((ARObject)(object)Reason.Value).ReadFromXml(childNode, ref atElement, protocol, true);
             }
             else if (clearNonSplits && Reason.Value != null)

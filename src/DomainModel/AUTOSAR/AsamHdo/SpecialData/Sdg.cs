@@ -7,6 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData {
     using System.Xml;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
+    using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;

@@ -10,7 +10,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Modification;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
@@ -18,7 +17,7 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 {
   [DataContract(IsReference = true)]
-  [ContextID(101U, 100U, 993U)]
+  [ContextID(101, 100, 993)]
   public class NotAvailableValueSpecification : ValueSpecification, INotAvailableValueSpecification, IValueSpecification, IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, ISplitCarrier, ISplittable
   {
     #pragma warning disable 414

@@ -11,7 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Filter
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityCreator;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.Core;
@@ -52,6 +51,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Filter
 
         public bool CheckCompatible(IDataFilter right, IList<RawMessage> result)
         {
+            int messageCount = result?.Count ?? 0;
             if (DataFilterType.Value != right.DataFilterType.Value)
             {
                 if (result == null)
@@ -115,7 +115,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Filter
                 result.Add(EntityFoundationMessages.DataFilterDiffersMessage());
             }
 
-            return result == null || result.Count == 0;
+            return result == null || result.Count == messageCount;
         }
 
         #region Values

@@ -2,7 +2,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Annotation
 {
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Documentation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using System.CodeDom.Compiler;
     using System.Linq;

@@ -7,16 +7,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
   using System.Runtime.Serialization;
   
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Description;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Helper.Extensions;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Metadata;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Metadata.Exceptions;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Support;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.Helper;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.XmlSchema.Item;
   
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
   
@@ -817,12 +810,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       {
         if ((xAttribute.Value == "NOHREF"))
         {
-          this.Nohref.Set(AreaEnumNohrefEnum.NOHREF);
+          this.Nohref.Set(AreaEnumNohrefEnum.Nohref);
         }
       }
       else if (clearNonSplits)
       {
-        this.Nohref.Set(AreaEnumNohrefEnum.NONE);
+        this.Nohref.Set(AreaEnumNohrefEnum.Undefined);
       }
       if (((xAttribute = node.Attribute((XName)"ONBLUR")) != null))
       {
@@ -926,24 +919,24 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
         shapeValue = xAttribute.Value;
         if ((shapeValue == "CIRCLE"))
         {
-          this.Shape.Set(AreaEnumShapeEnum.CIRCLE);
+          this.Shape.Set(AreaEnumShapeEnum.Circle);
         }
         else if ((shapeValue == "DEFAULT"))
         {
-          this.Shape.Set(AreaEnumShapeEnum.DEFAULT);
+          this.Shape.Set(AreaEnumShapeEnum.Default);
         }
         else if ((shapeValue == "POLY"))
         {
-          this.Shape.Set(AreaEnumShapeEnum.POLY);
+          this.Shape.Set(AreaEnumShapeEnum.Poly);
         }
         else if ((shapeValue == "RECT"))
         {
-          this.Shape.Set(AreaEnumShapeEnum.RECT);
+          this.Shape.Set(AreaEnumShapeEnum.Rect);
         }
       }
       else if (clearNonSplits)
       {
-        this.Shape.Set(AreaEnumShapeEnum.NONE);
+        this.Shape.Set(AreaEnumShapeEnum.Undefined);
       }
       if (((xAttribute = node.Attribute((XName)"STYLE")) != null))
       {
@@ -995,7 +988,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       {
         writer.WriteAttributeString("HREF", this.Href.Value);
       }
-      if ((this.Nohref.Value == AreaEnumNohrefEnum.NOHREF))
+      if ((this.Nohref.Value == AreaEnumNohrefEnum.Nohref))
       {
         writer.WriteAttributeString("NOHREF", "NOHREF");
       }
@@ -1049,16 +1042,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       }
       switch (this.Shape.Value)
       {
-        case AreaEnumShapeEnum.CIRCLE:
+        case AreaEnumShapeEnum.Circle:
           writer.WriteAttributeString("SHAPE", "CIRCLE");
           break;
-        case AreaEnumShapeEnum.DEFAULT:
+        case AreaEnumShapeEnum.Default:
           writer.WriteAttributeString("SHAPE", "DEFAULT");
           break;
-        case AreaEnumShapeEnum.POLY:
+        case AreaEnumShapeEnum.Poly:
           writer.WriteAttributeString("SHAPE", "POLY");
           break;
-        case AreaEnumShapeEnum.RECT:
+        case AreaEnumShapeEnum.Rect:
           writer.WriteAttributeString("SHAPE", "RECT");
           break;
       }
@@ -1101,7 +1094,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       }
       if (!splitKeyList.Contains(this.Nohref))
       {
-        this.Nohref.Set(AreaEnumNohrefEnum.NONE);
+        this.Nohref.Set(AreaEnumNohrefEnum.Undefined);
       }
       if (!splitKeyList.Contains(this.Onblur))
       {
@@ -1153,7 +1146,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       }
       if (!splitKeyList.Contains(this.Shape))
       {
-        this.Shape.Set(AreaEnumShapeEnum.NONE);
+        this.Shape.Set(AreaEnumShapeEnum.Undefined);
       }
       if (!splitKeyList.Contains(this.Style))
       {
@@ -1287,7 +1280,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                           || (this.Href.Value == null)))
               {
                 if ((splitKeyList.Contains(this.Nohref) 
-                            || (this.Nohref.Value == AreaEnumNohrefEnum.NONE)))
+                            || (this.Nohref.Value == AreaEnumNohrefEnum.Undefined)))
                 {
                   if ((splitKeyList.Contains(this.Onblur) 
                               || (this.Onblur.Value == null)))
@@ -1326,7 +1319,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                                                     || (this.Onmouseup.Value == null)))
                                         {
                                           if ((splitKeyList.Contains(this.Shape) 
-                                                      || (this.Shape.Value == AreaEnumShapeEnum.NONE)))
+                                                      || (this.Shape.Value == AreaEnumShapeEnum.Undefined)))
                                           {
                                             if ((splitKeyList.Contains(this.Style) 
                                                         || (this.Style.Value == null)))

@@ -32,7 +32,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
     [ContextID(101, 100, 179)]
     [DataContract(IsReference = true)]
     public class Caption : MultilanguageReferrable, ICaption
-                        , Core.IAmNamedUniquely, Core.IBaseElement, Core.ICloneableEntity, Core.IContainsIcons, Core.IEntityId
+                        , IAmNamedUniquely, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId
     {
         #region Private fields
         [GeneratedCode("AR", "")]

@@ -17,7 +17,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
     ///   This represents an AUTOSAR colspec
     /// </summary>
     [DataContract(IsReference = true)]
-    [ContextID(ContextIds.CTX_Colspec, ObjectIds.OBJ_COLSPEC, IconIds.ICON_COLSPEC)]
+    [ContextID(101, 100, 194)]
     public class Colspec : ARObject, IColspec
     {
         [GeneratedCode("AR", "")]
@@ -252,22 +252,22 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch (attribute.Value)
                 {
                     case "CENTER":
-                        this.Align.Set(AlignEnum.CENTER);
+                        this.Align.Set(AlignEnum.Center);
                         break;
                     case "JUSTIFY":
-                        this.Align.Set(AlignEnum.JUSTIFY);
+                        this.Align.Set(AlignEnum.Justify);
                         break;
                     case "LEFT":
-                        this.Align.Set(AlignEnum.LEFT);
+                        this.Align.Set(AlignEnum.Left);
                         break;
                     case "RIGHT":
-                        this.Align.Set(AlignEnum.RIGHT);
+                        this.Align.Set(AlignEnum.Right);
                         break;
                 }
             }
             else if (clearNonSplits)
             {
-                this.Align.Set(AlignEnum.__Undefined__);
+                this.Align.Set(AlignEnum.Undefined);
             }
             
             if ((attribute = node.Attribute("COLNAME")) != null)
@@ -322,16 +322,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             base.WriteAttributesToXml(writer);
             switch (this.Align.Value)
             {
-                case AlignEnum.CENTER:
+                case AlignEnum.Center:
                     writer.WriteAttributeString("ALIGN", "CENTER");
                     break;
-                case AlignEnum.JUSTIFY:
+                case AlignEnum.Justify:
                     writer.WriteAttributeString("ALIGN", "JUSTIFY");
                     break;
-                case AlignEnum.LEFT:
+                case AlignEnum.Left:
                     writer.WriteAttributeString("ALIGN", "LEFT");
                     break;
-                case AlignEnum.RIGHT:
+                case AlignEnum.Right:
                     writer.WriteAttributeString("ALIGN", "RIGHT");
                     break;
             }
@@ -367,7 +367,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             base.InternalDeleteNonSplitProperties(splitKeyList);
             if (!splitKeyList.Contains(this.Align))
             {
-                this.Align.Set(AlignEnum.__Undefined__);
+                this.Align.Set(AlignEnum.Undefined);
             }
                     
             if (!splitKeyList.Contains(this.Colname))
@@ -463,7 +463,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
             if (!splitKeyList.Contains(this.Align))
             {
-                if (this.Align.Value!= AlignEnum.__Undefined__)
+                if (this.Align.Value!= AlignEnum.Undefined)
                 {
                     return true;
                 }

@@ -10,7 +10,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Enums;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
@@ -165,7 +164,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!siDescriptor.IsInitialized)
                 {
-                    siDescriptor.Initialize(this, SiStatic, true, false, value => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKENS)?"));
+                    siDescriptor.Initialize(this, SiStatic, true, false, value => ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
                 }
 
                 return siDescriptor;
@@ -343,7 +342,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             else if (clearNonSplits)
             {
-                Break_.Set(ChapterEnumBreakEnum.NoBreakUndefined);
+                Break_.Set(ChapterEnumBreakEnum.Undefined);
             }
 
 
@@ -361,7 +360,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             else if (clearNonSplits)
             {
-                KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeepUndefined);
+                KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             }
 
 
@@ -502,11 +501,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             if (!splitKeyList.Contains(Break_))
             {
-                Break_.Set(ChapterEnumBreakEnum.NoBreakUndefined);
+                Break_.Set(ChapterEnumBreakEnum.Undefined);
             }
             if (!splitKeyList.Contains(KeepWithPrevious))
             {
-                KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeepUndefined);
+                KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             }
             if (!splitKeyList.Contains(HelpEntry))
             {
@@ -584,12 +583,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 return true;
             }
 
-            if ((!splitKeyList.Contains(Break_)) && (Break_.Value != ChapterEnumBreakEnum.NoBreakUndefined))
+            if ((!splitKeyList.Contains(Break_)) && (Break_.Value != ChapterEnumBreakEnum.Undefined))
             {
                 return true;
             }
 
-            if ((!splitKeyList.Contains(KeepWithPrevious)) && (KeepWithPrevious.Value != KeepWithPreviousEnum.NoKeepUndefined))
+            if ((!splitKeyList.Contains(KeepWithPrevious)) && (KeepWithPrevious.Value != KeepWithPreviousEnum.Undefined))
             {
                 return true;
             }

@@ -12,9 +12,7 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-using torneTec.ZalmeRa.Utilities.DesultoryList;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImplementationDataTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
@@ -110,7 +108,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!siDescriptor.IsInitialized)
-                    siDescriptor.Initialize(this, SiStatic, true, false, (value) => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKENS)?"));
+                    siDescriptor.Initialize(this, SiStatic, true, false, (value) => ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
                 return siDescriptor;
             }
         }
@@ -200,30 +198,30 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch (attribute.Value)
                 {
                     case "BREAK":
-                        this.Break_.Set(ChapterEnumBreakEnum.VBREAK);
+                        this.Break_.Set(ChapterEnumBreakEnum.Break);
                         break;
                     case "NO-BREAK":
-                        this.Break_.Set(ChapterEnumBreakEnum.NOBREAK);
+                        this.Break_.Set(ChapterEnumBreakEnum.NoBreak);
                         break;
                     default:
                         break;
                 }
             else if (clearNonSplits)
-                this.Break_.Set(ChapterEnumBreakEnum.UNDEF);
+                this.Break_.Set(ChapterEnumBreakEnum.Undefined);
             if ((attribute = node.Attribute("KEEP-WITH-PREVIOUS")) != null)
                 switch (attribute.Value)
                 {
                     case "KEEP":
-                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.VKEEP);
+                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.Keep);
                         break;
                     case "NO-KEEP":
-                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.NOKEEP);
+                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep);
                         break;
                     default:
                         break;
                 }
             else if (clearNonSplits)
-                this.KeepWithPrevious.Set(KeepWithPreviousEnum.UNDEF);
+                this.KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
 
             // Find, read or create elements for DEF-ITEM
             {
@@ -294,10 +292,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             if (!String.IsNullOrEmpty(this.View.Value)) writer.WriteAttributeString("VIEW", this.View.Value);
             switch (this.Break_.Value)
             {
-                case ChapterEnumBreakEnum.VBREAK:
+                case ChapterEnumBreakEnum.Break:
                     writer.WriteAttributeString("BREAK", "BREAK");
                     break;
-                case ChapterEnumBreakEnum.NOBREAK:
+                case ChapterEnumBreakEnum.NoBreak:
                     writer.WriteAttributeString("BREAK", "NO-BREAK");
                     break;
                 default:
@@ -305,10 +303,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             switch (this.KeepWithPrevious.Value)
             {
-                case KeepWithPreviousEnum.VKEEP:
+                case KeepWithPreviousEnum.Keep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
                     break;
-                case KeepWithPreviousEnum.NOKEEP:
+                case KeepWithPreviousEnum.NoKeep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
                     break;
                 default:
@@ -324,9 +322,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             if (!splitKeyList.Contains(this.View))
                 this.View.Set(null);
             if (!splitKeyList.Contains(this.Break_))
-                this.Break_.Set(ChapterEnumBreakEnum.UNDEF);
+                this.Break_.Set(ChapterEnumBreakEnum.Undefined);
             if (!splitKeyList.Contains(this.KeepWithPrevious))
-                this.KeepWithPrevious.Set(KeepWithPreviousEnum.UNDEF);
+                this.KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             if (!splitKeyList.Contains(this.DefItem))
                 this.DefItem.Clear();
             if (!splitKeyList.Contains(this.VariationPoint))
@@ -365,9 +363,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 return true;
             if (!splitKeyList.Contains(this.View) && (this.View.Value != null))
                 return true;
-            if (!splitKeyList.Contains(this.Break_) && (this.Break_.Value != ChapterEnumBreakEnum.UNDEF))
+            if (!splitKeyList.Contains(this.Break_) && (this.Break_.Value != ChapterEnumBreakEnum.Undefined))
                 return true;
-            if (!splitKeyList.Contains(this.KeepWithPrevious) && (this.KeepWithPrevious.Value != KeepWithPreviousEnum.UNDEF))
+            if (!splitKeyList.Contains(this.KeepWithPrevious) && (this.KeepWithPrevious.Value != KeepWithPreviousEnum.Undefined))
                 return true;
             if (!splitKeyList.Contains(this.DefItem) && this.DefItem.Any())
                 return true;

@@ -12,9 +12,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.InterfaceLayer;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Signals;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Validation;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 	
 	

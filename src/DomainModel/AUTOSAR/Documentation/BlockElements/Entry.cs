@@ -464,20 +464,20 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				switch (attr.Value) 
 				{
 					case "CENTER":
-						Align.Set(AlignEnum.CENTER);
+						Align.Set(AlignEnum.Center);
 					break;
 					case "JUSTIFY":
-						Align.Set(AlignEnum.JUSTIFY);
+						Align.Set(AlignEnum.Justify);
 					break;
 					case "LEFT":
-						Align.Set(AlignEnum.LEFT);
+						Align.Set(AlignEnum.Left);
 					break;
 					case "RIGHT":
-						Align.Set(AlignEnum.RIGHT);
+						Align.Set(AlignEnum.Right);
 					break;
 				}
 			}
-			else if (clearNonSplits) Align.Set(AlignEnum.__UNDEFINED__);
+			else if (clearNonSplits) Align.Set(AlignEnum.Undefined);
 			attr = node.Attribute("BGCOLOR");
 			if (attr != null)
 				Bgcolor.Set((string)attr);
@@ -520,17 +520,17 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				switch (attr.Value) 
 				{
 					case "BOTTOM":
-						Valign.Set(ValignEnum.BOTTOM);
+						Valign.Set(ValignEnum.Bottom);
 					break;
 					case "MIDDLE":
-						Valign.Set(ValignEnum.MIDDLE);
+						Valign.Set(ValignEnum.Middle);
 					break;
 					case "TOP":
-						Valign.Set(ValignEnum.TOP);
+						Valign.Set(ValignEnum.Top);
 					break;
 				}
 			}
-			else if (clearNonSplits) Valign.Set(ValignEnum.__UNDEFINED__);
+			else if (clearNonSplits) Valign.Set(ValignEnum.Undefined);
 			if (node.IsEmpty) 
 			{
 				if (clearNonSplits && DocumentationBlock.Value != null) DocumentationBlock.Clear();
@@ -568,16 +568,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			switch (Align.Value) 
 			{
-			case AlignEnum.CENTER:
+			case AlignEnum.Center:
 				writer.WriteAttributeString("ALIGN", "CENTER");
 				break;
-			case AlignEnum.JUSTIFY:
+			case AlignEnum.Justify:
 				writer.WriteAttributeString("ALIGN", "JUSTIFY");
 				break;
-			case AlignEnum.LEFT:
+			case AlignEnum.Left:
 				writer.WriteAttributeString("ALIGN", "LEFT");
 				break;
-			case AlignEnum.RIGHT:
+			case AlignEnum.Right:
 				writer.WriteAttributeString("ALIGN", "RIGHT");
 				break;
 			}
@@ -611,13 +611,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			
 			switch (Valign.Value) 
 			{
-			case ValignEnum.BOTTOM:
+			case ValignEnum.Bottom:
 				writer.WriteAttributeString("VALIGN", "BOTTOM");
 				break;
-			case ValignEnum.MIDDLE:
+			case ValignEnum.Middle:
 				writer.WriteAttributeString("VALIGN", "MIDDLE");
 				break;
-			case ValignEnum.TOP:
+			case ValignEnum.Top:
 				writer.WriteAttributeString("VALIGN", "TOP");
 				break;
 			}
@@ -627,7 +627,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 		protected override void InternalDeleteNonSplitProperties(HashSet<IBaseDescriptor> splitKeyList)
         {
             base.InternalDeleteNonSplitProperties(splitKeyList);
-			if (!splitKeyList.Contains(Align)) Align.Set(AlignEnum.__UNDEFINED__);
+			if (!splitKeyList.Contains(Align)) Align.Set(AlignEnum.Undefined);
 			if (!splitKeyList.Contains(Bgcolor)) Bgcolor.Set(null);
 			if (!splitKeyList.Contains(Colname)) Colname.Set(null);
 			if (!splitKeyList.Contains(Colsep)) Colsep.Set(null);
@@ -637,7 +637,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			if (!splitKeyList.Contains(Rotate)) Rotate.Set(null);
 			if (!splitKeyList.Contains(Rowsep)) Rowsep.Set(null);
 			if (!splitKeyList.Contains(Spanname)) Spanname.Set(null);
-			if (!splitKeyList.Contains(Valign)) Valign.Set(ValignEnum.__UNDEFINED__);
+			if (!splitKeyList.Contains(Valign)) Valign.Set(ValignEnum.Undefined);
 			if (!splitKeyList.Contains(DocumentationBlock)) DocumentationBlock.Clear();
 		   
         }
@@ -686,7 +686,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
         protected override bool HasNonSplits(HashSet<IBaseDescriptor> splitKeyList) 
         {
             if (base.HasNonSplits(splitKeyList)) return true;
-            if (splitKeyList.Contains(Align) || Align.Value == AlignEnum.__UNDEFINED__)
+            if (splitKeyList.Contains(Align) || Align.Value == AlignEnum.Undefined)
                 if (splitKeyList.Contains(Bgcolor) || Bgcolor.Value == null)
                     if (splitKeyList.Contains(Colname) || Colname.Value == null)
                         if (splitKeyList.Contains(Colsep) || Colsep.Value == null)
@@ -696,7 +696,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                                         if (splitKeyList.Contains(Rotate) || Rotate.Value == null)
                                             if (splitKeyList.Contains(Rowsep) || Rowsep.Value == null)
                                                 if (splitKeyList.Contains(Spanname) || Spanname.Value == null)
-                                                    if (splitKeyList.Contains(Valign) || Valign.Value == ValignEnum.__UNDEFINED__)
+                                                    if (splitKeyList.Contains(Valign) || Valign.Value == ValignEnum.Undefined)
                                                         if (splitKeyList.Contains(DocumentationBlock) || DocumentationBlock.Value == null)
                                                             {}
                                                         else

@@ -159,13 +159,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch (pItemLabelPosNode.Value)
                 {
                 case "NEWLINE":
-                    this.ItemLabelPos.Set(ItemLabelPosEnum.NEWLINE);
+                    this.ItemLabelPos.Set(ItemLabelPosEnum.Newline);
                     break;
                 case "NEWLINE-IF-NECESSARY":
-                    this.ItemLabelPos.Set(ItemLabelPosEnum.NEWLINE_IF_NECESSARY);
+                    this.ItemLabelPos.Set(ItemLabelPosEnum.NewlineIfNecessary);
                     break;
                 case "NO-NEWLINE":
-                    this.ItemLabelPos.Set(ItemLabelPosEnum.NO_NEWLINE);
+                    this.ItemLabelPos.Set(ItemLabelPosEnum.NoNewline);
                     break;
                 }
             }
@@ -174,7 +174,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 if (clearNonSplits)
                 {
                     // Set to default value
-                    this.ItemLabelPos.Set(ItemLabelPosEnum.UNDEFINED);
+                    this.ItemLabelPos.Set(ItemLabelPosEnum.Undefined);
                 }
             }
 
@@ -231,13 +231,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             // ItemLabelPos
             switch (this.ItemLabelPos.Value)
             {
-            case ItemLabelPosEnum.NEWLINE:
+            case ItemLabelPosEnum.Newline:
                 writer.WriteAttributeString("ITEM-LABEL-POS", "NEWLINE");
                 break;
-            case ItemLabelPosEnum.NEWLINE_IF_NECESSARY:
+            case ItemLabelPosEnum.NewlineIfNecessary:
                 writer.WriteAttributeString("ITEM-LABEL-POS", "NEWLINE-IF-NECESSARY");
                 break;
-            case ItemLabelPosEnum.NO_NEWLINE:
+            case ItemLabelPosEnum.NoNewline:
                 writer.WriteAttributeString("ITEM-LABEL-POS", "NO-NEWLINE");
                 break;
             default:
@@ -254,7 +254,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                                                     
             if (!splitKeyList.Contains(ItemLabelPos))
             {
-                this.ItemLabelPos.Set(ItemLabelPosEnum.UNDEFINED);
+                this.ItemLabelPos.Set(ItemLabelPosEnum.Undefined);
             }
             if (!splitKeyList.Contains(L2))
             {
@@ -289,7 +289,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 return true;
             }
             return
-                !splitKeyList.Contains(ItemLabelPos) && ItemLabelPos.Value != ItemLabelPosEnum.UNDEFINED ||
+                !splitKeyList.Contains(ItemLabelPos) && ItemLabelPos.Value != ItemLabelPosEnum.Undefined ||
                 !splitKeyList.Contains(L2) && L2.Any();
         }
         #endregion // ARMethods

@@ -6,7 +6,6 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Assertions;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 {
     //<summary>
@@ -96,7 +95,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 this.siDescriptor = this.siDescriptor ?? new torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.PrimitiveDescriptor<string>();
                 if (this.siDescriptor.IsInitialized == false)
                 {
-                    this.siDescriptor.Initialize(this, SiStatic, true, false, ((string value)=>torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKENS)?")));
+                    this.siDescriptor.Initialize(this, SiStatic, true, false, ((string value)=>torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?")));
                 }
                 return this.siDescriptor;
             }
@@ -224,10 +223,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch(attribute.Value) 
                 {
                     case "BREAK":
-                        Break_.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.BREAK);
+                        Break_.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.Break);
                         break;
                     case "NO-BREAK":
-                        Break_.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.NO_BREAK);
+                        Break_.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.NoBreak);
                         break;
                 }
                 }
@@ -242,10 +241,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch(attribute.Value) 
                 {
                     case "KEEP":
-                        KeepWithPrevious.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.KEEP);
+                        KeepWithPrevious.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.Keep);
                         break;
                     case "NO-KEEP":
-                        KeepWithPrevious.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.NO_KEEP);
+                        KeepWithPrevious.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.NoKeep);
                         break;
                 }
                 }
@@ -329,10 +328,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 switch (Break_.Value) 
                 {
-                    case torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.BREAK:
+                    case torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.Break:
                         writer.WriteAttributeString("BREAK", "BREAK");
                     break;
-                    case torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.NO_BREAK:
+                    case torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.NoBreak:
                         writer.WriteAttributeString("BREAK", "NO-BREAK");
                     break;
                 }
@@ -340,10 +339,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 switch (KeepWithPrevious.Value) 
                 {
-                    case torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.KEEP:
+                    case torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.Keep:
                         writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
                     break;
-                    case torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.NO_KEEP:
+                    case torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.NoKeep:
                         writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
                     break;
                 }

@@ -135,551 +135,551 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch (attribute.Value)
                 {
                     case "AA":
-                        this.L.Set(LEnum.AA);
+                        this.L.Set(LEnum.Aa);
                         break;
 
                     case "AB":
-                        this.L.Set(LEnum.AB);
+                        this.L.Set(LEnum.Ab);
                         break;
 
                     case "AF":
-                        this.L.Set(LEnum.AF);
+                        this.L.Set(LEnum.Af);
                         break;
 
                     case "AM":
-                        this.L.Set(LEnum.AM);
+                        this.L.Set(LEnum.Am);
                         break;
 
                     case "AR":
-                        this.L.Set(LEnum.AR);
+                        this.L.Set(LEnum.Ar);
                         break;
 
                     case "AS":
-                        this.L.Set(LEnum.AS);
+                        this.L.Set(LEnum.As);
                         break;
 
                     case "AY":
-                        this.L.Set(LEnum.AY);
+                        this.L.Set(LEnum.Ay);
                         break;
 
                     case "AZ":
-                        this.L.Set(LEnum.AZ);
+                        this.L.Set(LEnum.Az);
                         break;
 
                     case "BA":
-                        this.L.Set(LEnum.BA);
+                        this.L.Set(LEnum.Ba);
                         break;
 
                     case "BE":
-                        this.L.Set(LEnum.BE);
+                        this.L.Set(LEnum.Be);
                         break;
 
                     case "BG":
-                        this.L.Set(LEnum.BG);
+                        this.L.Set(LEnum.Bg);
                         break;
 
                     case "BH":
-                        this.L.Set(LEnum.BH);
+                        this.L.Set(LEnum.Bh);
                         break;
 
                     case "BI":
-                        this.L.Set(LEnum.BI);
+                        this.L.Set(LEnum.Bi);
                         break;
 
                     case "BN":
-                        this.L.Set(LEnum.BN);
+                        this.L.Set(LEnum.Bn);
                         break;
 
                     case "BO":
-                        this.L.Set(LEnum.BO);
+                        this.L.Set(LEnum.Bo);
                         break;
 
                     case "BR":
-                        this.L.Set(LEnum.BR);
+                        this.L.Set(LEnum.Br);
                         break;
 
                     case "CA":
-                        this.L.Set(LEnum.CA);
+                        this.L.Set(LEnum.Ca);
                         break;
 
                     case "CO":
-                        this.L.Set(LEnum.CO);
+                        this.L.Set(LEnum.Co);
                         break;
 
                     case "CS":
-                        this.L.Set(LEnum.CS);
+                        this.L.Set(LEnum.Cs);
                         break;
 
                     case "CY":
-                        this.L.Set(LEnum.CY);
+                        this.L.Set(LEnum.Cy);
                         break;
 
                     case "DA":
-                        this.L.Set(LEnum.DA);
+                        this.L.Set(LEnum.Da);
                         break;
 
                     case "DE":
-                        this.L.Set(LEnum.DE);
+                        this.L.Set(LEnum.De);
                         break;
 
                     case "DZ":
-                        this.L.Set(LEnum.DZ);
+                        this.L.Set(LEnum.Dz);
                         break;
 
                     case "EL":
-                        this.L.Set(LEnum.EL);
+                        this.L.Set(LEnum.El);
                         break;
 
                     case "EN":
-                        this.L.Set(LEnum.EN);
+                        this.L.Set(LEnum.En);
                         break;
 
                     case "EO":
-                        this.L.Set(LEnum.EO);
+                        this.L.Set(LEnum.Eo);
                         break;
 
                     case "ES":
-                        this.L.Set(LEnum.ES);
+                        this.L.Set(LEnum.Es);
                         break;
 
                     case "ET":
-                        this.L.Set(LEnum.ET);
+                        this.L.Set(LEnum.Et);
                         break;
 
                     case "EU":
-                        this.L.Set(LEnum.EU);
+                        this.L.Set(LEnum.Eu);
                         break;
 
                     case "FA":
-                        this.L.Set(LEnum.FA);
+                        this.L.Set(LEnum.Fa);
                         break;
 
                     case "FI":
-                        this.L.Set(LEnum.FI);
+                        this.L.Set(LEnum.Fi);
                         break;
 
                     case "FJ":
-                        this.L.Set(LEnum.FJ);
+                        this.L.Set(LEnum.Fj);
                         break;
 
                     case "FO":
-                        this.L.Set(LEnum.FO);
+                        this.L.Set(LEnum.Fo);
                         break;
 
                     case "FOR-ALL":
-                        this.L.Set(LEnum.FORMINUSALL);
+                        this.L.Set(LEnum.ForAll);
                         break;
 
                     case "FR":
-                        this.L.Set(LEnum.FR);
+                        this.L.Set(LEnum.Fr);
                         break;
 
                     case "FY":
-                        this.L.Set(LEnum.FY);
+                        this.L.Set(LEnum.Fy);
                         break;
 
                     case "GA":
-                        this.L.Set(LEnum.GA);
+                        this.L.Set(LEnum.Ga);
                         break;
 
                     case "GD":
-                        this.L.Set(LEnum.GD);
+                        this.L.Set(LEnum.Gd);
                         break;
 
                     case "GL":
-                        this.L.Set(LEnum.GL);
+                        this.L.Set(LEnum.Gl);
                         break;
 
                     case "GN":
-                        this.L.Set(LEnum.GN);
+                        this.L.Set(LEnum.Gn);
                         break;
 
                     case "GU":
-                        this.L.Set(LEnum.GU);
+                        this.L.Set(LEnum.Gu);
                         break;
 
                     case "HA":
-                        this.L.Set(LEnum.HA);
+                        this.L.Set(LEnum.Ha);
                         break;
 
                     case "HI":
-                        this.L.Set(LEnum.HI);
+                        this.L.Set(LEnum.Hi);
                         break;
 
                     case "HR":
-                        this.L.Set(LEnum.HR);
+                        this.L.Set(LEnum.Hr);
                         break;
 
                     case "HU":
-                        this.L.Set(LEnum.HU);
+                        this.L.Set(LEnum.Hu);
                         break;
 
                     case "HY":
-                        this.L.Set(LEnum.HY);
+                        this.L.Set(LEnum.Hy);
                         break;
 
                     case "IA":
-                        this.L.Set(LEnum.IA);
+                        this.L.Set(LEnum.Ia);
                         break;
 
                     case "IE":
-                        this.L.Set(LEnum.IE);
+                        this.L.Set(LEnum.Ie);
                         break;
 
                     case "IK":
-                        this.L.Set(LEnum.IK);
+                        this.L.Set(LEnum.Ik);
                         break;
 
                     case "IN":
-                        this.L.Set(LEnum.IN);
+                        this.L.Set(LEnum.In);
                         break;
 
                     case "IS":
-                        this.L.Set(LEnum.IS);
+                        this.L.Set(LEnum.Is);
                         break;
 
                     case "IT":
-                        this.L.Set(LEnum.IT);
+                        this.L.Set(LEnum.It);
                         break;
 
                     case "IW":
-                        this.L.Set(LEnum.IW);
+                        this.L.Set(LEnum.Iw);
                         break;
 
                     case "JA":
-                        this.L.Set(LEnum.JA);
+                        this.L.Set(LEnum.Ja);
                         break;
 
                     case "JI":
-                        this.L.Set(LEnum.JI);
+                        this.L.Set(LEnum.Ji);
                         break;
 
                     case "JW":
-                        this.L.Set(LEnum.JW);
+                        this.L.Set(LEnum.Jw);
                         break;
 
                     case "KA":
-                        this.L.Set(LEnum.KA);
+                        this.L.Set(LEnum.Ka);
                         break;
 
                     case "KK":
-                        this.L.Set(LEnum.KK);
+                        this.L.Set(LEnum.Kk);
                         break;
 
                     case "KL":
-                        this.L.Set(LEnum.KL);
+                        this.L.Set(LEnum.Kl);
                         break;
 
                     case "KM":
-                        this.L.Set(LEnum.KM);
+                        this.L.Set(LEnum.Km);
                         break;
 
                     case "KN":
-                        this.L.Set(LEnum.KN);
+                        this.L.Set(LEnum.Kn);
                         break;
 
                     case "KO":
-                        this.L.Set(LEnum.KO);
+                        this.L.Set(LEnum.Ko);
                         break;
 
                     case "KS":
-                        this.L.Set(LEnum.KS);
+                        this.L.Set(LEnum.Ks);
                         break;
 
                     case "KU":
-                        this.L.Set(LEnum.KU);
+                        this.L.Set(LEnum.Ku);
                         break;
 
                     case "KY":
-                        this.L.Set(LEnum.KY);
+                        this.L.Set(LEnum.Ky);
                         break;
 
                     case "LA":
-                        this.L.Set(LEnum.LA);
+                        this.L.Set(LEnum.La);
                         break;
 
                     case "LN":
-                        this.L.Set(LEnum.LN);
+                        this.L.Set(LEnum.Ln);
                         break;
 
                     case "LO":
-                        this.L.Set(LEnum.LO);
+                        this.L.Set(LEnum.Lo);
                         break;
 
                     case "LT":
-                        this.L.Set(LEnum.LT);
+                        this.L.Set(LEnum.Lt);
                         break;
 
                     case "LV":
-                        this.L.Set(LEnum.LV);
+                        this.L.Set(LEnum.Lv);
                         break;
 
                     case "MG":
-                        this.L.Set(LEnum.MG);
+                        this.L.Set(LEnum.Mg);
                         break;
 
                     case "MI":
-                        this.L.Set(LEnum.MI);
+                        this.L.Set(LEnum.Mi);
                         break;
 
                     case "MK":
-                        this.L.Set(LEnum.MK);
+                        this.L.Set(LEnum.Mk);
                         break;
 
                     case "ML":
-                        this.L.Set(LEnum.ML);
+                        this.L.Set(LEnum.Ml);
                         break;
 
                     case "MN":
-                        this.L.Set(LEnum.MN);
+                        this.L.Set(LEnum.Mn);
                         break;
 
                     case "MO":
-                        this.L.Set(LEnum.MO);
+                        this.L.Set(LEnum.Mo);
                         break;
 
                     case "MR":
-                        this.L.Set(LEnum.MR);
+                        this.L.Set(LEnum.Mr);
                         break;
 
                     case "MS":
-                        this.L.Set(LEnum.MS);
+                        this.L.Set(LEnum.Ms);
                         break;
 
                     case "MT":
-                        this.L.Set(LEnum.MT);
+                        this.L.Set(LEnum.Mt);
                         break;
 
                     case "MY":
-                        this.L.Set(LEnum.MY);
+                        this.L.Set(LEnum.My);
                         break;
 
                     case "NA":
-                        this.L.Set(LEnum.NA);
+                        this.L.Set(LEnum.Na);
                         break;
 
                     case "NE":
-                        this.L.Set(LEnum.NE);
+                        this.L.Set(LEnum.Ne);
                         break;
 
                     case "NL":
-                        this.L.Set(LEnum.NL);
+                        this.L.Set(LEnum.Nl);
                         break;
 
                     case "NO":
-                        this.L.Set(LEnum.NO);
+                        this.L.Set(LEnum.No);
                         break;
 
                     case "OC":
-                        this.L.Set(LEnum.OC);
+                        this.L.Set(LEnum.Oc);
                         break;
 
                     case "OM":
-                        this.L.Set(LEnum.OM);
+                        this.L.Set(LEnum.Om);
                         break;
 
                     case "OR":
-                        this.L.Set(LEnum.OR);
+                        this.L.Set(LEnum.Or);
                         break;
 
                     case "PA":
-                        this.L.Set(LEnum.PA);
+                        this.L.Set(LEnum.Pa);
                         break;
 
                     case "PL":
-                        this.L.Set(LEnum.PL);
+                        this.L.Set(LEnum.Pl);
                         break;
 
                     case "PS":
-                        this.L.Set(LEnum.PS);
+                        this.L.Set(LEnum.Ps);
                         break;
 
                     case "PT":
-                        this.L.Set(LEnum.PT);
+                        this.L.Set(LEnum.Pt);
                         break;
 
                     case "QU":
-                        this.L.Set(LEnum.QU);
+                        this.L.Set(LEnum.Qu);
                         break;
 
                     case "RM":
-                        this.L.Set(LEnum.RM);
+                        this.L.Set(LEnum.Rm);
                         break;
 
                     case "RN":
-                        this.L.Set(LEnum.RN);
+                        this.L.Set(LEnum.Rn);
                         break;
 
                     case "RO":
-                        this.L.Set(LEnum.RO);
+                        this.L.Set(LEnum.Ro);
                         break;
 
                     case "RU":
-                        this.L.Set(LEnum.RU);
+                        this.L.Set(LEnum.Ru);
                         break;
 
                     case "RW":
-                        this.L.Set(LEnum.RW);
+                        this.L.Set(LEnum.Rw);
                         break;
 
                     case "SA":
-                        this.L.Set(LEnum.SA);
+                        this.L.Set(LEnum.Sa);
                         break;
 
                     case "SD":
-                        this.L.Set(LEnum.SD);
+                        this.L.Set(LEnum.Sd);
                         break;
 
                     case "SG":
-                        this.L.Set(LEnum.SG);
+                        this.L.Set(LEnum.Sg);
                         break;
 
                     case "SH":
-                        this.L.Set(LEnum.SH);
+                        this.L.Set(LEnum.Sh);
                         break;
 
                     case "SI":
-                        this.L.Set(LEnum.SI);
+                        this.L.Set(LEnum.Si);
                         break;
 
                     case "SK":
-                        this.L.Set(LEnum.SK);
+                        this.L.Set(LEnum.Sk);
                         break;
 
                     case "SL":
-                        this.L.Set(LEnum.SL);
+                        this.L.Set(LEnum.Sl);
                         break;
 
                     case "SM":
-                        this.L.Set(LEnum.SM);
+                        this.L.Set(LEnum.Sm);
                         break;
 
                     case "SN":
-                        this.L.Set(LEnum.SN);
+                        this.L.Set(LEnum.Sn);
                         break;
 
                     case "SO":
-                        this.L.Set(LEnum.SO);
+                        this.L.Set(LEnum.So);
                         break;
 
                     case "SQ":
-                        this.L.Set(LEnum.SQ);
+                        this.L.Set(LEnum.Sq);
                         break;
 
                     case "SR":
-                        this.L.Set(LEnum.SR);
+                        this.L.Set(LEnum.Sr);
                         break;
 
                     case "SS":
-                        this.L.Set(LEnum.SS);
+                        this.L.Set(LEnum.Ss);
                         break;
 
                     case "ST":
-                        this.L.Set(LEnum.ST);
+                        this.L.Set(LEnum.St);
                         break;
 
                     case "SU":
-                        this.L.Set(LEnum.SU);
+                        this.L.Set(LEnum.Su);
                         break;
 
                     case "SV":
-                        this.L.Set(LEnum.SV);
+                        this.L.Set(LEnum.Sv);
                         break;
 
                     case "SW":
-                        this.L.Set(LEnum.SW);
+                        this.L.Set(LEnum.Sw);
                         break;
 
                     case "TA":
-                        this.L.Set(LEnum.TA);
+                        this.L.Set(LEnum.Ta);
                         break;
 
                     case "TE":
-                        this.L.Set(LEnum.TE);
+                        this.L.Set(LEnum.Te);
                         break;
 
                     case "TG":
-                        this.L.Set(LEnum.TG);
+                        this.L.Set(LEnum.Tg);
                         break;
 
                     case "TH":
-                        this.L.Set(LEnum.TH);
+                        this.L.Set(LEnum.Th);
                         break;
 
                     case "TI":
-                        this.L.Set(LEnum.TI);
+                        this.L.Set(LEnum.Ti);
                         break;
 
                     case "TK":
-                        this.L.Set(LEnum.TK);
+                        this.L.Set(LEnum.Tk);
                         break;
 
                     case "TL":
-                        this.L.Set(LEnum.TL);
+                        this.L.Set(LEnum.Tl);
                         break;
 
                     case "TN":
-                        this.L.Set(LEnum.TN);
+                        this.L.Set(LEnum.Tn);
                         break;
 
                     case "TO":
-                        this.L.Set(LEnum.TO);
+                        this.L.Set(LEnum.To);
                         break;
 
                     case "TR":
-                        this.L.Set(LEnum.TR);
+                        this.L.Set(LEnum.Tr);
                         break;
 
                     case "TS":
-                        this.L.Set(LEnum.TS);
+                        this.L.Set(LEnum.Ts);
                         break;
 
                     case "TT":
-                        this.L.Set(LEnum.TT);
+                        this.L.Set(LEnum.Tt);
                         break;
 
                     case "TW":
-                        this.L.Set(LEnum.TW);
+                        this.L.Set(LEnum.Tw);
                         break;
 
                     case "UK":
-                        this.L.Set(LEnum.UK);
+                        this.L.Set(LEnum.Uk);
                         break;
 
                     case "UR":
-                        this.L.Set(LEnum.UR);
+                        this.L.Set(LEnum.Ur);
                         break;
 
                     case "UZ":
-                        this.L.Set(LEnum.UZ);
+                        this.L.Set(LEnum.Uz);
                         break;
 
                     case "VI":
-                        this.L.Set(LEnum.VI);
+                        this.L.Set(LEnum.Vi);
                         break;
 
                     case "VO":
-                        this.L.Set(LEnum.VO);
+                        this.L.Set(LEnum.Vo);
                         break;
 
                     case "WO":
-                        this.L.Set(LEnum.WO);
+                        this.L.Set(LEnum.Wo);
                         break;
 
                     case "XH":
-                        this.L.Set(LEnum.XH);
+                        this.L.Set(LEnum.Xh);
                         break;
 
                     case "YO":
-                        this.L.Set(LEnum.YO);
+                        this.L.Set(LEnum.Yo);
                         break;
 
                     case "ZH":
-                        this.L.Set(LEnum.ZH);
+                        this.L.Set(LEnum.Zh);
                         break;
 
                     case "ZU":
-                        this.L.Set(LEnum.ZU);
+                        this.L.Set(LEnum.Zu);
                         break;
                 }
             }
@@ -741,551 +741,551 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             base.WriteAttributesToXml(writer);
             switch (this.L.Value)
             {
-                case LEnum.AA:
+                case LEnum.Aa:
                     writer.WriteAttributeString("L", "AA");
                     break;
 
-                case LEnum.AB:
+                case LEnum.Ab:
                     writer.WriteAttributeString("L", "AB");
                     break;
 
-                case LEnum.AF:
+                case LEnum.Af:
                     writer.WriteAttributeString("L", "AF");
                     break;
 
-                case LEnum.AM:
+                case LEnum.Am:
                     writer.WriteAttributeString("L", "AM");
                     break;
 
-                case LEnum.AR:
+                case LEnum.Ar:
                     writer.WriteAttributeString("L", "AR");
                     break;
 
-                case LEnum.AS:
+                case LEnum.As:
                     writer.WriteAttributeString("L", "AS");
                     break;
 
-                case LEnum.AY:
+                case LEnum.Ay:
                     writer.WriteAttributeString("L", "AY");
                     break;
 
-                case LEnum.AZ:
+                case LEnum.Az:
                     writer.WriteAttributeString("L", "AZ");
                     break;
 
-                case LEnum.BA:
+                case LEnum.Ba:
                     writer.WriteAttributeString("L", "BA");
                     break;
 
-                case LEnum.BE:
+                case LEnum.Be:
                     writer.WriteAttributeString("L", "BE");
                     break;
 
-                case LEnum.BG:
+                case LEnum.Bg:
                     writer.WriteAttributeString("L", "BG");
                     break;
 
-                case LEnum.BH:
+                case LEnum.Bh:
                     writer.WriteAttributeString("L", "BH");
                     break;
 
-                case LEnum.BI:
+                case LEnum.Bi:
                     writer.WriteAttributeString("L", "BI");
                     break;
 
-                case LEnum.BN:
+                case LEnum.Bn:
                     writer.WriteAttributeString("L", "BN");
                     break;
 
-                case LEnum.BO:
+                case LEnum.Bo:
                     writer.WriteAttributeString("L", "BO");
                     break;
 
-                case LEnum.BR:
+                case LEnum.Br:
                     writer.WriteAttributeString("L", "BR");
                     break;
 
-                case LEnum.CA:
+                case LEnum.Ca:
                     writer.WriteAttributeString("L", "CA");
                     break;
 
-                case LEnum.CO:
+                case LEnum.Co:
                     writer.WriteAttributeString("L", "CO");
                     break;
 
-                case LEnum.CS:
+                case LEnum.Cs:
                     writer.WriteAttributeString("L", "CS");
                     break;
 
-                case LEnum.CY:
+                case LEnum.Cy:
                     writer.WriteAttributeString("L", "CY");
                     break;
 
-                case LEnum.DA:
+                case LEnum.Da:
                     writer.WriteAttributeString("L", "DA");
                     break;
 
-                case LEnum.DE:
+                case LEnum.De:
                     writer.WriteAttributeString("L", "DE");
                     break;
 
-                case LEnum.DZ:
+                case LEnum.Dz:
                     writer.WriteAttributeString("L", "DZ");
                     break;
 
-                case LEnum.EL:
+                case LEnum.El:
                     writer.WriteAttributeString("L", "EL");
                     break;
 
-                case LEnum.EN:
+                case LEnum.En:
                     writer.WriteAttributeString("L", "EN");
                     break;
 
-                case LEnum.EO:
+                case LEnum.Eo:
                     writer.WriteAttributeString("L", "EO");
                     break;
 
-                case LEnum.ES:
+                case LEnum.Es:
                     writer.WriteAttributeString("L", "ES");
                     break;
 
-                case LEnum.ET:
+                case LEnum.Et:
                     writer.WriteAttributeString("L", "ET");
                     break;
 
-                case LEnum.EU:
+                case LEnum.Eu:
                     writer.WriteAttributeString("L", "EU");
                     break;
 
-                case LEnum.FA:
+                case LEnum.Fa:
                     writer.WriteAttributeString("L", "FA");
                     break;
 
-                case LEnum.FI:
+                case LEnum.Fi:
                     writer.WriteAttributeString("L", "FI");
                     break;
 
-                case LEnum.FJ:
+                case LEnum.Fj:
                     writer.WriteAttributeString("L", "FJ");
                     break;
 
-                case LEnum.FO:
+                case LEnum.Fo:
                     writer.WriteAttributeString("L", "FO");
                     break;
 
-                case LEnum.FORMINUSALL:
+                case LEnum.ForAll:
                     writer.WriteAttributeString("L", "FOR-ALL");
                     break;
 
-                case LEnum.FR:
+                case LEnum.Fr:
                     writer.WriteAttributeString("L", "FR");
                     break;
 
-                case LEnum.FY:
+                case LEnum.Fy:
                     writer.WriteAttributeString("L", "FY");
                     break;
 
-                case LEnum.GA:
+                case LEnum.Ga:
                     writer.WriteAttributeString("L", "GA");
                     break;
 
-                case LEnum.GD:
+                case LEnum.Gd:
                     writer.WriteAttributeString("L", "GD");
                     break;
 
-                case LEnum.GL:
+                case LEnum.Gl:
                     writer.WriteAttributeString("L", "GL");
                     break;
 
-                case LEnum.GN:
+                case LEnum.Gn:
                     writer.WriteAttributeString("L", "GN");
                     break;
 
-                case LEnum.GU:
+                case LEnum.Gu:
                     writer.WriteAttributeString("L", "GU");
                     break;
 
-                case LEnum.HA:
+                case LEnum.Ha:
                     writer.WriteAttributeString("L", "HA");
                     break;
 
-                case LEnum.HI:
+                case LEnum.Hi:
                     writer.WriteAttributeString("L", "HI");
                     break;
 
-                case LEnum.HR:
+                case LEnum.Hr:
                     writer.WriteAttributeString("L", "HR");
                     break;
 
-                case LEnum.HU:
+                case LEnum.Hu:
                     writer.WriteAttributeString("L", "HU");
                     break;
 
-                case LEnum.HY:
+                case LEnum.Hy:
                     writer.WriteAttributeString("L", "HY");
                     break;
 
-                case LEnum.IA:
+                case LEnum.Ia:
                     writer.WriteAttributeString("L", "IA");
                     break;
 
-                case LEnum.IE:
+                case LEnum.Ie:
                     writer.WriteAttributeString("L", "IE");
                     break;
 
-                case LEnum.IK:
+                case LEnum.Ik:
                     writer.WriteAttributeString("L", "IK");
                     break;
 
-                case LEnum.IN:
+                case LEnum.In:
                     writer.WriteAttributeString("L", "IN");
                     break;
 
-                case LEnum.IS:
+                case LEnum.Is:
                     writer.WriteAttributeString("L", "IS");
                     break;
 
-                case LEnum.IT:
+                case LEnum.It:
                     writer.WriteAttributeString("L", "IT");
                     break;
 
-                case LEnum.IW:
+                case LEnum.Iw:
                     writer.WriteAttributeString("L", "IW");
                     break;
 
-                case LEnum.JA:
+                case LEnum.Ja:
                     writer.WriteAttributeString("L", "JA");
                     break;
 
-                case LEnum.JI:
+                case LEnum.Ji:
                     writer.WriteAttributeString("L", "JI");
                     break;
 
-                case LEnum.JW:
+                case LEnum.Jw:
                     writer.WriteAttributeString("L", "JW");
                     break;
 
-                case LEnum.KA:
+                case LEnum.Ka:
                     writer.WriteAttributeString("L", "KA");
                     break;
 
-                case LEnum.KK:
+                case LEnum.Kk:
                     writer.WriteAttributeString("L", "KK");
                     break;
 
-                case LEnum.KL:
+                case LEnum.Kl:
                     writer.WriteAttributeString("L", "KL");
                     break;
 
-                case LEnum.KM:
+                case LEnum.Km:
                     writer.WriteAttributeString("L", "KM");
                     break;
 
-                case LEnum.KN:
+                case LEnum.Kn:
                     writer.WriteAttributeString("L", "KN");
                     break;
 
-                case LEnum.KO:
+                case LEnum.Ko:
                     writer.WriteAttributeString("L", "KO");
                     break;
 
-                case LEnum.KS:
+                case LEnum.Ks:
                     writer.WriteAttributeString("L", "KS");
                     break;
 
-                case LEnum.KU:
+                case LEnum.Ku:
                     writer.WriteAttributeString("L", "KU");
                     break;
 
-                case LEnum.KY:
+                case LEnum.Ky:
                     writer.WriteAttributeString("L", "KY");
                     break;
 
-                case LEnum.LA:
+                case LEnum.La:
                     writer.WriteAttributeString("L", "LA");
                     break;
 
-                case LEnum.LN:
+                case LEnum.Ln:
                     writer.WriteAttributeString("L", "LN");
                     break;
 
-                case LEnum.LO:
+                case LEnum.Lo:
                     writer.WriteAttributeString("L", "LO");
                     break;
 
-                case LEnum.LT:
+                case LEnum.Lt:
                     writer.WriteAttributeString("L", "LT");
                     break;
 
-                case LEnum.LV:
+                case LEnum.Lv:
                     writer.WriteAttributeString("L", "LV");
                     break;
 
-                case LEnum.MG:
+                case LEnum.Mg:
                     writer.WriteAttributeString("L", "MG");
                     break;
 
-                case LEnum.MI:
+                case LEnum.Mi:
                     writer.WriteAttributeString("L", "MI");
                     break;
 
-                case LEnum.MK:
+                case LEnum.Mk:
                     writer.WriteAttributeString("L", "MK");
                     break;
 
-                case LEnum.ML:
+                case LEnum.Ml:
                     writer.WriteAttributeString("L", "ML");
                     break;
 
-                case LEnum.MN:
+                case LEnum.Mn:
                     writer.WriteAttributeString("L", "MN");
                     break;
 
-                case LEnum.MO:
+                case LEnum.Mo:
                     writer.WriteAttributeString("L", "MO");
                     break;
 
-                case LEnum.MR:
+                case LEnum.Mr:
                     writer.WriteAttributeString("L", "MR");
                     break;
 
-                case LEnum.MS:
+                case LEnum.Ms:
                     writer.WriteAttributeString("L", "MS");
                     break;
 
-                case LEnum.MT:
+                case LEnum.Mt:
                     writer.WriteAttributeString("L", "MT");
                     break;
 
-                case LEnum.MY:
+                case LEnum.My:
                     writer.WriteAttributeString("L", "MY");
                     break;
 
-                case LEnum.NA:
+                case LEnum.Na:
                     writer.WriteAttributeString("L", "NA");
                     break;
 
-                case LEnum.NE:
+                case LEnum.Ne:
                     writer.WriteAttributeString("L", "NE");
                     break;
 
-                case LEnum.NL:
+                case LEnum.Nl:
                     writer.WriteAttributeString("L", "NL");
                     break;
 
-                case LEnum.NO:
+                case LEnum.No:
                     writer.WriteAttributeString("L", "NO");
                     break;
 
-                case LEnum.OC:
+                case LEnum.Oc:
                     writer.WriteAttributeString("L", "OC");
                     break;
 
-                case LEnum.OM:
+                case LEnum.Om:
                     writer.WriteAttributeString("L", "OM");
                     break;
 
-                case LEnum.OR:
+                case LEnum.Or:
                     writer.WriteAttributeString("L", "OR");
                     break;
 
-                case LEnum.PA:
+                case LEnum.Pa:
                     writer.WriteAttributeString("L", "PA");
                     break;
 
-                case LEnum.PL:
+                case LEnum.Pl:
                     writer.WriteAttributeString("L", "PL");
                     break;
 
-                case LEnum.PS:
+                case LEnum.Ps:
                     writer.WriteAttributeString("L", "PS");
                     break;
 
-                case LEnum.PT:
+                case LEnum.Pt:
                     writer.WriteAttributeString("L", "PT");
                     break;
 
-                case LEnum.QU:
+                case LEnum.Qu:
                     writer.WriteAttributeString("L", "QU");
                     break;
 
-                case LEnum.RM:
+                case LEnum.Rm:
                     writer.WriteAttributeString("L", "RM");
                     break;
 
-                case LEnum.RN:
+                case LEnum.Rn:
                     writer.WriteAttributeString("L", "RN");
                     break;
 
-                case LEnum.RO:
+                case LEnum.Ro:
                     writer.WriteAttributeString("L", "RO");
                     break;
 
-                case LEnum.RU:
+                case LEnum.Ru:
                     writer.WriteAttributeString("L", "RU");
                     break;
 
-                case LEnum.RW:
+                case LEnum.Rw:
                     writer.WriteAttributeString("L", "RW");
                     break;
 
-                case LEnum.SA:
+                case LEnum.Sa:
                     writer.WriteAttributeString("L", "SA");
                     break;
 
-                case LEnum.SD:
+                case LEnum.Sd:
                     writer.WriteAttributeString("L", "SD");
                     break;
 
-                case LEnum.SG:
+                case LEnum.Sg:
                     writer.WriteAttributeString("L", "SG");
                     break;
 
-                case LEnum.SH:
+                case LEnum.Sh:
                     writer.WriteAttributeString("L", "SH");
                     break;
 
-                case LEnum.SI:
+                case LEnum.Si:
                     writer.WriteAttributeString("L", "SI");
                     break;
 
-                case LEnum.SK:
+                case LEnum.Sk:
                     writer.WriteAttributeString("L", "SK");
                     break;
 
-                case LEnum.SL:
+                case LEnum.Sl:
                     writer.WriteAttributeString("L", "SL");
                     break;
 
-                case LEnum.SM:
+                case LEnum.Sm:
                     writer.WriteAttributeString("L", "SM");
                     break;
 
-                case LEnum.SN:
+                case LEnum.Sn:
                     writer.WriteAttributeString("L", "SN");
                     break;
 
-                case LEnum.SO:
+                case LEnum.So:
                     writer.WriteAttributeString("L", "SO");
                     break;
 
-                case LEnum.SQ:
+                case LEnum.Sq:
                     writer.WriteAttributeString("L", "SQ");
                     break;
 
-                case LEnum.SR:
+                case LEnum.Sr:
                     writer.WriteAttributeString("L", "SR");
                     break;
 
-                case LEnum.SS:
+                case LEnum.Ss:
                     writer.WriteAttributeString("L", "SS");
                     break;
 
-                case LEnum.ST:
+                case LEnum.St:
                     writer.WriteAttributeString("L", "ST");
                     break;
 
-                case LEnum.SU:
+                case LEnum.Su:
                     writer.WriteAttributeString("L", "SU");
                     break;
 
-                case LEnum.SV:
+                case LEnum.Sv:
                     writer.WriteAttributeString("L", "SV");
                     break;
 
-                case LEnum.SW:
+                case LEnum.Sw:
                     writer.WriteAttributeString("L", "SW");
                     break;
 
-                case LEnum.TA:
+                case LEnum.Ta:
                     writer.WriteAttributeString("L", "TA");
                     break;
 
-                case LEnum.TE:
+                case LEnum.Te:
                     writer.WriteAttributeString("L", "TE");
                     break;
 
-                case LEnum.TG:
+                case LEnum.Tg:
                     writer.WriteAttributeString("L", "TG");
                     break;
 
-                case LEnum.TH:
+                case LEnum.Th:
                     writer.WriteAttributeString("L", "TH");
                     break;
 
-                case LEnum.TI:
+                case LEnum.Ti:
                     writer.WriteAttributeString("L", "TI");
                     break;
 
-                case LEnum.TK:
+                case LEnum.Tk:
                     writer.WriteAttributeString("L", "TK");
                     break;
 
-                case LEnum.TL:
+                case LEnum.Tl:
                     writer.WriteAttributeString("L", "TL");
                     break;
 
-                case LEnum.TN:
+                case LEnum.Tn:
                     writer.WriteAttributeString("L", "TN");
                     break;
 
-                case LEnum.TO:
+                case LEnum.To:
                     writer.WriteAttributeString("L", "TO");
                     break;
 
-                case LEnum.TR:
+                case LEnum.Tr:
                     writer.WriteAttributeString("L", "TR");
                     break;
 
-                case LEnum.TS:
+                case LEnum.Ts:
                     writer.WriteAttributeString("L", "TS");
                     break;
 
-                case LEnum.TT:
+                case LEnum.Tt:
                     writer.WriteAttributeString("L", "TT");
                     break;
 
-                case LEnum.TW:
+                case LEnum.Tw:
                     writer.WriteAttributeString("L", "TW");
                     break;
 
-                case LEnum.UK:
+                case LEnum.Uk:
                     writer.WriteAttributeString("L", "UK");
                     break;
 
-                case LEnum.UR:
+                case LEnum.Ur:
                     writer.WriteAttributeString("L", "UR");
                     break;
 
-                case LEnum.UZ:
+                case LEnum.Uz:
                     writer.WriteAttributeString("L", "UZ");
                     break;
 
-                case LEnum.VI:
+                case LEnum.Vi:
                     writer.WriteAttributeString("L", "VI");
                     break;
 
-                case LEnum.VO:
+                case LEnum.Vo:
                     writer.WriteAttributeString("L", "VO");
                     break;
 
-                case LEnum.WO:
+                case LEnum.Wo:
                     writer.WriteAttributeString("L", "WO");
                     break;
 
-                case LEnum.XH:
+                case LEnum.Xh:
                     writer.WriteAttributeString("L", "XH");
                     break;
 
-                case LEnum.YO:
+                case LEnum.Yo:
                     writer.WriteAttributeString("L", "YO");
                     break;
 
-                case LEnum.ZH:
+                case LEnum.Zh:
                     writer.WriteAttributeString("L", "ZH");
                     break;
 
-                case LEnum.ZU:
+                case LEnum.Zu:
                     writer.WriteAttributeString("L", "ZU");
                     break;
             }

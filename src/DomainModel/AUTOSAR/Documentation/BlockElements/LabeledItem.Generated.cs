@@ -219,7 +219,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 					siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
 					if (!siDescriptor.IsInitialized)
 					{
-						siDescriptor.Initialize(this, SiStatic, true, false, value => value.StringConfirmsPattern(@"(for NMTOKENS)?"));
+						siDescriptor.Initialize(this, SiStatic, true, false, value => value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
 					}
 					return siDescriptor;
 				}
@@ -395,32 +395,32 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 					switch(xAttribute.Value)
 					{
 						case "BREAK":
-							Break_.Set(ChapterEnumBreakEnum.@BREAK);
+							Break_.Set(ChapterEnumBreakEnum.Break);
 							break;
 						case "NO-BREAK":
-							Break_.Set(ChapterEnumBreakEnum.@NOBREAK);
+							Break_.Set(ChapterEnumBreakEnum.NoBreak);
 							break;
 					}
 				}
 				else if(clearNonSplits)
 				{
-					Break_.Set(ChapterEnumBreakEnum.unknown);
+					Break_.Set(ChapterEnumBreakEnum.Undefined);
 				}
 				if( (xAttribute = node.Attribute("KEEP-WITH-PREVIOUS")) != null)
 				{
 					switch(xAttribute.Value)
 					{
 						case "KEEP":
-							KeepWithPrevious.Set(KeepWithPreviousEnum.@KEEP);
+							KeepWithPrevious.Set(KeepWithPreviousEnum.Keep);
 							break;
 						case "NO-KEEP":
-							KeepWithPrevious.Set(KeepWithPreviousEnum.@NOKEEP);
+							KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep);
 							break;
 					}
 				}
 				else if(clearNonSplits)
 				{
-					KeepWithPrevious.Set(KeepWithPreviousEnum.unknown);
+					KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
 				}
 				if( (xAttribute = node.Attribute("HELP-ENTRY")) != null)
 				{
@@ -545,19 +545,19 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				}
 				switch (Break_.Value)
 				{
-					case ChapterEnumBreakEnum.@BREAK:
+					case ChapterEnumBreakEnum.Break:
 						writer.WriteAttributeString("BREAK", "BREAK");
 						break;
-					case ChapterEnumBreakEnum.@NOBREAK:
+					case ChapterEnumBreakEnum.NoBreak:
 						writer.WriteAttributeString("BREAK", "NO-BREAK");
 						break;
 				}
 				switch (KeepWithPrevious.Value)
 				{
-					case KeepWithPreviousEnum.@KEEP:
+					case KeepWithPreviousEnum.Keep:
 						writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
 						break;
-					case KeepWithPreviousEnum.@NOKEEP:
+					case KeepWithPreviousEnum.NoKeep:
 						writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
 						break;
 				}
@@ -577,8 +577,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 				if (!splitKeyList.Contains(Si)) { Si.Set(null); }
 				if (!splitKeyList.Contains(View)) { View.Set(null); }
-				if (!splitKeyList.Contains(Break_)) { Break_.Set(ChapterEnumBreakEnum.unknown); }
-				if (!splitKeyList.Contains(KeepWithPrevious)) { KeepWithPrevious.Set(KeepWithPreviousEnum.unknown); }
+				if (!splitKeyList.Contains(Break_)) { Break_.Set(ChapterEnumBreakEnum.Undefined); }
+				if (!splitKeyList.Contains(KeepWithPrevious)) { KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined); }
 				if (!splitKeyList.Contains(HelpEntry)) { HelpEntry.Set(null); }
 				if (!splitKeyList.Contains(ItemLabel)) { ItemLabel.Clear(); }
 				if (!splitKeyList.Contains(DocumentationBlock)) { DocumentationBlock.Clear(); }
@@ -644,11 +644,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				{
 					return true;
 				}
-				if((!splitKeyList.Contains(Break_)) && Break_.Value != ChapterEnumBreakEnum.unknown)
+				if((!splitKeyList.Contains(Break_)) && Break_.Value != ChapterEnumBreakEnum.Undefined)
 				{
 					return true;
 				}
-				if((!splitKeyList.Contains(KeepWithPrevious)) && KeepWithPrevious.Value != KeepWithPreviousEnum.unknown)
+				if((!splitKeyList.Contains(KeepWithPrevious)) && KeepWithPrevious.Value != KeepWithPreviousEnum.Undefined)
 				{
 					return true;
 				}

@@ -6,16 +6,12 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.Interfaces.AutosarEntityInterfaces;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Violations;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Notifications;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 
@@ -150,7 +146,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 this.siDescriptor = this.siDescriptor ?? new PrimitiveDescriptor<string>();
                 if(!this.siDescriptor.IsInitialized)
                 {
-                    this.siDescriptor.Initialize(this, LabeledList.SiStatic, true, false, (string value) => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKENS)?"));
+                    this.siDescriptor.Initialize(this, LabeledList.SiStatic, true, false, (string value) => ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
                 }
                 return this.siDescriptor;
             }
@@ -296,10 +292,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch(attribute.Value)
                 {
                     case "BREAK":
-                        this.Break_.Set(ChapterEnumBreakEnum.BREAK);
+                        this.Break_.Set(ChapterEnumBreakEnum.Break);
                         break;
                     case "NO-BREAK":
-                        this.Break_.Set(ChapterEnumBreakEnum.NO_BREAK);
+                        this.Break_.Set(ChapterEnumBreakEnum.NoBreak);
                         break;
                 }
             }
@@ -313,10 +309,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch(attribute.Value)
                 {
                     case "KEEP":
-                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.KEEP);
+                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.Keep);
                         break;
                     case "NO-KEEP":
-                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.NO_KEEP);
+                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep);
                         break;
                 }
             }
@@ -447,19 +443,19 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             switch(this.Break_.Value)
             {
-                case ChapterEnumBreakEnum.BREAK:
+                case ChapterEnumBreakEnum.Break:
                     writer.WriteAttributeString("BREAK", "BREAK");
                     break;
-                case ChapterEnumBreakEnum.NO_BREAK:
+                case ChapterEnumBreakEnum.NoBreak:
                     writer.WriteAttributeString("BREAK", "NO-BREAK");
                     break;
             }
             switch(this.KeepWithPrevious.Value)
             {
-                case KeepWithPreviousEnum.KEEP:
+                case KeepWithPreviousEnum.Keep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
                     break;
-                case KeepWithPreviousEnum.NO_KEEP:
+                case KeepWithPreviousEnum.NoKeep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
                     break;
             }

@@ -195,7 +195,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!siDescriptor.IsInitialized)
                 {
-                    siDescriptor.Initialize(this, SiStatic, true, false, (string value) => value.StringConfirmsPattern("(for NMTOKENS)?"));
+                    siDescriptor.Initialize(this, SiStatic, true, false, (string value) => value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
                 }
     
                 return siDescriptor;
@@ -382,10 +382,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 switch (attr.Value) {
                     case "BREAK":
-                        this.Break_.Set(ChapterEnumBreakEnum.BREAK);
+                        this.Break_.Set(ChapterEnumBreakEnum.Break);
                         break;
                     case "NO-BREAK":
-                        this.Break_.Set(ChapterEnumBreakEnum.NO_BREAK);
+                        this.Break_.Set(ChapterEnumBreakEnum.NoBreak);
                         break;
                 }
             }
@@ -398,10 +398,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 switch (attr.Value) {
                     case "KEEP":
-                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.KEEP);
+                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.Keep);
                         break;
                     case "NO-KEEP":
-                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.NO_KEEP);
+                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep);
                         break;
                 }
             }
@@ -414,10 +414,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 switch (attr.Value) {
                     case "NUMBER":
-                        this.Type.Set(ListEnum.NUMBER);
+                        this.Type.Set(ListEnum.Number);
                         break;
                     case "UNNUMBER":
-                        this.Type.Set(ListEnum.UNNUMBER);
+                        this.Type.Set(ListEnum.Unnumber);
                         break;
                 }
             }
@@ -504,28 +504,28 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
 
             switch (this.Break_.Value) {
-                case ChapterEnumBreakEnum.BREAK:
+                case ChapterEnumBreakEnum.Break:
                     writer.WriteAttributeString("BREAK", "BREAK");
                     break;
-                case ChapterEnumBreakEnum.NO_BREAK:
+                case ChapterEnumBreakEnum.NoBreak:
                     writer.WriteAttributeString("BREAK", "NO-BREAK");
                     break;
             }
 
             switch (this.KeepWithPrevious.Value) {
-                case KeepWithPreviousEnum.KEEP:
+                case KeepWithPreviousEnum.Keep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
                     break;
-                case KeepWithPreviousEnum.NO_KEEP:
+                case KeepWithPreviousEnum.NoKeep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
                     break;
             }
 
             switch (this.Type.Value) {
-                case ListEnum.NUMBER:
+                case ListEnum.Number:
                     writer.WriteAttributeString("TYPE", "NUMBER");
                     break;
-                case ListEnum.UNNUMBER:
+                case ListEnum.Unnumber:
                     writer.WriteAttributeString("TYPE", "UNNUMBER");
                     break;
             }

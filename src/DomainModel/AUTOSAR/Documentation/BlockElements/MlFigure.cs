@@ -253,7 +253,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!siDescriptor.IsInitialized)
                 {
-                    siDescriptor.Initialize(this, SiStatic, true, false, value => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKENS)?"));
+                    siDescriptor.Initialize(this, SiStatic, true, false, value => ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
                 }
 
                 return siDescriptor;
@@ -394,7 +394,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                     case "NONE": Frame.Set(FrameEnum.None); break;
                     case "SIDES": Frame.Set(FrameEnum.Sides); break;
                     case "TOP": Frame.Set(FrameEnum.Top); break;
-                    case "TOPBOT": Frame.Set(FrameEnum.Top_bot); break;
+                    case "TOPBOT": Frame.Set(FrameEnum.Topbot); break;
                 }
             }
             else if (clearNonSplits) Frame.Set(FrameEnum.Undefined);
@@ -538,7 +538,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 case FrameEnum.None: writer.WriteAttributeString("FRAME", "NONE"); break;
                 case FrameEnum.Sides: writer.WriteAttributeString("FRAME", "SIDES"); break;
                 case FrameEnum.Top: writer.WriteAttributeString("FRAME", "TOP"); break;
-                case FrameEnum.Top_bot: writer.WriteAttributeString("FRAME", "TOPBOT"); break;
+                case FrameEnum.Topbot: writer.WriteAttributeString("FRAME", "TOPBOT"); break;
             }
             if (!string.IsNullOrEmpty(HelpEntry.Value))
             {

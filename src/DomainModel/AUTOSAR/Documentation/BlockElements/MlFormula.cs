@@ -201,7 +201,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!siDescriptor.IsInitialized)
                 {
-                    siDescriptor.Initialize(this, SiStatic, true, false, (string value) => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKENS)?"));
+                    siDescriptor.Initialize(this, SiStatic, true, false, (string value) => ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
                 }
                 return siDescriptor;
             }
@@ -307,32 +307,32 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch (attribute.Value)
                 {
                     case "BREAK":
-                        Break_.Set(ChapterEnumBreakEnum.BREAK);
+                        Break_.Set(ChapterEnumBreakEnum.Break);
                         break;
                     case "NO-BREAK":
-                        Break_.Set(ChapterEnumBreakEnum.NO_BREAK);
+                        Break_.Set(ChapterEnumBreakEnum.NoBreak);
                         break;
                 }
             }
             else if (clearNonSplits)
             {
-                Break_.Set(ChapterEnumBreakEnum.Empty);
+                Break_.Set(ChapterEnumBreakEnum.Undefined);
             }
             if ((attribute = node.Attribute("KEEP-WITH-PREVIOUS")) != null)
             {
                 switch (attribute.Value)
                 {
                     case "KEEP":
-                        KeepWithPrevious.Set(KeepWithPreviousEnum.KEEP);
+                        KeepWithPrevious.Set(KeepWithPreviousEnum.Keep);
                         break;
                     case "NO-KEEP":
-                        KeepWithPrevious.Set(KeepWithPreviousEnum.NO_KEEP);
+                        KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep);
                         break;
                 }
             }
             else if (clearNonSplits)
             {
-                KeepWithPrevious.Set(KeepWithPreviousEnum.Empty);
+                KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             }
             XElement element;
             if ((element = node.Element(node.Name.Namespace + "FORMULA-CAPTION")) != null)
@@ -486,19 +486,19 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             switch(Break_.Value)
             {
-                case ChapterEnumBreakEnum.BREAK:
+                case ChapterEnumBreakEnum.Break:
                     writer.WriteAttributeString("BREAK", "BREAK");
                     break;
-                    case  ChapterEnumBreakEnum.NO_BREAK:
+                    case  ChapterEnumBreakEnum.NoBreak:
                     writer.WriteAttributeString("BREAK", "NO-BREAK");
                     break;
                 }
             switch(KeepWithPrevious.Value)
             {
-                case KeepWithPreviousEnum.KEEP:
+                case KeepWithPreviousEnum.Keep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
                     break;
-                    case  KeepWithPreviousEnum.NO_KEEP:
+                    case  KeepWithPreviousEnum.NoKeep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
                     break;
                 }
@@ -516,11 +516,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             if (!splitKeyList.Contains(Break_))
             {
-                Break_.Set(ChapterEnumBreakEnum.Empty);
+                Break_.Set(ChapterEnumBreakEnum.Undefined);
             }
             if (!splitKeyList.Contains(KeepWithPrevious))
             {
-                KeepWithPrevious.Set(KeepWithPreviousEnum.Empty);
+                KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             }
             if (!splitKeyList.Contains(FormulaCaption))
             {
@@ -609,11 +609,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 return true;
             }
-            if (!(splitKeyList.Contains(Break_) || Break_.Value == ChapterEnumBreakEnum.Empty))
+            if (!(splitKeyList.Contains(Break_) || Break_.Value == ChapterEnumBreakEnum.Undefined))
             {
                 return true;
             }
-            if (!(splitKeyList.Contains(KeepWithPrevious) || KeepWithPrevious.Value == KeepWithPreviousEnum.Empty))
+            if (!(splitKeyList.Contains(KeepWithPrevious) || KeepWithPrevious.Value == KeepWithPreviousEnum.Undefined))
             {
                 return true;
             }

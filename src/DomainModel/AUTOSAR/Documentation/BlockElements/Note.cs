@@ -6,7 +6,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-using torneTec.ZalmeRa.DomainModel.FoundationTemplates;
 using System;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
@@ -196,7 +195,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				this.siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
 				if (!this.siDescriptor.IsInitialized)
 				{
-					this.siDescriptor.Initialize(this, SiStatic, true, false, (value) => DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"(for NMTOKENS)?"));
+					this.siDescriptor.Initialize(this, SiStatic, true, false, (value) => DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
 				}
 				return this.siDescriptor;
 			}

@@ -7,7 +7,6 @@ using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.AutosarEnvironment;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
@@ -373,23 +372,23 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       else if (clearNonSplits && this.Cond.Value != null)
         this.Cond.Clear();
       if ((element = node.Element(node.Name.Namespace + "ABS")) != null)
-        this.Abs.Set(XmlReaderHelper.ReadCustomDouble(element, (IElement) this));
+        this.Abs.Set(XmlReaderHelper.ReadCustomDouble(element, (IBaseElement) this));
       else if (clearNonSplits)
         this.Abs.Set(new double?());
       if ((element = node.Element(node.Name.Namespace + "TOL")) != null)
-        this.Tol.Set(XmlReaderHelper.ReadCustomDouble(element, (IElement) this));
+        this.Tol.Set(XmlReaderHelper.ReadCustomDouble(element, (IBaseElement) this));
       else if (clearNonSplits)
         this.Tol.Set(new double?());
       if ((element = node.Element(node.Name.Namespace + "MIN")) != null)
-        this.Min.Set(XmlReaderHelper.ReadCustomDouble(element, (IElement) this));
+        this.Min.Set(XmlReaderHelper.ReadCustomDouble(element, (IBaseElement) this));
       else if (clearNonSplits)
         this.Min.Set(new double?());
       if ((element = node.Element(node.Name.Namespace + "TYP")) != null)
-        this.Typ.Set(XmlReaderHelper.ReadCustomDouble(element, (IElement) this));
+        this.Typ.Set(XmlReaderHelper.ReadCustomDouble(element, (IBaseElement) this));
       else if (clearNonSplits)
         this.Typ.Set(new double?());
       if ((element = node.Element(node.Name.Namespace + "MAX")) != null)
-        this.Max.Set(XmlReaderHelper.ReadCustomDouble(element, (IElement) this));
+        this.Max.Set(XmlReaderHelper.ReadCustomDouble(element, (IBaseElement) this));
       else if (clearNonSplits)
         this.Max.Set(new double?());
       if ((element = node.Element(node.Name.Namespace + "PRM-UNIT")) != null)

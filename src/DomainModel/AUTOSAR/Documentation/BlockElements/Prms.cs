@@ -89,7 +89,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements {
             get {
                 this.siDescriptor = this.siDescriptor ?? new torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.PrimitiveDescriptor<string>();
                 if ((this.siDescriptor.IsInitialized == false)) {
-                    this.siDescriptor.Initialize(this, SiStatic, true, false, ((string value) => torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"(for NMTOKENS)?")));
+                    this.siDescriptor.Initialize(this, SiStatic, true, false, ((string value) => torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?")));
                 }
                 return this.siDescriptor;
             }
@@ -229,7 +229,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements {
                     break;
                   }
                 }
-              else if (clearNonSplits) this.Break_.Set(ChapterEnumBreakEnum.Unset);
+              else if (clearNonSplits) this.Break_.Set(ChapterEnumBreakEnum.Undefined);
             }
             {
               var x = node.Attribute("KEEP-WITH-PREVIOUS");
@@ -241,7 +241,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements {
                     break;
                   }
                 }
-              else if (clearNonSplits) this.KeepWithPrevious.Set(KeepWithPreviousEnum.Unset);
+              else if (clearNonSplits) this.KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             }
             System.Xml.Linq.XElement xLabel = node.Element(node.Name.Namespace + "LABEL");
             if (xLabel != null) {
@@ -352,9 +352,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements {
             if (!splitKeyList.Contains(this.View))
             this.View.Set(null);
             if (!splitKeyList.Contains(this.Break_))
-            this.Break_.Set(ChapterEnumBreakEnum.Unset);
+            this.Break_.Set(ChapterEnumBreakEnum.Undefined);
             if (!splitKeyList.Contains(this.KeepWithPrevious))
-            this.KeepWithPrevious.Set(KeepWithPreviousEnum.Unset);
+            this.KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             if (!splitKeyList.Contains(this.Label))
                 this.Label.Clear();
             if (!splitKeyList.Contains(this.Prm))
@@ -395,9 +395,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements {
                 return true;
             if (!splitKeyList.Contains(this.View) && this.View.Value != null)
                 return true;
-            if (!splitKeyList.Contains(this.Break_) && this.Break_.Value != ChapterEnumBreakEnum.Unset)
+            if (!splitKeyList.Contains(this.Break_) && this.Break_.Value != ChapterEnumBreakEnum.Undefined)
                 return true;
-            if (!splitKeyList.Contains(this.KeepWithPrevious) && this.KeepWithPrevious.Value != KeepWithPreviousEnum.Unset)
+            if (!splitKeyList.Contains(this.KeepWithPrevious) && this.KeepWithPrevious.Value != KeepWithPreviousEnum.Undefined)
                 return true;
             if (!splitKeyList.Contains(this.Label) && this.Label.Value != null)
                 return true;

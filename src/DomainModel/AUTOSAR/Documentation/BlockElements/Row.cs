@@ -247,7 +247,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 {
                     this.siDescriptor.Initialize(this, SiStatic, true, false, value =>
                     {
-                        return value.StringConfirmsPattern(@"(for NMTOKENS)?");
+                        return value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?");
                     });
                 }
 
@@ -410,10 +410,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch ((string)_xAttribute)
                 {
                     case "BREAK":
-                        this.Break_.Set(ChapterEnumBreakEnum.XXBREAK);
+                        this.Break_.Set(ChapterEnumBreakEnum.Break);
                         break;
                     case "NO-BREAK":
-                        this.Break_.Set(ChapterEnumBreakEnum.NOBREAK);
+                        this.Break_.Set(ChapterEnumBreakEnum.NoBreak);
                         break;
                     default:
                         break;
@@ -421,17 +421,17 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             else if (clearNonSplits)
             {
-                this.Break_.Set(ChapterEnumBreakEnum.NONE);
+                this.Break_.Set(ChapterEnumBreakEnum.Undefined);
             }
             if ((_xAttribute = node.Attribute("KEEP-WITH-PREVIOUS")) != null)
             {
                 switch ((string)_xAttribute)
                 {
                     case "KEEP":
-                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.KEEP);
+                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.Keep);
                         break;
                     case "NO-KEEP":
-                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.NOKEEP);
+                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep);
                         break;
                     default:
                         break;
@@ -439,7 +439,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             else if (clearNonSplits)
             {
-                this.KeepWithPrevious.Set(KeepWithPreviousEnum.NONE);
+                this.KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             }
 
             if ((_xAttribute = node.Attribute("ROWSEP")) != null)
@@ -456,13 +456,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch ((string)_xAttribute)
                 {
                     case "BOTTOM":
-                        this.Valign.Set(ValignEnum.BOTTOM);
+                        this.Valign.Set(ValignEnum.Bottom);
                         break;
                     case "MIDDLE":
-                        this.Valign.Set(ValignEnum.MIDDLE);
+                        this.Valign.Set(ValignEnum.Middle);
                         break;
                     case "TOP":
-                        this.Valign.Set(ValignEnum.TOP);
+                        this.Valign.Set(ValignEnum.Top);
                         break;
                     default:
                         break;
@@ -470,7 +470,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             else if (clearNonSplits)
             {
-                this.Valign.Set(ValignEnum.NONE);
+                this.Valign.Set(ValignEnum.Undefined);
             }
 
             int _listIndex = clearNonSplits ? 0 : this.Entry.Count;
@@ -559,10 +559,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             switch (this.Break_.Value)
             {
-                case ChapterEnumBreakEnum.XXBREAK:
+                case ChapterEnumBreakEnum.Break:
                     writer.WriteAttributeString("BREAK", "BREAK");
                     break;
-                case ChapterEnumBreakEnum.NOBREAK:
+                case ChapterEnumBreakEnum.NoBreak:
                     writer.WriteAttributeString("BREAK", "NO-BREAK");
                     break;
                 default:
@@ -570,10 +570,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             switch (this.KeepWithPrevious.Value)
             {
-                case KeepWithPreviousEnum.KEEP:
+                case KeepWithPreviousEnum.Keep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
                     break;
-                case KeepWithPreviousEnum.NOKEEP:
+                case KeepWithPreviousEnum.NoKeep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
                     break;
                 default:
@@ -585,13 +585,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             switch (this.Valign.Value)
             {
-                case ValignEnum.BOTTOM:
+                case ValignEnum.Bottom:
                     writer.WriteAttributeString("VALIGN", "BOTTOM");
                     break;
-                case ValignEnum.MIDDLE:
+                case ValignEnum.Middle:
                     writer.WriteAttributeString("VALIGN", "MIDDLE");
                     break;
-                case ValignEnum.TOP:
+                case ValignEnum.Top:
                     writer.WriteAttributeString("VALIGN", "TOP");
                     break;
                 default:
@@ -614,11 +614,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             if (!splitKeyList.Contains(this.Break_))
             {
-                this.Break_.Set(ChapterEnumBreakEnum.NONE);
+                this.Break_.Set(ChapterEnumBreakEnum.Undefined);
             }
             if (!splitKeyList.Contains(this.KeepWithPrevious))
             {
-                this.KeepWithPrevious.Set(KeepWithPreviousEnum.NONE);
+                this.KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             }
             if (!splitKeyList.Contains(this.Rowsep))
             {
@@ -626,7 +626,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             if (!splitKeyList.Contains(this.Valign))
             {
-                this.Valign.Set(ValignEnum.NONE);
+                this.Valign.Set(ValignEnum.Undefined);
             }
             if (!splitKeyList.Contains(this.Entry))
             {
@@ -695,11 +695,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 return true;
             }
-            if (!splitKeyList.Contains(this.Break_) && this.Break_.Value != ChapterEnumBreakEnum.NONE)
+            if (!splitKeyList.Contains(this.Break_) && this.Break_.Value != ChapterEnumBreakEnum.Undefined)
             {
                 return true;
             }
-            if (!splitKeyList.Contains(this.KeepWithPrevious) && this.KeepWithPrevious.Value != KeepWithPreviousEnum.NONE)
+            if (!splitKeyList.Contains(this.KeepWithPrevious) && this.KeepWithPrevious.Value != KeepWithPreviousEnum.Undefined)
             {
                 return true;
             }
@@ -707,7 +707,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 return true;
             }
-            if (!splitKeyList.Contains(this.Valign) && this.Valign.Value != ValignEnum.NONE)
+            if (!splitKeyList.Contains(this.Valign) && this.Valign.Value != ValignEnum.Undefined)
             {
                 return true;
             }

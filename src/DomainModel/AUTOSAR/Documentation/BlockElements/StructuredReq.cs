@@ -15,7 +15,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Internals;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -30,14 +29,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.MixedContentForOverviewParagraphSubtypes;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.MixedContentForParagraphSubtypes;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SpecificationScope.DocumentElementScopeSubtypes;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCParameterDefTemplate.EcucDefinitionElementSubtypes;
 
 
 	[ContextID(101, 100, 191)]
@@ -874,7 +870,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 						true,
 						false,
 					delegate(String value) {
-						return ElementCheckResultHelper.StringConfirmsPattern(value, @"(for NMTOKENS)?");
+						return ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?");
 						});
 				}
 				return this.siDescriptor;
@@ -1106,16 +1102,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				switch(sizeAttribute.Value)
 				{
 					case "BREAK":
-						this.Break_.Set(ChapterEnumBreakEnum.BREAK);
+						this.Break_.Set(ChapterEnumBreakEnum.Break);
 						break;
 					case "NO-BREAK":
-						this.Break_.Set(ChapterEnumBreakEnum.NOBREAK);
+						this.Break_.Set(ChapterEnumBreakEnum.NoBreak);
 						break;
 				}
 			}
 			else if(clearNonSplits)
 			{
-				this.Break_.Set(ChapterEnumBreakEnum.Unspecified);
+				this.Break_.Set(ChapterEnumBreakEnum.Undefined);
 			}
 
 			if((sizeAttribute = node.Attribute("KEEP-WITH-PREVIOUS")) != null)
@@ -1123,16 +1119,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				switch(sizeAttribute.Value)
 				{
 					case "KEEP":
-						this.KeepWithPrevious.Set(KeepWithPreviousEnum.KEEP);
+						this.KeepWithPrevious.Set(KeepWithPreviousEnum.Keep);
 						break;
 					case "NO-KEEP":
-						this.KeepWithPrevious.Set(KeepWithPreviousEnum.NOKEEP);
+						this.KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep);
 						break;
 				}
 			}
 			else if(clearNonSplits)
 			{
-				this.KeepWithPrevious.Set(KeepWithPreviousEnum.Unspecified);
+				this.KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
 			}
 
 			XElement childElement;
@@ -1596,19 +1592,19 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			}
 			switch(this.Break_.Value)
 			{
-				case ChapterEnumBreakEnum.BREAK:
+				case ChapterEnumBreakEnum.Break:
 					writer.WriteAttributeString("BREAK", "BREAK");
 					break;
-				case ChapterEnumBreakEnum.NOBREAK:
+				case ChapterEnumBreakEnum.NoBreak:
 					writer.WriteAttributeString("BREAK", "NO-BREAK");
 					break;
 			}
 			switch(this.KeepWithPrevious.Value)
 			{
-				case KeepWithPreviousEnum.KEEP:
+				case KeepWithPreviousEnum.Keep:
 					writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
 					break;
-				case KeepWithPreviousEnum.NOKEEP:
+				case KeepWithPreviousEnum.NoKeep:
 					writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
 					break;
 			}
@@ -1632,11 +1628,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			}
 			if(!splitKeyList.Contains(this.Break_))
 			{
-				this.Break_.Set(ChapterEnumBreakEnum.Unspecified);
+				this.Break_.Set(ChapterEnumBreakEnum.Undefined);
 			}
 			if(!splitKeyList.Contains(this.KeepWithPrevious))
 			{
-				this.KeepWithPrevious.Set(KeepWithPreviousEnum.Unspecified);
+				this.KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
 			}
 
 			if(!splitKeyList.Contains(this.Date))
@@ -1793,9 +1789,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			{
 				if(splitKeyList.Contains(this.View) || this.View.Value == null)
 				{
-					if(splitKeyList.Contains(this.Break_) || this.Break_.Value == ChapterEnumBreakEnum.Unspecified)
+					if(splitKeyList.Contains(this.Break_) || this.Break_.Value == ChapterEnumBreakEnum.Undefined)
 					{
-						if(splitKeyList.Contains(this.KeepWithPrevious) || this.KeepWithPrevious.Value == KeepWithPreviousEnum.Unspecified)
+						if(splitKeyList.Contains(this.KeepWithPrevious) || this.KeepWithPrevious.Value == KeepWithPreviousEnum.Undefined)
 						{
 							if(splitKeyList.Contains(this.Date) || !this.Date.Value.HasValue)
 							{

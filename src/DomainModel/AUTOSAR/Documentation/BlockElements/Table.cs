@@ -287,7 +287,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				pgwideDescriptor = pgwideDescriptor ?? new PrimitiveDescriptor<string>();
 				if (!pgwideDescriptor.IsInitialized)
 				{
-					pgwideDescriptor.Initialize(this, PgwideStatic, true, false, (value) => {return value.StringConfirmsPattern("(for NMTOKEN)?");});
+					pgwideDescriptor.Initialize(this, PgwideStatic, true, false, (value) => {return value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+)?");});
 				}
 				return pgwideDescriptor;
 			}
@@ -357,7 +357,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				tabstyleDescriptor = tabstyleDescriptor ?? new PrimitiveDescriptor<string>();
 				if (!tabstyleDescriptor.IsInitialized)
 				{
-					tabstyleDescriptor.Initialize(this, TabstyleStatic, true, false, (value) => {return value.StringConfirmsPattern("(for NMTOKEN)?");});
+					tabstyleDescriptor.Initialize(this, TabstyleStatic, true, false, (value) => {return value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+)?");});
 				}
 				return tabstyleDescriptor;
 			}
@@ -497,7 +497,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
 				if (!siDescriptor.IsInitialized)
 				{
-					siDescriptor.Initialize(this, SiStatic, true, false, (value) => {return value.StringConfirmsPattern("(for NMTOKENS)?");});
+					siDescriptor.Initialize(this, SiStatic, true, false, (value) => {return value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?");});
 				}
 				return siDescriptor;
 			}
@@ -675,13 +675,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			{
 				switch (subElement.Value)
 				{
-					case "BREAK" : Break_.Set(ChapterEnumBreakEnum.BREAK); break;
-					case "NO-BREAK" : Break_.Set(ChapterEnumBreakEnum.NO_BREAK); break;
+					case "BREAK" : Break_.Set(ChapterEnumBreakEnum.Break); break;
+					case "NO-BREAK" : Break_.Set(ChapterEnumBreakEnum.NoBreak); break;
 				}
 			}
 			else if (clearNonSplits)
 			{
-				Break_.Set(ChapterEnumBreakEnum.__undef__);
+				Break_.Set(ChapterEnumBreakEnum.Undefined);
 			}
 			#endregion CHAPTER_ENUM_BREAK
 
@@ -691,13 +691,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			{
 				switch (subElement.Value)
 				{
-					case "KEEP" : KeepWithPrevious.Set(KeepWithPreviousEnum.KEEP); break;
-					case "NO-KEEP" : KeepWithPrevious.Set(KeepWithPreviousEnum.NO_KEEP); break;
+					case "KEEP" : KeepWithPrevious.Set(KeepWithPreviousEnum.Keep); break;
+					case "NO-KEEP" : KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep); break;
 				}
 			}
 			else if (clearNonSplits)
 			{
-				KeepWithPrevious.Set(KeepWithPreviousEnum.__undef__);
+				KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
 			}
 			#endregion KEEP_WITH_PREVIOUS_ENUM_
 
@@ -719,13 +719,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			{
 				switch (subElement.Value)
 				{
-					case "FLOAT" : Float_.Set(FloatEnum.FLOAT); break;
-					case "NO-FLOAT" : Float_.Set(FloatEnum.NO_FLOAT); break;
+					case "FLOAT" : Float_.Set(FloatEnum.Float); break;
+					case "NO-FLOAT" : Float_.Set(FloatEnum.NoFloat); break;
 				}
 			}
 			else if (clearNonSplits)
 			{
-				Float_.Set(FloatEnum.__undef__);
+				Float_.Set(FloatEnum.Undefined);
 			}
 			#endregion FloatEnum
 
@@ -735,17 +735,17 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			{
 				switch (subElement.Value)
 				{
-					case "ALL" : Frame.Set(FrameEnum.ALL); break;
-					case "BOTTOM" : Frame.Set(FrameEnum.BOTTOM); break;
-					case "NONE" : Frame.Set(FrameEnum.NONE); break;
-					case "SIDES" : Frame.Set(FrameEnum.SIDES); break;
-					case "TOP" : Frame.Set(FrameEnum.TOP); break;
-					case "TOPBOT" : Frame.Set(FrameEnum.TOPBOT); break;
+					case "ALL" : Frame.Set(FrameEnum.All); break;
+					case "BOTTOM" : Frame.Set(FrameEnum.Bottom); break;
+					case "NONE" : Frame.Set(FrameEnum.None); break;
+					case "SIDES" : Frame.Set(FrameEnum.Sides); break;
+					case "TOP" : Frame.Set(FrameEnum.Top); break;
+					case "TOPBOT" : Frame.Set(FrameEnum.Topbot); break;
 				}
 			}
 			else if (clearNonSplits)
 			{
-				Frame.Set(FrameEnum.__undef__);
+				Frame.Set(FrameEnum.Undefined);
 			}
 			#endregion FrameEnum
 
@@ -767,13 +767,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			{
 				switch (subElement.Value)
 				{
-					case "LAND" : Orient.Set(OrientEnum.LAND); break;
-					case "PORT" : Orient.Set(OrientEnum.PORT); break;
+					case "LAND" : Orient.Set(OrientEnum.Land); break;
+					case "PORT" : Orient.Set(OrientEnum.Port); break;
 				}
 			}
 			else if (clearNonSplits)
 			{
-				Orient.Set(OrientEnum.__undef__);
+				Orient.Set(OrientEnum.Undefined);
 			}
 			#endregion OrientEnum
 
@@ -933,16 +933,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			#region Break_
 			switch (Break_.Value)
 			{
-				case ChapterEnumBreakEnum.BREAK : writer.WriteAttributeString("BREAK", "BREAK"); break;
-				case ChapterEnumBreakEnum.NO_BREAK : writer.WriteAttributeString("BREAK", "NO-BREAK"); break;
+				case ChapterEnumBreakEnum.Break : writer.WriteAttributeString("BREAK", "BREAK"); break;
+				case ChapterEnumBreakEnum.NoBreak : writer.WriteAttributeString("BREAK", "NO-BREAK"); break;
 			}
 			#endregion Break_
 
 			#region KeepWithPrevious
 			switch (KeepWithPrevious.Value)
 			{
-				case KeepWithPreviousEnum.KEEP : writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP"); break;
-				case KeepWithPreviousEnum.NO_KEEP : writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP"); break;
+				case KeepWithPreviousEnum.Keep : writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP"); break;
+				case KeepWithPreviousEnum.NoKeep : writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP"); break;
 			}
 			#endregion KeepWithPrevious
 
@@ -956,20 +956,20 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			#region Float_
 			switch (Float_.Value)
 			{
-				case FloatEnum.FLOAT : writer.WriteAttributeString("FLOAT", "FLOAT"); break;
-				case FloatEnum.NO_FLOAT : writer.WriteAttributeString("FLOAT", "NO-FLOAT"); break;
+				case FloatEnum.Float : writer.WriteAttributeString("FLOAT", "FLOAT"); break;
+				case FloatEnum.NoFloat : writer.WriteAttributeString("FLOAT", "NO-FLOAT"); break;
 			}
 			#endregion Float_
 
 			#region Frame
 			switch (Frame.Value)
 			{
-				case FrameEnum.ALL : writer.WriteAttributeString("FRAME", "ALL"); break;
-				case FrameEnum.BOTTOM : writer.WriteAttributeString("FRAME", "BOTTOM"); break;
-				case FrameEnum.NONE : writer.WriteAttributeString("FRAME", "NONE"); break;
-				case FrameEnum.SIDES : writer.WriteAttributeString("FRAME", "SIDES"); break;
-				case FrameEnum.TOP : writer.WriteAttributeString("FRAME", "TOP"); break;
-				case FrameEnum.TOPBOT : writer.WriteAttributeString("FRAME", "TOPBOT"); break;
+				case FrameEnum.All : writer.WriteAttributeString("FRAME", "ALL"); break;
+				case FrameEnum.Bottom : writer.WriteAttributeString("FRAME", "BOTTOM"); break;
+				case FrameEnum.None : writer.WriteAttributeString("FRAME", "NONE"); break;
+				case FrameEnum.Sides : writer.WriteAttributeString("FRAME", "SIDES"); break;
+				case FrameEnum.Top : writer.WriteAttributeString("FRAME", "TOP"); break;
+				case FrameEnum.Topbot : writer.WriteAttributeString("FRAME", "TOPBOT"); break;
 			}
 			#endregion Frame
 
@@ -983,8 +983,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			#region Orient
 			switch (Orient.Value)
 			{
-				case OrientEnum.LAND : writer.WriteAttributeString("ORIENT", "LAND"); break;
-				case OrientEnum.PORT : writer.WriteAttributeString("ORIENT", "PORT"); break;
+				case OrientEnum.Land : writer.WriteAttributeString("ORIENT", "LAND"); break;
+				case OrientEnum.Port : writer.WriteAttributeString("ORIENT", "PORT"); break;
 			}
 			#endregion Orient
 
@@ -1031,14 +1031,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			#region Break_
 			if (!splitKeyList.Contains(this.Break_))
 			{
-				Break_.Set(ChapterEnumBreakEnum.__undef__);
+				Break_.Set(ChapterEnumBreakEnum.Undefined);
 			}
 			#endregion Break_
 
 			#region KeepWithPrevious
 			if (!splitKeyList.Contains(this.KeepWithPrevious))
 			{
-				KeepWithPrevious.Set(KeepWithPreviousEnum.__undef__);
+				KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
 			}
 			#endregion KeepWithPrevious
 
@@ -1052,14 +1052,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			#region Float_
 			if (!splitKeyList.Contains(this.Float_))
 			{
-				Float_.Set(FloatEnum.__undef__);
+				Float_.Set(FloatEnum.Undefined);
 			}
 			#endregion Float_
 
 			#region Frame
 			if (!splitKeyList.Contains(this.Frame))
 			{
-				Frame.Set(FrameEnum.__undef__);
+				Frame.Set(FrameEnum.Undefined);
 			}
 			#endregion Frame
 
@@ -1073,7 +1073,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			#region Orient
 			if (!splitKeyList.Contains(this.Orient))
 			{
-				Orient.Set(OrientEnum.__undef__);
+				Orient.Set(OrientEnum.Undefined);
 			}
 			#endregion Orient
 
@@ -1256,14 +1256,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			#endregion VIEW
 
 			#region Break_
-			if (!splitKeyList.Contains(this.Break_) && Break_.Value != ChapterEnumBreakEnum.__undef__)
+			if (!splitKeyList.Contains(this.Break_) && Break_.Value != ChapterEnumBreakEnum.Undefined)
 			{
 				return true;
 			}
 			#endregion Break_
 
 			#region KeepWithPrevious
-			if (!splitKeyList.Contains(this.KeepWithPrevious) && KeepWithPrevious.Value != KeepWithPreviousEnum.__undef__)
+			if (!splitKeyList.Contains(this.KeepWithPrevious) && KeepWithPrevious.Value != KeepWithPreviousEnum.Undefined)
 			{
 				return true;
 			}
@@ -1277,14 +1277,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			#endregion Colsep
 
 			#region Float_
-			if (!splitKeyList.Contains(this.Float_) && Float_.Value != FloatEnum.__undef__)
+			if (!splitKeyList.Contains(this.Float_) && Float_.Value != FloatEnum.Undefined)
 			{
 				return true;
 			}
 			#endregion Float_
 
 			#region Frame
-			if (!splitKeyList.Contains(this.Frame) && Frame.Value != FrameEnum.__undef__)
+			if (!splitKeyList.Contains(this.Frame) && Frame.Value != FrameEnum.Undefined)
 			{
 				return true;
 			}
@@ -1298,7 +1298,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			#endregion HelpEntry
 
 			#region Orient
-			if (!splitKeyList.Contains(this.Orient) && Orient.Value != OrientEnum.__undef__)
+			if (!splitKeyList.Contains(this.Orient) && Orient.Value != OrientEnum.Undefined)
 			{
 				return true;
 			}

@@ -129,19 +129,19 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 					switch (attribute.Value)
 					{
 						case "BOTTOM":
-							Valign.Set(ValignEnum.BOTTOM);
+							Valign.Set(ValignEnum.Bottom);
 							break;
 						case "MIDDLE":
-							Valign.Set(ValignEnum.MIDDLE);
+							Valign.Set(ValignEnum.Middle);
 							break;
 						case "TOP":
-							Valign.Set(ValignEnum.TOP);
+							Valign.Set(ValignEnum.Top);
 							break;
 					}
 				}
 				else if (clearNonSplits)
 				{
-					Valign.Set(ValignEnum.UNSPECIFIED);
+					Valign.Set(ValignEnum.Undefined);
 				}
 			}
 			atListElement = clearNonSplits ? 0 : Row.Count;
@@ -187,13 +187,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			base.WriteAttributesToXml(writer);
 			switch (Valign.Value)
 			{
-				case ValignEnum.BOTTOM:
+				case ValignEnum.Bottom:
 					writer.WriteAttributeString("VALIGN", "BOTTOM");
 					break;
-				case ValignEnum.MIDDLE:
+				case ValignEnum.Middle:
 					writer.WriteAttributeString("VALIGN", "MIDDLE");
 					break;
-				case ValignEnum.TOP:
+				case ValignEnum.Top:
 					writer.WriteAttributeString("VALIGN", "TOP");
 					break;
 			}
@@ -206,7 +206,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			base.InternalDeleteNonSplitProperties(splitKeyList);
 			if (!splitKeyList.Contains(Valign))
 			{
-				Valign.Set(ValignEnum.UNSPECIFIED);
+				Valign.Set(ValignEnum.Undefined);
 			}
 			if (!splitKeyList.Contains(Row))
 			{
@@ -229,7 +229,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 		protected override bool HasNonSplits(HashSet<IBaseDescriptor> splitKeyList)
 		{
 			//Attributes
-			var containsValign = !splitKeyList.Contains(Valign) && Valign.Value != ValignEnum.UNSPECIFIED;
+			var containsValign = !splitKeyList.Contains(Valign) && Valign.Value != ValignEnum.Undefined;
 			
 			//Lists
 			var containsRows = !splitKeyList.Contains(Row) && Row.Any();

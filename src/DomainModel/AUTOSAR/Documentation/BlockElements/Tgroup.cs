@@ -13,7 +13,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.Primitives;
     using System.Xml;
     using System.Xml.Linq;
 
@@ -76,7 +75,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 this.alignDescriptor = this.alignDescriptor ?? new PrimitiveDescriptor<AlignEnum>();
                 if (!this.alignDescriptor.IsInitialized)
                 {
-                    this.alignDescriptor.Initialize(owner: this, staticDescriptor: AlignStatic, hasAttributesToStore: true, isTunable: false);
+                    this.alignDescriptor.Initialize(this, AlignStatic, true, false);
                 }
 
                 return this.alignDescriptor;
@@ -105,7 +104,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 this.colsDescriptor = this.colsDescriptor ?? new PrimitiveDescriptor<System.Nullable<int>>();
                 if (!this.colsDescriptor.IsInitialized)
                 {
-                    this.colsDescriptor.Initialize(owner: this, staticDescriptor: ColsStatic, hasAttributesToStore: true, isTunable: false);
+                    this.colsDescriptor.Initialize(this, ColsStatic, true, false);
                 }
 
                 return this.colsDescriptor;
@@ -134,7 +133,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 this.colsepDescriptor = this.colsepDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!this.colsepDescriptor.IsInitialized)
                 {
-                    this.colsepDescriptor.Initialize(owner: this, staticDescriptor: ColsepStatic, hasAttributesToStore: true, isTunable: false, valueChecker: (string value) =>
+                    this.colsepDescriptor.Initialize(this, ColsepStatic, true, false, checkSet: (string value) =>
                     {
                         return ElementCheckResultHelper.StringConfirmsPattern(value, "([0-1])?");
                     });
@@ -166,7 +165,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 this.rowsepDescriptor = this.rowsepDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!this.rowsepDescriptor.IsInitialized)
                 {
-                    this.rowsepDescriptor.Initialize(owner: this, staticDescriptor: RowsepStatic, hasAttributesToStore: true, isTunable: false, valueChecker: (string value) =>
+                    this.rowsepDescriptor.Initialize(this, RowsepStatic, true, false, checkSet: (string value) =>
                     {
                         return ElementCheckResultHelper.StringConfirmsPattern(value, "([0-1])?");
                     });
@@ -198,7 +197,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 this.colspecDescriptor = this.colspecDescriptor ?? new CreateableListDescriptor<IColspec, Colspec>();
                 if (!this.colspecDescriptor.IsInitialized)
                 {
-                    this.colspecDescriptor.Initialize(owner: this, staticDescriptor: ColspecStatic, createEntity: () => { return new Colspec(this); }, isChildEntity: true, minEntityCount: 0, maxEntityCount: 255, isOrdered: true, nullorderServiceValue: null, isInitialOrderedService: null, sortComparer: null, propertiesPreventingAutomaticOrdering: null);
+                    this.colspecDescriptor.Initialize(this, ColspecStatic, () => new Colspec(this), true, 0, 255, true);
                 }
 
                 return this.colspecDescriptor;
@@ -227,7 +226,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 this.theadDescriptor = this.theadDescriptor ?? new CreateablePropertyDescriptor<ITbody, Tbody>();
                 if (!this.theadDescriptor.IsInitialized)
                 {
-                    this.theadDescriptor.Initialize(owner: this, staticDescriptor: TheadStatic, createEntity: () => { return new Tbody(this); }, isChildEntity: true, isUnorderedService: false, sortComparer: null);
+                    this.theadDescriptor.Initialize(this, TheadStatic, () => new Tbody(this), true);
                 }
 
                 return this.theadDescriptor;
@@ -256,7 +255,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 this.tfootDescriptor = this.tfootDescriptor ?? new CreateablePropertyDescriptor<ITbody, Tbody>();
                 if (!this.tfootDescriptor.IsInitialized)
                 {
-                    this.tfootDescriptor.Initialize(owner: this, staticDescriptor: TfootStatic, createEntity: () => { return new Tbody(this); }, isChildEntity: true, isUnorderedService: false, sortComparer: null);
+                    this.tfootDescriptor.Initialize(this, TfootStatic, () => new Tbody(this), true);
                 }
 
                 return this.tfootDescriptor;
@@ -285,7 +284,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 this.tbodyDescriptor = this.tbodyDescriptor ?? new CreateablePropertyDescriptor<ITbody, Tbody>();
                 if (!this.tbodyDescriptor.IsInitialized)
                 {
-                    this.tbodyDescriptor.Initialize(owner: this, staticDescriptor: TbodyStatic, createEntity: () => { return new Tbody(this); }, isChildEntity: true, isUnorderedService: true, sortComparer: null);
+                    this.tbodyDescriptor.Initialize(this, TbodyStatic, () => new Tbody(this), true);
                 }
 
                 return this.tbodyDescriptor;
@@ -328,22 +327,22 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch (alignAttribute.Value)
                 {
                     case "CENTER":
-                        this.Align.Set(AlignEnum.CENTER);
+                        this.Align.Set(AlignEnum.Center);
                         break;
                     case "JUSTIFY":
-                        this.Align.Set(AlignEnum.JUSTIFY);
+                        this.Align.Set(AlignEnum.Justify);
                         break;
                     case "LEFT":
-                        this.Align.Set(AlignEnum.LEFT);
+                        this.Align.Set(AlignEnum.Left);
                         break;
                     case "RIGHT":
-                        this.Align.Set(AlignEnum.RIGHT);
+                        this.Align.Set(AlignEnum.Right);
                         break;
                 }
             }
             else if (clearNonSplits)
             {
-                this.Align.Set(AlignEnum.NotSet);
+                this.Align.Set(AlignEnum.Undefined);
             }
             if (node.Attribute("COLS") is XAttribute colsAttribute)
             {
@@ -374,7 +373,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 if (this.Colspec.Count == colspecCounter)
                 {
-                    ((Colspec)this.Colspec.AddNew(forceCreate: false)).ReadFromXml(colspecNode, ref atElement, protocol);
+                    ((Colspec)this.Colspec.AddNew(false)).ReadFromXml(colspecNode, ref atElement, protocol);
                 }
                 else
                 {
@@ -390,7 +389,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 if (((IPropertyDescriptor<ITbody>)this.Thead).Value == null)
                 {
-                    this.Thead.SetNew(forceCreate: false);
+                    this.Thead.SetNew(false);
                 }
 
                 ((Tbody)((IPropertyDescriptor<ITbody>)this.Thead).Value).ReadFromXml(theadNode, ref atElement, protocol);
@@ -403,7 +402,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 if (((IPropertyDescriptor<ITbody>)this.Tfoot).Value == null)
                 {
-                    this.Tfoot.SetNew(forceCreate: false);
+                    this.Tfoot.SetNew(false);
                 }
 
                 ((Tbody)((IPropertyDescriptor<ITbody>)this.Tfoot).Value).ReadFromXml(tfootNode, ref atElement, protocol);
@@ -416,7 +415,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 if (((IPropertyDescriptor<ITbody>)this.Tbody).Value == null)
                 {
-                    this.Tbody.SetNew(forceCreate: false);
+                    this.Tbody.SetNew(false);
                 }
 
                 ((Tbody)((IPropertyDescriptor<ITbody>)this.Tbody).Value).ReadFromXml(tbodyNode, ref atElement, protocol);
@@ -475,16 +474,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             base.WriteAttributesToXml(writer);
             switch (this.Align.Value)
             {
-                case AlignEnum.CENTER:
+                case AlignEnum.Center:
                     writer.WriteAttributeString("ALIGN", "CENTER");
                     break;
-                case AlignEnum.JUSTIFY:
+                case AlignEnum.Justify:
                     writer.WriteAttributeString("ALIGN", "JUSTIFY");
                     break;
-                case AlignEnum.LEFT:
+                case AlignEnum.Left:
                     writer.WriteAttributeString("ALIGN", "LEFT");
                     break;
-                case AlignEnum.RIGHT:
+                case AlignEnum.Right:
                     writer.WriteAttributeString("ALIGN", "RIGHT");
                     break;
             }
@@ -507,7 +506,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             base.InternalDeleteNonSplitProperties(splitKeyList);
             if (!splitKeyList.Contains(this.Align))
             {
-                this.Align.Set(AlignEnum.NotSet);
+                this.Align.Set(AlignEnum.Undefined);
             }
             if (!splitKeyList.Contains(this.Cols))
             {
@@ -558,7 +557,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 return true;
             }
-            if ((splitKeyList.Contains(this.Align) || this.Align.Value == AlignEnum.NotSet) && (splitKeyList.Contains(this.Cols) || !this.Cols.Value.HasValue) && (splitKeyList.Contains(this.Colsep) || this.Colsep.Value == null) && (splitKeyList.Contains(this.Rowsep) || this.Rowsep.Value == null) && (splitKeyList.Contains(this.Colspec) || !this.Colspec.Any()) && (splitKeyList.Contains(this.Thead) || ((IPropertyDescriptor<ITbody>)this.Thead).Value == null) && (splitKeyList.Contains(this.Tfoot) || ((IPropertyDescriptor<ITbody>)this.Tfoot).Value == null) && (splitKeyList.Contains(this.Tbody) || ((IPropertyDescriptor<ITbody>)this.Tbody).Value == null))
+            if ((splitKeyList.Contains(this.Align) || this.Align.Value == AlignEnum.Undefined) && (splitKeyList.Contains(this.Cols) || !this.Cols.Value.HasValue) && (splitKeyList.Contains(this.Colsep) || this.Colsep.Value == null) && (splitKeyList.Contains(this.Rowsep) || this.Rowsep.Value == null) && (splitKeyList.Contains(this.Colspec) || !this.Colspec.Any()) && (splitKeyList.Contains(this.Thead) || ((IPropertyDescriptor<ITbody>)this.Thead).Value == null) && (splitKeyList.Contains(this.Tfoot) || ((IPropertyDescriptor<ITbody>)this.Tfoot).Value == null) && (splitKeyList.Contains(this.Tbody) || ((IPropertyDescriptor<ITbody>)this.Tbody).Value == null))
             {
                 return false;
             }

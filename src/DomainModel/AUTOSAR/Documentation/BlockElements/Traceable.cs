@@ -9,44 +9,25 @@ using System.Xml.Linq;
 using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Utilities;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData.LanguageSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefConditionalSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ForwardingSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IdentifiableSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.LimitWrappers;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MultilanguageReferrableSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.PredefinedVariantSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.LcObjectRefConditionalSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.UseInsteadRefsConditionalSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes.ObjectRefsSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclRoleSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.FirstElementRefsSubtypes;
-using  torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.SecondElementRefsSubtypes;
 using  torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using  torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes.SdxRefConditionalSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.TraceableSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.TraceableSubtypes.TraceRefsSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes.ValueRefConditionalSubtypes;
-using torneTec.ZalmeRa.CaptionHelper;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 {
@@ -59,7 +40,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
     /// </summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 100, 189)]
-    public abstract class Traceable : Identifiable, ITraceable
+    public abstract class Traceable : Identifiable, ITraceable, ITraceRefs, TextModel.MixedContentForOverviewParagraphSubtypes.ITraceRef
      {
         #region Properties
 
@@ -103,7 +84,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 this.traceRefsDescriptor = this.traceRefsDescriptor ?? new ARListDescriptor<ITraceRefs>();
                 if (!this.traceRefsDescriptor.IsInitialized)
                 {
-                    this.traceRefsDescriptor.Initialize(this, TraceRefsStatic, isSplit: true, lowerMultiplicity: 0, upperMultiplicity: 255, isCollection: false, isOrderRelevant: false, isAggregation: false, forcedAttributeTypeForNewElement: null, fixedTagForCollectingReferenceScope: null, subElementTagForUnmappedContent: null, forcedAdminDataForNewElement: null);
+                    this.traceRefsDescriptor.Initialize(this, TraceRefsStatic, true, 0, 255, false);
                 }
                 return this.traceRefsDescriptor; 
             }

@@ -102,7 +102,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
         {
           // Values set through Si are checked against the given pattern by
           // ElementCheckResultHelper.StringConfirmsPattern.
-          siDescriptor.Initialize(this, SiStatic, true, false, (string value) => global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKENS)?"));
+          siDescriptor.Initialize(this, SiStatic, true, false, (string value) => global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
         }
         return siDescriptor;
       }
@@ -254,28 +254,28 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
         switch (attribute.Value)
         {
           case "BREAK":
-            this.Break_.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.BREAK);
+            this.Break_.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.Break);
             break;
           case "NO-BREAK":
-            this.Break_.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.NOBREAK);
+            this.Break_.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.NoBreak);
             break;
         }
       else if (clearNonSplits)
-        this.Break_.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.Unspecified);
+        this.Break_.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.Undefined);
       // Same mapping rule as BREAK. An unrecognised KEEP-WITH-PREVIOUS value keeps the current
       // setting.
       if ((attribute = node.Attribute("KEEP-WITH-PREVIOUS")) != null)
         switch (attribute.Value)
         {
           case "KEEP":
-            this.KeepWithPrevious.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.KEEP);
+            this.KeepWithPrevious.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.Keep);
             break;
           case "NO-KEEP":
-            this.KeepWithPrevious.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.NOKEEP);
+            this.KeepWithPrevious.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.NoKeep);
             break;
         }
       else if (clearNonSplits)
-        this.KeepWithPrevious.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.Unspecified);
+        this.KeepWithPrevious.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.Undefined);
       global::System.Xml.Linq.XElement element;
       // The child is looked up in the parent's namespace, so a TABLE element in another namespace
       // is treated as absent.
@@ -450,10 +450,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       // the counterpart of ReadFromXml, which maps a missing attribute back to Unspecified.
       switch (this.Break_.Value)
       {
-        case ChapterEnumBreakEnum.BREAK:
+        case ChapterEnumBreakEnum.Break:
           writer.WriteAttributeString("BREAK", "BREAK");
           break;
-        case ChapterEnumBreakEnum.NOBREAK:
+        case ChapterEnumBreakEnum.NoBreak:
           writer.WriteAttributeString("BREAK", "NO-BREAK");
           break;
         default:
@@ -462,10 +462,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       // Same rule as BREAK. Unspecified produces no attribute.
       switch (this.KeepWithPrevious.Value)
       {
-        case KeepWithPreviousEnum.KEEP:
+        case KeepWithPreviousEnum.Keep:
           writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
           break;
-        case KeepWithPreviousEnum.NOKEEP:
+        case KeepWithPreviousEnum.NoKeep:
           writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
           break;
         default:
@@ -491,11 +491,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       }
       if (!(splitKeyList.Contains(this.Break_)))
       {
-        this.Break_.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.Unspecified);
+        this.Break_.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.Undefined);
       }
       if (!(splitKeyList.Contains(this.KeepWithPrevious)))
       {
-        this.KeepWithPrevious.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.Unspecified);
+        this.KeepWithPrevious.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.Undefined);
       }
       if (!(splitKeyList.Contains(this.Table)))
       {
@@ -554,7 +554,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       // InternalDeleteNonSplitProperties assign when clearing. If a new property is added, it must
       // be added here, in the XML overload and in InternalDeleteNonSplitProperties together, or
       // split handling goes out of step.
-      if ((splitKeyList.Contains(this.Si) || this.Si.Value == null) && (splitKeyList.Contains(this.View) || this.View.Value == null) && (splitKeyList.Contains(this.Break_) || this.Break_.Value == global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.Unspecified) && (splitKeyList.Contains(this.KeepWithPrevious) || this.KeepWithPrevious.Value == global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.Unspecified))
+      if ((splitKeyList.Contains(this.Si) || this.Si.Value == null) && (splitKeyList.Contains(this.View) || this.View.Value == null) && (splitKeyList.Contains(this.Break_) || this.Break_.Value == global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.Undefined) && (splitKeyList.Contains(this.KeepWithPrevious) || this.KeepWithPrevious.Value == global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.Undefined))
       {
         if (!(splitKeyList.Contains(this.Table)))
         {

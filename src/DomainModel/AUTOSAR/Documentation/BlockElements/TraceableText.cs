@@ -83,7 +83,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 documentationBlockDescriptor = documentationBlockDescriptor ?? new CreateablePropertyDescriptor<IDocumentationBlock, DocumentationBlock>();
                 if (documentationBlockDescriptor.IsInitialized == false)
                 {
-                    documentationBlockDescriptor.Initialize(this, DocumentationBlockStatic, () => new DocumentationBlock(this), createsContainer: true, isCopyable: false);
+                    documentationBlockDescriptor.Initialize(this, DocumentationBlockStatic, () => new DocumentationBlock(this), true, false);
                 }
                 return documentationBlockDescriptor;
             }
@@ -106,7 +106,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 variationPointDescriptor = variationPointDescriptor ?? new CreateablePropertyDescriptor<IVariationPoint, VariationPoint>();
                 if (variationPointDescriptor.IsInitialized == false)
                 {
-                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this), createsContainer: true, isCopyable: false);
+                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this), true, false);
                 }
                 return variationPointDescriptor;
             }
@@ -129,7 +129,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 siDescriptor = siDescriptor ?? new PrimitiveDescriptor<String>();
                 if (siDescriptor.IsInitialized == false)
                 {
-                    siDescriptor.Initialize(this, SiStatic, isCopyable: true, valueChecker: (value) => { return ElementCheckResultHelper.StringConfirmsPattern(value, @"(for NMTOKENS)?"); });
+                    siDescriptor.Initialize(this, SiStatic, true, checkSet: (value) => { return ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"); });
                 }
                 return siDescriptor;
             }
@@ -151,7 +151,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 viewDescriptor = viewDescriptor ?? new PrimitiveDescriptor<String>();
                 if (viewDescriptor.IsInitialized == false)
                 {
-                    viewDescriptor.Initialize(this, ViewStatic, isCopyable: true, valueChecker: (value) => { return ElementCheckResultHelper.StringConfirmsPattern(value, @"((-?[a-zA-Z_]+)(( )+-?[a-zA-Z_]+)*)?"); });
+                    viewDescriptor.Initialize(this, ViewStatic, true, checkSet: (value) => { return ElementCheckResultHelper.StringConfirmsPattern(value, @"((-?[a-zA-Z_]+)(( )+-?[a-zA-Z_]+)*)?"); });
                 }
                 return viewDescriptor;
             }
@@ -174,7 +174,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 break_Descriptor = break_Descriptor ?? new PrimitiveDescriptor<ChapterEnumBreakEnum>();
                 if (break_Descriptor.IsInitialized == false)
                 {
-                    break_Descriptor.Initialize(this, Break_Static, isCopyable: true);
+                    break_Descriptor.Initialize(this, Break_Static, true);
                 }
                 return break_Descriptor;
             }
@@ -196,7 +196,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 keepWithPreviousDescriptor = keepWithPreviousDescriptor ?? new PrimitiveDescriptor<KeepWithPreviousEnum>();
                 if (keepWithPreviousDescriptor.IsInitialized == false)
                 {
-                    keepWithPreviousDescriptor.Initialize(this, KeepWithPreviousStatic, isCopyable: true);
+                    keepWithPreviousDescriptor.Initialize(this, KeepWithPreviousStatic, true);
                 }
                 return keepWithPreviousDescriptor;
             }
@@ -227,8 +227,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             { System.Xml.Linq.XAttribute attribute; if ((attribute = node.Attribute("SI")) != null ) { this.Si.Set((String)attribute); } else if(clearNonSplits ) { this.Si.Set((String)null); } }
             { System.Xml.Linq.XAttribute attribute; if ((attribute = node.Attribute("VIEW")) != null ) { this.View.Set((String)attribute); } else if(clearNonSplits ) { this.View.Set((String)null); } }
-            { System.Xml.Linq.XAttribute attribute; if ((attribute = node.Attribute("BREAK")) != null ) { switch(attribute.Value) { case "BREAK": this.Break_.Set(ChapterEnumBreakEnum.Break); break; case "NO-BREAK": this.Break_.Set(ChapterEnumBreakEnum.No_Break); break; default: break; } } else if(clearNonSplits ) { this.Break_.Set(ChapterEnumBreakEnum.NoValue); } }
-            { System.Xml.Linq.XAttribute attribute; if ((attribute = node.Attribute("KEEP-WITH-PREVIOUS")) != null ) { switch(attribute.Value) { case "KEEP": this.KeepWithPrevious.Set(KeepWithPreviousEnum.Keep); break; case "NO-KEEP": this.KeepWithPrevious.Set(KeepWithPreviousEnum.No_Keep); break; default: break; } } else if(clearNonSplits ) { this.KeepWithPrevious.Set(KeepWithPreviousEnum.NoValue); } }
+            { System.Xml.Linq.XAttribute attribute; if ((attribute = node.Attribute("BREAK")) != null ) { switch(attribute.Value) { case "BREAK": this.Break_.Set(ChapterEnumBreakEnum.Break); break; case "NO-BREAK": this.Break_.Set(ChapterEnumBreakEnum.NoBreak); break; default: break; } } else if(clearNonSplits ) { this.Break_.Set(ChapterEnumBreakEnum.Undefined); } }
+            { System.Xml.Linq.XAttribute attribute; if ((attribute = node.Attribute("KEEP-WITH-PREVIOUS")) != null ) { switch(attribute.Value) { case "KEEP": this.KeepWithPrevious.Set(KeepWithPreviousEnum.Keep); break; case "NO-KEEP": this.KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep); break; default: break; } } else if(clearNonSplits ) { this.KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined); } }
             if (node.IsEmpty)
             {
                 if (clearNonSplits && this.DocumentationBlock.Value != null)
@@ -389,7 +389,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 case ChapterEnumBreakEnum.Break:
                     writer.WriteAttributeString("BREAK", "BREAK");
                     break;
-                case ChapterEnumBreakEnum.No_Break:
+                case ChapterEnumBreakEnum.NoBreak:
                     writer.WriteAttributeString("BREAK", "NO-BREAK");
                     break;
             }
@@ -398,7 +398,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 case KeepWithPreviousEnum.Keep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
                     break;
-                case KeepWithPreviousEnum.No_Keep:
+                case KeepWithPreviousEnum.NoKeep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
                     break;
             }
@@ -417,11 +417,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             if (splitKeyList.Contains(this.Break_) == false)
             {
-                this.Break_.Set(ChapterEnumBreakEnum.NoValue);
+                this.Break_.Set(ChapterEnumBreakEnum.Undefined);
             }
             if (splitKeyList.Contains(this.KeepWithPrevious) == false)
             {
-                this.KeepWithPrevious.Set(KeepWithPreviousEnum.NoValue);
+                this.KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             }
             if (splitKeyList.Contains(this.DocumentationBlock) == false)
             {
@@ -458,8 +458,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             if ((!splitKeyList.Contains(Si) && Si.Value != null) ||
                 (!splitKeyList.Contains(View) && View.Value != null) ||
-                (!splitKeyList.Contains(Break_) && Break_.Value != ChapterEnumBreakEnum.NoValue) ||
-                (!splitKeyList.Contains(KeepWithPrevious) && KeepWithPrevious.Value != KeepWithPreviousEnum.NoValue) ||
+                (!splitKeyList.Contains(Break_) && Break_.Value != ChapterEnumBreakEnum.Undefined) ||
+                (!splitKeyList.Contains(KeepWithPrevious) && KeepWithPrevious.Value != KeepWithPreviousEnum.Undefined) ||
                 (!splitKeyList.Contains(this.DocumentationBlock) && this.DocumentationBlock.Value != null) ||
                 (!splitKeyList.Contains(VariationPoint) && VariationPoint.Value != null))
             {

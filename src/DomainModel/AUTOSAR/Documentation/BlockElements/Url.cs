@@ -1,8 +1,8 @@
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 {
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Documentation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
@@ -66,7 +66,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 mimeTypeDescriptor ??= new PrimitiveDescriptor<string>();
                 if (!mimeTypeDescriptor.IsInitialized)
                 {
-                    mimeTypeDescriptor.Initialize(this, MimeTypeStatic, true, false, default(string));
+                    mimeTypeDescriptor.Initialize(this, MimeTypeStatic, true, false, null);
                 }
                 return mimeTypeDescriptor;
             }
@@ -91,7 +91,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 valueDescriptor ??= new PrimitiveDescriptor<string>();
                 if (!valueDescriptor.IsInitialized)
                 {
-                    valueDescriptor.Initialize(this, ValueStatic, true, false, default(string));
+                    valueDescriptor.Initialize(this, ValueStatic, true, false, null);
                 }
                 return valueDescriptor;
             }

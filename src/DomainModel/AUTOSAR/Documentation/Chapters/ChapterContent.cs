@@ -12,13 +12,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Config;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.CopyProtocols;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Logging;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.ReadHelpers;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
     /// <summary>
@@ -1225,7 +1221,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
             {
                 // The sequence interleaves all fifteen kinds in their stored order, for example P,
                 // TABLE, P, which the separate lists cannot show.
-                foreach (var subElement in MixedContent.MixedContentElements)
+                foreach (MixedContentElement subElement in MixedContent.MixedContentElements)
                 {
                     // Entries tagged "MixedContent" carry loose content that sits directly inside
                     // this element, so they get no wrapper tag. Every other entry is wrapped in

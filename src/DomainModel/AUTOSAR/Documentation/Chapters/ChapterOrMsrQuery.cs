@@ -13,8 +13,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
   using torneTec.ZalmeRa.DomainModel.EntityFoundation;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityFoundationContext;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityFoundationContext.SerializationAttributes;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 

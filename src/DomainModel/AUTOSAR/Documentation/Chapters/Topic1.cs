@@ -11,12 +11,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.EngineeringDataComparisons;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
@@ -27,9 +25,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-    using torneTec.ZalmeRa.VehicleInformation;
     using interfacesChapters = torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Enumerations;
 
 
     [DataContract(IsReference = true)]
@@ -46,11 +42,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
         #region Containments
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
-        private EntityDescriptors.CreateablePropertyDescriptor<ITopicContentOrMsrQuery, 
+        private CreateablePropertyDescriptor<ITopicContentOrMsrQuery, 
  torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters.TopicContentOrMsrQuery> topicContentOrMsrQueryDescriptor;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
-        private EntityDescriptors.CreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint, 
+        private CreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint, 
  torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariationPoint> variationPointDescriptor;
         #endregion
 
@@ -111,7 +107,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
         {
             get
             {
-                topicContentOrMsrQueryDescriptor = topicContentOrMsrQueryDescriptor ?? new EntityDescriptors.CreateablePropertyDescriptor<
+                topicContentOrMsrQueryDescriptor = topicContentOrMsrQueryDescriptor ?? new CreateablePropertyDescriptor<
  ITopicContentOrMsrQuery, torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters.TopicContentOrMsrQuery>();
                 if (!topicContentOrMsrQueryDescriptor.IsInitialized)
                 {
@@ -129,7 +125,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
         {
             get
             {
-                variationPointDescriptor = variationPointDescriptor ?? new EntityDescriptors.CreateablePropertyDescriptor<
+                variationPointDescriptor = variationPointDescriptor ?? new CreateablePropertyDescriptor<
  torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint, torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariationPoint>();
                 if (!variationPointDescriptor.IsInitialized)
                 {
@@ -158,7 +154,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
                 siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!siDescriptor.IsInitialized)
                 {
-                    siDescriptor.Initialize(this, SiStatic, checkValueFunction: (string value) => { return ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKENS)?"); });
+                    siDescriptor.Initialize(this, SiStatic, checkSet: (string value) => { return ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"); });
 
                 }
                 return siDescriptor;
@@ -184,7 +180,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
                 viewDescriptor = viewDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!viewDescriptor.IsInitialized)
                 {
-                    viewDescriptor.Initialize(this, ViewStatic, checkValueFunction: (string value) => { return ElementCheckResultHelper.StringConfirmsPattern(value, "((-?[a-zA-Z_]+)(( )+-?[a-zA-Z_]+)*)?"); });
+                    viewDescriptor.Initialize(this, ViewStatic, checkSet: (string value) => { return ElementCheckResultHelper.StringConfirmsPattern(value, "((-?[a-zA-Z_]+)(( )+-?[a-zA-Z_]+)*)?"); });
 
                 }
                 return viewDescriptor;
@@ -313,10 +309,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
 				switch (attribute.Value)
 					{
 					case "BREAK":
-						Break_.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.BREAK);
+						Break_.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.Break);
 						break;
 					case "NO-BREAK":
-						Break_.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.NOBREAK);
+						Break_.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.NoBreak);
 						break;
 					}
 				} 
@@ -324,7 +320,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
 				{
 				if (clearNonSplits)
 					{
-					this.Break_.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.Empty);
+					this.Break_.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.Undefined);
 					}
 				}
 			#endregion
@@ -336,10 +332,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
 				switch (attribute.Value)
 					{
 					case "KEEP":
-						KeepWithPrevious.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.KEEP);
+						KeepWithPrevious.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.Keep);
 						break;
 					case "NO-KEEP":
-						KeepWithPrevious.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.NOKEEP);
+						KeepWithPrevious.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.NoKeep);
 						break;
 					}
 				} 
@@ -347,7 +343,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
 				{
 				if (clearNonSplits)
 					{
-					this.KeepWithPrevious.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.Empty);
+					this.KeepWithPrevious.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.Undefined);
 					}
 				}
 			#endregion
@@ -461,10 +457,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
 
 			switch(this.Break_.Value)
 				{
-				case ChapterEnumBreakEnum.BREAK:
+				case ChapterEnumBreakEnum.Break:
 				writer.WriteAttributeString("BREAK", "BREAK");
 				break;
-				case ChapterEnumBreakEnum.NOBREAK:
+				case ChapterEnumBreakEnum.NoBreak:
 				writer.WriteAttributeString("BREAK", "NO-BREAK");
 				break;
 				}
@@ -472,10 +468,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
 
 			switch(this.KeepWithPrevious.Value)
 				{
-				case KeepWithPreviousEnum.KEEP:
+				case KeepWithPreviousEnum.Keep:
 				writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
 				break;
-				case KeepWithPreviousEnum.NOKEEP:
+				case KeepWithPreviousEnum.NoKeep:
 				writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
 				break;
 				}
@@ -506,12 +502,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
 
 			if(!splitKeyList.Contains(Break_))
 				{
-				Break_.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.Empty);
+				Break_.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum.Undefined);
 				}
 
 			if(!splitKeyList.Contains(KeepWithPrevious))
 				{
-				KeepWithPrevious.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.Empty);
+				KeepWithPrevious.Set(torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum.Undefined);
 				}
 
 			if(!splitKeyList.Contains(HelpEntry))
@@ -584,12 +580,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
 				}
 			if(!splitKeyList.Contains(Break_))
 				{
-				if(Break_.Value != ChapterEnumBreakEnum.Empty)
+				if(Break_.Value != ChapterEnumBreakEnum.Undefined)
 					{ return true; }
 				}
 			if(!splitKeyList.Contains(KeepWithPrevious))
 				{
-				if(KeepWithPrevious.Value != KeepWithPreviousEnum.Empty)
+				if(KeepWithPrevious.Value != KeepWithPreviousEnum.Undefined)
 					{ return true; }
 				}
 			if(!splitKeyList.Contains(HelpEntry))

@@ -134,7 +134,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
             if ((MixedContent != null) & writeNonSplits)
             {
-                foreach (var element in MixedContent.MixedContentElements)
+                foreach (RD::MixedContentElement element in MixedContent.MixedContentElements)
                 {
                     if (element.ArAttribute != "MixedContent")
                     {

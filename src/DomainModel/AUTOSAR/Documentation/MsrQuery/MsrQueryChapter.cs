@@ -20,7 +20,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
   /// Implementation type for entity individual implementation of <see cref="IMsrQueryChapter"/>.
   /// </summary>
   [DataContract(IsReference = true)]
-  [ContextID(101u, 100u, 207u)]
+  [ContextID(101, 100, 207)]
   public class MsrQueryChapter : ARObject, IMsrQueryChapter
   {
     #region Managed descriptor storage
@@ -161,7 +161,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
 
         if (!siDescriptor.IsInitialized)
         {
-          siDescriptor.Initialize(this, SiStatic, true, false, (string value) => value.StringConfirmsPattern(@"(for NMTOKENS)?"));
+          siDescriptor.Initialize(this, SiStatic, true, false, (string value) => value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
         }
 
         return siDescriptor;
@@ -321,16 +321,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
         switch (attrib.Value)
         {
           case "BREAK":
-            Break_.Set(ChapterEnumBreakEnum.BREAK);
+            Break_.Set(ChapterEnumBreakEnum.Break);
             break;
           case "NO-BREAK":
-            Break_.Set(ChapterEnumBreakEnum.NO_BREAK);
+            Break_.Set(ChapterEnumBreakEnum.NoBreak);
             break;
         }
       }
       else if (clearNonSplits)
       {
-        Break_.Set(ChapterEnumBreakEnum.__NULL__);
+        Break_.Set(ChapterEnumBreakEnum.Undefined);
       }
 
       if ((attrib = node.Attribute("KEEP-WITH-PREVIOUS")) != null)
@@ -338,16 +338,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
         switch (attrib.Value)
         {
           case "KEEP":
-            KeepWithPrevious.Set(KeepWithPreviousEnum.KEEP);
+            KeepWithPrevious.Set(KeepWithPreviousEnum.Keep);
             break;
           case "NO-KEEP":
-            KeepWithPrevious.Set(KeepWithPreviousEnum.NO_KEEP);
+            KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep);
             break;
         }
       }
       else if (clearNonSplits)
       {
-        KeepWithPrevious.Set(KeepWithPreviousEnum.__NULL__);
+        KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
       }
 
       XElement subNode = null;
@@ -431,20 +431,20 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
 
       switch (Break_.Value)
       {
-        case ChapterEnumBreakEnum.BREAK:
+        case ChapterEnumBreakEnum.Break:
           writer.WriteAttributeString("BREAK", "BREAK");
           break;
-        case ChapterEnumBreakEnum.NO_BREAK:
+        case ChapterEnumBreakEnum.NoBreak:
           writer.WriteAttributeString("BREAK", "NO-BREAK");
           break;
       }
 
       switch (KeepWithPrevious.Value)
       {
-        case KeepWithPreviousEnum.KEEP:
+        case KeepWithPreviousEnum.Keep:
           writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
           break;
-        case KeepWithPreviousEnum.NO_KEEP:
+        case KeepWithPreviousEnum.NoKeep:
           writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
           break;
       }
@@ -470,12 +470,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
 
       if (!splitKeyList.Contains(Break_))
       {
-        Break_.Set(ChapterEnumBreakEnum.__NULL__);
+        Break_.Set(ChapterEnumBreakEnum.Undefined);
       }
 
       if (!splitKeyList.Contains(KeepWithPrevious))
       {
-        KeepWithPrevious.Set(KeepWithPreviousEnum.__NULL__);
+        KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
       }
 
       if (!splitKeyList.Contains(MsrQueryProps))
@@ -585,7 +585,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
 
       if (!splitKeyList.Contains(Break_))
       {
-        if (Break_.Value != ChapterEnumBreakEnum.__NULL__)
+        if (Break_.Value != ChapterEnumBreakEnum.Undefined)
         {
           return true;
         }
@@ -593,7 +593,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
 
       if (!splitKeyList.Contains(KeepWithPrevious))
       {
-        if (KeepWithPrevious.Value != KeepWithPreviousEnum.__NULL__)
+        if (KeepWithPrevious.Value != KeepWithPreviousEnum.Undefined)
         {
           return true;
         }

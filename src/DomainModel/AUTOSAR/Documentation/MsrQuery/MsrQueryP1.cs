@@ -7,7 +7,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Attributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
@@ -81,7 +80,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
                 {
                     siDescriptor.Initialize(this, SiStatic, true, false, value =>
                     {
-                        return ElementCheckResultHelper.StringConfirmsPattern(value, @"(for NMTOKENS)?");
+                        return ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?");
                     });
                 }
                 return siDescriptor;
@@ -200,16 +199,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
                 switch (attribute.Value)
                 {
                     case "BREAK":
-                        this.Break_.Set(ChapterEnumBreakEnum.BREAK);
+                        this.Break_.Set(ChapterEnumBreakEnum.Break);
                         break;
                     case "NO-BREAK":
-                        this.Break_.Set(ChapterEnumBreakEnum.NO_BREAK);
+                        this.Break_.Set(ChapterEnumBreakEnum.NoBreak);
                         break;
                 }
             }
             else if (clearNonSplits)
             {
-                this.Break_.Set(ChapterEnumBreakEnum.__LITERAL_INVALID);
+                this.Break_.Set(ChapterEnumBreakEnum.Undefined);
             }
             #endregion
 
@@ -221,16 +220,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
                 switch (attribute.Value)
                 {
                     case "KEEP":
-                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.KEEP);
+                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.Keep);
                         break;
                     case "NO-KEEP":
-                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.NO_KEEP);
+                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep);
                         break;
                 }
             }
             else if (clearNonSplits)
             {
-                this.KeepWithPrevious.Set(KeepWithPreviousEnum.__LITERAL_INVALID);
+                this.KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             }
             #endregion
 
@@ -321,10 +320,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
             #region BREAK xml
             switch (this.Break_.Value)
             {
-                case ChapterEnumBreakEnum.BREAK:
+                case ChapterEnumBreakEnum.Break:
                     writer.WriteAttributeString("BREAK", "BREAK");
                     break;
-                case ChapterEnumBreakEnum.NO_BREAK:
+                case ChapterEnumBreakEnum.NoBreak:
                     writer.WriteAttributeString("BREAK", "NO-BREAK");
                     break;
             }
@@ -332,10 +331,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
             #region KEEP_WITH_PREVIOUS xml
             switch (this.KeepWithPrevious.Value)
             {
-                case KeepWithPreviousEnum.KEEP:
+                case KeepWithPreviousEnum.Keep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
                     break;
-                case KeepWithPreviousEnum.NO_KEEP:
+                case KeepWithPreviousEnum.NoKeep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
                     break;
             }
@@ -356,11 +355,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
             }
             if (!splitKeyList.Contains(Break_))
             {
-                this.Break_.Set(ChapterEnumBreakEnum.__LITERAL_INVALID);
+                this.Break_.Set(ChapterEnumBreakEnum.Undefined);
             }
             if (!splitKeyList.Contains(KeepWithPrevious))
             {
-                this.KeepWithPrevious.Set(KeepWithPreviousEnum.__LITERAL_INVALID);
+                this.KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             }
             if (!splitKeyList.Contains(MsrQueryProps))
             {
@@ -392,7 +391,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
             {
                 return true;
             }
-            if ((splitKeyList.Contains(Si) || this.Si.Value == null) && (splitKeyList.Contains(View) || this.View.Value == null) && (splitKeyList.Contains(Break_) || this.Break_.Value == ChapterEnumBreakEnum.__LITERAL_INVALID) && (splitKeyList.Contains(KeepWithPrevious) || this.KeepWithPrevious.Value == KeepWithPreviousEnum.__LITERAL_INVALID) && (splitKeyList.Contains(MsrQueryProps) || this.MsrQueryProps.Value == null) && (splitKeyList.Contains(MsrQueryResultP1) || this.MsrQueryResultP1.Value == null))
+            if ((splitKeyList.Contains(Si) || this.Si.Value == null) && (splitKeyList.Contains(View) || this.View.Value == null) && (splitKeyList.Contains(Break_) || this.Break_.Value == ChapterEnumBreakEnum.Undefined) && (splitKeyList.Contains(KeepWithPrevious) || this.KeepWithPrevious.Value == KeepWithPreviousEnum.Undefined) && (splitKeyList.Contains(MsrQueryProps) || this.MsrQueryProps.Value == null) && (splitKeyList.Contains(MsrQueryResultP1) || this.MsrQueryResultP1.Value == null))
             {
                 return false;
             }

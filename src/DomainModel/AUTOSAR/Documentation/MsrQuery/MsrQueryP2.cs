@@ -11,10 +11,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
   using torneTec.ZalmeRa.DomainModel.EntityFoundation;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Expressions;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-  using torneTec.ZalmeRa.DomainModel.ModelInterface.EntityFoundation;
 
   #region Enumerations
   #endregion

@@ -8,18 +8,9 @@ using System.Xml.Linq;
 using static torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject;
 using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.BasicSoftwareStructure;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Communication;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Diagnostic;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUConfiguration;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUInformation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPackage;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.MultilanguageReferenceable;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Requirements;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwcInternalBehavior;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
@@ -78,7 +69,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
                 msrQueryPropsDescriptor = msrQueryPropsDescriptor ?? new CreateablePropertyDescriptor<IMsrQueryProps, MsrQueryProps>();
                 if(!msrQueryPropsDescriptor.IsInitialized)
                 {
-                    msrQueryPropsDescriptor.Initialize(this, MsrQueryPropsStatic, () => new MsrQueryProps(this), isSplitable:true, isReadOnly:true, onSet: null, onClear: null);
+                    msrQueryPropsDescriptor.Initialize(this, MsrQueryPropsStatic, () => new MsrQueryProps(this), true, true);
                 }
                 return msrQueryPropsDescriptor;
             }
@@ -99,7 +90,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
                 msrQueryResultTopic1Descriptor = msrQueryResultTopic1Descriptor ?? new CreateablePropertyDescriptor<IMsrQueryResultTopic1, MsrQueryResultTopic1>();
                 if(!msrQueryResultTopic1Descriptor.IsInitialized)
                 {
-                    msrQueryResultTopic1Descriptor.Initialize(this, MsrQueryResultTopic1Static, () => new MsrQueryResultTopic1(this), isSplitable:true, isReadOnly:false, onSet: null, onClear: null);
+                    msrQueryResultTopic1Descriptor.Initialize(this, MsrQueryResultTopic1Static, () => new MsrQueryResultTopic1(this), true, false);
                 }
                 return msrQueryResultTopic1Descriptor;
             }
@@ -120,7 +111,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
                 siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
                 if(!siDescriptor.IsInitialized)
                 {
-                    siDescriptor.Initialize(this, SiStatic, isSplitable:true, isReadOnly:false, onCheckValue:value => {return ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKENS)?");});
+                    siDescriptor.Initialize(this, SiStatic, true, false, checkSet: value => {return ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?");});
                 }
                 return siDescriptor;
             }
@@ -141,7 +132,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
                 viewDescriptor = viewDescriptor ?? new PrimitiveDescriptor<string>();
                 if(!viewDescriptor.IsInitialized)
                 {
-                    viewDescriptor.Initialize(this, ViewStatic, isSplitable:true, isReadOnly:false, onCheckValue:value => {return ElementCheckResultHelper.StringConfirmsPattern(value, "((-?[a-zA-Z_]+)(( )+-?[a-zA-Z_]+)*)?");});
+                    viewDescriptor.Initialize(this, ViewStatic, true, false, checkSet: value => {return ElementCheckResultHelper.StringConfirmsPattern(value, "((-?[a-zA-Z_]+)(( )+-?[a-zA-Z_]+)*)?");});
                 }
                 return viewDescriptor;
             }
@@ -162,7 +153,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
                 break_Descriptor = break_Descriptor ?? new PrimitiveDescriptor<ChapterEnumBreakEnum>();
                 if(!break_Descriptor.IsInitialized)
                 {
-                    break_Descriptor.Initialize(this, Break_Static, isSplitable:true, isReadOnly:false, onCheckValue:null);
+                    break_Descriptor.Initialize(this, Break_Static, true, false);
                 }
                 return break_Descriptor;
             }
@@ -183,7 +174,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
                 keepWithPreviousDescriptor = keepWithPreviousDescriptor ?? new PrimitiveDescriptor<KeepWithPreviousEnum>();
                 if(!keepWithPreviousDescriptor.IsInitialized)
                 {
-                    keepWithPreviousDescriptor.Initialize(this, KeepWithPreviousStatic, isSplitable:true, isReadOnly:false, onCheckValue:null);
+                    keepWithPreviousDescriptor.Initialize(this, KeepWithPreviousStatic, true, false);
                 }
                 return keepWithPreviousDescriptor;
             }
@@ -239,16 +230,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
                 switch (attribute.Value)
                 {
                     case "BREAK":
-                        Break_.Set(ChapterEnumBreakEnum.BREAK);
+                        Break_.Set(ChapterEnumBreakEnum.Break);
                         break;
                     case "NO-BREAK":
-                        Break_.Set(ChapterEnumBreakEnum.NOBREAK);
+                        Break_.Set(ChapterEnumBreakEnum.NoBreak);
                         break;
                 }
             }
             else if(clearNonSplits)
             {
-                Break_.Set(ChapterEnumBreakEnum.__UNSET__);
+                Break_.Set(ChapterEnumBreakEnum.Undefined);
             }
             
             if ((attribute = node.Attribute("KEEP-WITH-PREVIOUS")) != null)
@@ -256,16 +247,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
                 switch (attribute.Value)
                 {
                     case "KEEP":
-                        KeepWithPrevious.Set(KeepWithPreviousEnum.KEEP);
+                        KeepWithPrevious.Set(KeepWithPreviousEnum.Keep);
                         break;
                     case "NO-KEEP":
-                        KeepWithPrevious.Set(KeepWithPreviousEnum.NOKEEP);
+                        KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep);
                         break;
                 }
             }
             else if(clearNonSplits)
             {
-                KeepWithPrevious.Set(KeepWithPreviousEnum.__UNSET__);
+                KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             }
             
             XElement childNode;
@@ -339,19 +330,19 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
             }
             switch (Break_.Value)
             {
-                case ChapterEnumBreakEnum.BREAK:
+                case ChapterEnumBreakEnum.Break:
                     writer.WriteAttributeString("BREAK", "BREAK");
                     break;
-                case ChapterEnumBreakEnum.NOBREAK:
+                case ChapterEnumBreakEnum.NoBreak:
                     writer.WriteAttributeString("BREAK", "NO-BREAK");
                     break;
             }
             switch (KeepWithPrevious.Value)
             {
-                case KeepWithPreviousEnum.KEEP:
+                case KeepWithPreviousEnum.Keep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
                     break;
-                case KeepWithPreviousEnum.NOKEEP:
+                case KeepWithPreviousEnum.NoKeep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
                     break;
             }
@@ -365,8 +356,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
             base.InternalDeleteNonSplitProperties(splitKeyList);
             if(!splitKeyList.Contains(Si)) Si.Set(null);
             if(!splitKeyList.Contains(View)) View.Set(null);
-            if(!splitKeyList.Contains(Break_)) Break_.Set(ChapterEnumBreakEnum.__UNSET__);
-            if(!splitKeyList.Contains(KeepWithPrevious)) KeepWithPrevious.Set(KeepWithPreviousEnum.__UNSET__);
+            if(!splitKeyList.Contains(Break_)) Break_.Set(ChapterEnumBreakEnum.Undefined);
+            if(!splitKeyList.Contains(KeepWithPrevious)) KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             if(!splitKeyList.Contains(MsrQueryProps))
             {
                 MsrQueryProps.Clear();
@@ -400,8 +391,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
             if (base.HasNonSplits(splitKeyList)) { return true; }
             if ((!splitKeyList.Contains(Si) && Si.Value != null)
                 || (!splitKeyList.Contains(View) && View.Value != null)
-                || (!splitKeyList.Contains(Break_) && Break_.Value != ChapterEnumBreakEnum.__UNSET__)
-                || (!splitKeyList.Contains(KeepWithPrevious) && KeepWithPrevious.Value != KeepWithPreviousEnum.__UNSET__)
+                || (!splitKeyList.Contains(Break_) && Break_.Value != ChapterEnumBreakEnum.Undefined)
+                || (!splitKeyList.Contains(KeepWithPrevious) && KeepWithPrevious.Value != KeepWithPreviousEnum.Undefined)
                 || (!splitKeyList.Contains(MsrQueryProps) && MsrQueryProps.Value != null)
                 || (!splitKeyList.Contains(MsrQueryResultTopic1) && MsrQueryResultTopic1.Value != null)
                 )

@@ -2,16 +2,14 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.AttributeExtension;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-using static torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.BrStatic;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 {
-    [ContextID(packageIndex: 101, standardIndex: 100, keywordIndex: 111)]
+    [ContextID(101, 100, 111)]
     [DataContract(IsReference=true)]
     public class Br : ARObject, IBr
     {

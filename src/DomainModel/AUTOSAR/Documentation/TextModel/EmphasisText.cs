@@ -110,7 +110,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 {
                     mixedContentDescriptor.Initialize(this, MixedContentStatic
                                                       , true
-                                                      , 0u, 255u
+                                                      , 0, 255
                                                       , false
                                                       );
                 }
@@ -134,7 +134,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 {
                     subDescriptor.Initialize(this, SubStatic
                                              , true
-                                             , 0u, 255u
+                                             , 0, 255
                                              , false
                                              , () => { return MixedContent; } 
                                              );
@@ -159,7 +159,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 {
                     supDescriptor.Initialize(this, SupStatic
                                              , true
-                                             , 0u, 255u
+                                             , 0, 255
                                              , false
                                              , () => { return MixedContent; } 
                                              );
@@ -186,7 +186,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 {
                     ttDescriptor.Initialize(this, TtStatic, ()=>{ return new Tt(this);}
                                             , true
-                                            , 0u, 255u
+                                            , 0, 255
                                             , false
                                             , () => { return MixedContent; } 
                                             );
@@ -238,7 +238,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             }
             else if (clearNonSplits)
             {
-                Font.Set(EEnumFontEnum.Unset);
+                Font.Set(EEnumFontEnum.Undefined);
             }
             if ((currentAttribute = node.Attribute("TYPE")) != null)
             {
@@ -260,7 +260,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             }
             else if (clearNonSplits)
             {
-                Type.Set(EEnum.Unset);
+                Type.Set(EEnum.Undefined);
             }
             if (clearNonSplits)
             {
@@ -364,11 +364,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 }
             if(!splitKeyList.Contains(Font))
                 {
-                    Font.Set(EEnumFontEnum.Unset);
+                    Font.Set(EEnumFontEnum.Undefined);
                 }
             if(!splitKeyList.Contains(Type))
                 {
-                    Type.Set(EEnum.Unset);
+                    Type.Set(EEnum.Undefined);
                 }
             if(!splitKeyList.Contains(MixedContent))
                 {
@@ -431,11 +431,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                return true; 
             }
-            if(!splitKeyList.Contains(Font) && Font.Value != EEnumFontEnum.Unset)
+            if(!splitKeyList.Contains(Font) && Font.Value != EEnumFontEnum.Undefined)
             {
                return true; 
             }
-            if(!splitKeyList.Contains(Type) && Type.Value != EEnum.Unset)
+            if(!splitKeyList.Contains(Type) && Type.Value != EEnum.Undefined)
             {
                return true; 
             }

@@ -72,7 +72,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
         private PrimitiveDescriptor<LEnum> lDescriptor;
 
         [GeneratedCode("AR", "")]
-        public IPrimitiveDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.LEnum> L
+        public IPrimitiveDescriptor<LEnum> L
         {
             get
             {
@@ -117,415 +117,415 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 switch (attribute.Value)
                 {
                     case "AA":
-                        this.L.Set(LEnum.br_AA);
+                        this.L.Set(LEnum.Aa);
                         break;
                     case "AB":
-                        this.L.Set(LEnum.br_AB);
+                        this.L.Set(LEnum.Ab);
                         break;
                     case "AF":
-                        this.L.Set(LEnum.br_AF);
+                        this.L.Set(LEnum.Af);
                         break;
                     case "AM":
-                        this.L.Set(LEnum.br_AM);
+                        this.L.Set(LEnum.Am);
                         break;
                     case "AR":
-                        this.L.Set(LEnum.br_AR);
+                        this.L.Set(LEnum.Ar);
                         break;
                     case "AS":
-                        this.L.Set(LEnum.br_AS);
+                        this.L.Set(LEnum.As);
                         break;
                     case "AY":
-                        this.L.Set(LEnum.br_AY);
+                        this.L.Set(LEnum.Ay);
                         break;
                     case "AZ":
-                        this.L.Set(LEnum.br_AZ);
+                        this.L.Set(LEnum.Az);
                         break;
                     case "BA":
-                        this.L.Set(LEnum.br_BA);
+                        this.L.Set(LEnum.Ba);
                         break;
                     case "BE":
-                        this.L.Set(LEnum.br_BE);
+                        this.L.Set(LEnum.Be);
                         break;
                     case "BG":
-                        this.L.Set(LEnum.br_BG);
+                        this.L.Set(LEnum.Bg);
                         break;
                     case "BH":
-                        this.L.Set(LEnum.br_BH);
+                        this.L.Set(LEnum.Bh);
                         break;
                     case "BI":
-                        this.L.Set(LEnum.br_BI);
+                        this.L.Set(LEnum.Bi);
                         break;
                     case "BN":
-                        this.L.Set(LEnum.br_BN);
+                        this.L.Set(LEnum.Bn);
                         break;
                     case "BO":
-                        this.L.Set(LEnum.br_BO);
+                        this.L.Set(LEnum.Bo);
                         break;
                     case "BR":
-                        this.L.Set(LEnum.br_BR);
+                        this.L.Set(LEnum.Br);
                         break;
                     case "CA":
-                        this.L.Set(LEnum.br_CA);
+                        this.L.Set(LEnum.Ca);
                         break;
                     case "CO":
-                        this.L.Set(LEnum.br_CO);
+                        this.L.Set(LEnum.Co);
                         break;
                     case "CS":
-                        this.L.Set(LEnum.br_CS);
+                        this.L.Set(LEnum.Cs);
                         break;
                     case "CY":
-                        this.L.Set(LEnum.br_CY);
+                        this.L.Set(LEnum.Cy);
                         break;
                     case "DA":
-                        this.L.Set(LEnum.br_DA);
+                        this.L.Set(LEnum.Da);
                         break;
                     case "DE":
-                        this.L.Set(LEnum.br_DE);
+                        this.L.Set(LEnum.De);
                         break;
                     case "DZ":
-                        this.L.Set(LEnum.br_DZ);
+                        this.L.Set(LEnum.Dz);
                         break;
                     case "EL":
-                        this.L.Set(LEnum.br_EL);
+                        this.L.Set(LEnum.El);
                         break;
                     case "EN":
-                        this.L.Set(LEnum.br_EN);
+                        this.L.Set(LEnum.En);
                         break;
                     case "EO":
-                        this.L.Set(LEnum.br_EO);
+                        this.L.Set(LEnum.Eo);
                         break;
                     case "ES":
-                        this.L.Set(LEnum.br_ES);
+                        this.L.Set(LEnum.Es);
                         break;
                     case "ET":
-                        this.L.Set(LEnum.br_ET);
+                        this.L.Set(LEnum.Et);
                         break;
                     case "EU":
-                        this.L.Set(LEnum.br_EU);
+                        this.L.Set(LEnum.Eu);
                         break;
                     case "FA":
-                        this.L.Set(LEnum.br_FA);
+                        this.L.Set(LEnum.Fa);
                         break;
                     case "FI":
-                        this.L.Set(LEnum.br_FI);
+                        this.L.Set(LEnum.Fi);
                         break;
                     case "FJ":
-                        this.L.Set(LEnum.br_FJ);
+                        this.L.Set(LEnum.Fj);
                         break;
                     case "FO":
-                        this.L.Set(LEnum.br_FO);
+                        this.L.Set(LEnum.Fo);
                         break;
                     case "FOR-ALL":
-                        this.L.Set(LEnum.br_FOR_ALL);
+                        this.L.Set(LEnum.ForAll);
                         break;
                     case "FR":
-                        this.L.Set(LEnum.br_FR);
+                        this.L.Set(LEnum.Fr);
                         break;
                     case "FY":
-                        this.L.Set(LEnum.br_FY);
+                        this.L.Set(LEnum.Fy);
                         break;
                     case "GA":
-                        this.L.Set(LEnum.br_GA);
+                        this.L.Set(LEnum.Ga);
                         break;
                     case "GD":
-                        this.L.Set(LEnum.br_GD);
+                        this.L.Set(LEnum.Gd);
                         break;
                     case "GL":
-                        this.L.Set(LEnum.br_GL);
+                        this.L.Set(LEnum.Gl);
                         break;
                     case "GN":
-                        this.L.Set(LEnum.br_GN);
+                        this.L.Set(LEnum.Gn);
                         break;
                     case "GU":
-                        this.L.Set(LEnum.br_GU);
+                        this.L.Set(LEnum.Gu);
                         break;
                     case "HA":
-                        this.L.Set(LEnum.br_HA);
+                        this.L.Set(LEnum.Ha);
                         break;
                     case "HI":
-                        this.L.Set(LEnum.br_HI);
+                        this.L.Set(LEnum.Hi);
                         break;
                     case "HR":
-                        this.L.Set(LEnum.br_HR);
+                        this.L.Set(LEnum.Hr);
                         break;
                     case "HU":
-                        this.L.Set(LEnum.br_HU);
+                        this.L.Set(LEnum.Hu);
                         break;
                     case "HY":
-                        this.L.Set(LEnum.br_HY);
+                        this.L.Set(LEnum.Hy);
                         break;
                     case "IA":
-                        this.L.Set(LEnum.br_IA);
+                        this.L.Set(LEnum.Ia);
                         break;
                     case "IE":
-                        this.L.Set(LEnum.br_IE);
+                        this.L.Set(LEnum.Ie);
                         break;
                     case "IK":
-                        this.L.Set(LEnum.br_IK);
+                        this.L.Set(LEnum.Ik);
                         break;
                     case "IN":
-                        this.L.Set(LEnum.br_IN);
+                        this.L.Set(LEnum.In);
                         break;
                     case "IS":
-                        this.L.Set(LEnum.br_IS);
+                        this.L.Set(LEnum.Is);
                         break;
                     case "IT":
-                        this.L.Set(LEnum.br_IT);
+                        this.L.Set(LEnum.It);
                         break;
                     case "IW":
-                        this.L.Set(LEnum.br_IW);
+                        this.L.Set(LEnum.Iw);
                         break;
                     case "JA":
-                        this.L.Set(LEnum.br_JA);
+                        this.L.Set(LEnum.Ja);
                         break;
                     case "JI":
-                        this.L.Set(LEnum.br_JI);
+                        this.L.Set(LEnum.Ji);
                         break;
                     case "JW":
-                        this.L.Set(LEnum.br_JW);
+                        this.L.Set(LEnum.Jw);
                         break;
                     case "KA":
-                        this.L.Set(LEnum.br_KA);
+                        this.L.Set(LEnum.Ka);
                         break;
                     case "KK":
-                        this.L.Set(LEnum.br_KK);
+                        this.L.Set(LEnum.Kk);
                         break;
                     case "KL":
-                        this.L.Set(LEnum.br_KL);
+                        this.L.Set(LEnum.Kl);
                         break;
                     case "KM":
-                        this.L.Set(LEnum.br_KM);
+                        this.L.Set(LEnum.Km);
                         break;
                     case "KN":
-                        this.L.Set(LEnum.br_KN);
+                        this.L.Set(LEnum.Kn);
                         break;
                     case "KO":
-                        this.L.Set(LEnum.br_KO);
+                        this.L.Set(LEnum.Ko);
                         break;
                     case "KS":
-                        this.L.Set(LEnum.br_KS);
+                        this.L.Set(LEnum.Ks);
                         break;
                     case "KU":
-                        this.L.Set(LEnum.br_KU);
+                        this.L.Set(LEnum.Ku);
                         break;
                     case "KY":
-                        this.L.Set(LEnum.br_KY);
+                        this.L.Set(LEnum.Ky);
                         break;
                     case "LA":
-                        this.L.Set(LEnum.br_LA);
+                        this.L.Set(LEnum.La);
                         break;
                     case "LN":
-                        this.L.Set(LEnum.br_LN);
+                        this.L.Set(LEnum.Ln);
                         break;
                     case "LO":
-                        this.L.Set(LEnum.br_LO);
+                        this.L.Set(LEnum.Lo);
                         break;
                     case "LT":
-                        this.L.Set(LEnum.br_LT);
+                        this.L.Set(LEnum.Lt);
                         break;
                     case "LV":
-                        this.L.Set(LEnum.br_LV);
+                        this.L.Set(LEnum.Lv);
                         break;
                     case "MG":
-                        this.L.Set(LEnum.br_MG);
+                        this.L.Set(LEnum.Mg);
                         break;
                     case "MI":
-                        this.L.Set(LEnum.br_MI);
+                        this.L.Set(LEnum.Mi);
                         break;
                     case "MK":
-                        this.L.Set(LEnum.br_MK);
+                        this.L.Set(LEnum.Mk);
                         break;
                     case "ML":
-                        this.L.Set(LEnum.br_ML);
+                        this.L.Set(LEnum.Ml);
                         break;
                     case "MN":
-                        this.L.Set(LEnum.br_MN);
+                        this.L.Set(LEnum.Mn);
                         break;
                     case "MO":
-                        this.L.Set(LEnum.br_MO);
+                        this.L.Set(LEnum.Mo);
                         break;
                     case "MR":
-                        this.L.Set(LEnum.br_MR);
+                        this.L.Set(LEnum.Mr);
                         break;
                     case "MS":
-                        this.L.Set(LEnum.br_MS);
+                        this.L.Set(LEnum.Ms);
                         break;
                     case "MT":
-                        this.L.Set(LEnum.br_MT);
+                        this.L.Set(LEnum.Mt);
                         break;
                     case "MY":
-                        this.L.Set(LEnum.br_MY);
+                        this.L.Set(LEnum.My);
                         break;
                     case "NA":
-                        this.L.Set(LEnum.br_NA);
+                        this.L.Set(LEnum.Na);
                         break;
                     case "NE":
-                        this.L.Set(LEnum.br_NE);
+                        this.L.Set(LEnum.Ne);
                         break;
                     case "NL":
-                        this.L.Set(LEnum.br_NL);
+                        this.L.Set(LEnum.Nl);
                         break;
                     case "NO":
-                        this.L.Set(LEnum.br_NO);
+                        this.L.Set(LEnum.No);
                         break;
                     case "OC":
-                        this.L.Set(LEnum.br_OC);
+                        this.L.Set(LEnum.Oc);
                         break;
                     case "OM":
-                        this.L.Set(LEnum.br_OM);
+                        this.L.Set(LEnum.Om);
                         break;
                     case "OR":
-                        this.L.Set(LEnum.br_OR);
+                        this.L.Set(LEnum.Or);
                         break;
                     case "PA":
-                        this.L.Set(LEnum.br_PA);
+                        this.L.Set(LEnum.Pa);
                         break;
                     case "PL":
-                        this.L.Set(LEnum.br_PL);
+                        this.L.Set(LEnum.Pl);
                         break;
                     case "PS":
-                        this.L.Set(LEnum.br_PS);
+                        this.L.Set(LEnum.Ps);
                         break;
                     case "PT":
-                        this.L.Set(LEnum.br_PT);
+                        this.L.Set(LEnum.Pt);
                         break;
                     case "QU":
-                        this.L.Set(LEnum.br_QU);
+                        this.L.Set(LEnum.Qu);
                         break;
                     case "RM":
-                        this.L.Set(LEnum.br_RM);
+                        this.L.Set(LEnum.Rm);
                         break;
                     case "RN":
-                        this.L.Set(LEnum.br_RN);
+                        this.L.Set(LEnum.Rn);
                         break;
                     case "RO":
-                        this.L.Set(LEnum.br_RO);
+                        this.L.Set(LEnum.Ro);
                         break;
                     case "RU":
-                        this.L.Set(LEnum.br_RU);
+                        this.L.Set(LEnum.Ru);
                         break;
                     case "RW":
-                        this.L.Set(LEnum.br_RW);
+                        this.L.Set(LEnum.Rw);
                         break;
                     case "SA":
-                        this.L.Set(LEnum.br_SA);
+                        this.L.Set(LEnum.Sa);
                         break;
                     case "SD":
-                        this.L.Set(LEnum.br_SD);
+                        this.L.Set(LEnum.Sd);
                         break;
                     case "SG":
-                        this.L.Set(LEnum.br_SG);
+                        this.L.Set(LEnum.Sg);
                         break;
                     case "SH":
-                        this.L.Set(LEnum.br_SH);
+                        this.L.Set(LEnum.Sh);
                         break;
                     case "SI":
-                        this.L.Set(LEnum.br_SI);
+                        this.L.Set(LEnum.Si);
                         break;
                     case "SK":
-                        this.L.Set(LEnum.br_SK);
+                        this.L.Set(LEnum.Sk);
                         break;
                     case "SL":
-                        this.L.Set(LEnum.br_SL);
+                        this.L.Set(LEnum.Sl);
                         break;
                     case "SM":
-                        this.L.Set(LEnum.br_SM);
+                        this.L.Set(LEnum.Sm);
                         break;
                     case "SN":
-                        this.L.Set(LEnum.br_SN);
+                        this.L.Set(LEnum.Sn);
                         break;
                     case "SO":
-                        this.L.Set(LEnum.br_SO);
+                        this.L.Set(LEnum.So);
                         break;
                     case "SQ":
-                        this.L.Set(LEnum.br_SQ);
+                        this.L.Set(LEnum.Sq);
                         break;
                     case "SR":
-                        this.L.Set(LEnum.br_SR);
+                        this.L.Set(LEnum.Sr);
                         break;
                     case "SS":
-                        this.L.Set(LEnum.br_SS);
+                        this.L.Set(LEnum.Ss);
                         break;
                     case "ST":
-                        this.L.Set(LEnum.br_ST);
+                        this.L.Set(LEnum.St);
                         break;
                     case "SU":
-                        this.L.Set(LEnum.br_SU);
+                        this.L.Set(LEnum.Su);
                         break;
                     case "SV":
-                        this.L.Set(LEnum.br_SV);
+                        this.L.Set(LEnum.Sv);
                         break;
                     case "SW":
-                        this.L.Set(LEnum.br_SW);
+                        this.L.Set(LEnum.Sw);
                         break;
                     case "TA":
-                        this.L.Set(LEnum.br_TA);
+                        this.L.Set(LEnum.Ta);
                         break;
                     case "TE":
-                        this.L.Set(LEnum.br_TE);
+                        this.L.Set(LEnum.Te);
                         break;
                     case "TG":
-                        this.L.Set(LEnum.br_TG);
+                        this.L.Set(LEnum.Tg);
                         break;
                     case "TH":
-                        this.L.Set(LEnum.br_TH);
+                        this.L.Set(LEnum.Th);
                         break;
                     case "TI":
-                        this.L.Set(LEnum.br_TI);
+                        this.L.Set(LEnum.Ti);
                         break;
                     case "TK":
-                        this.L.Set(LEnum.br_TK);
+                        this.L.Set(LEnum.Tk);
                         break;
                     case "TL":
-                        this.L.Set(LEnum.br_TL);
+                        this.L.Set(LEnum.Tl);
                         break;
                     case "TN":
-                        this.L.Set(LEnum.br_TN);
+                        this.L.Set(LEnum.Tn);
                         break;
                     case "TO":
-                        this.L.Set(LEnum.br_TO);
+                        this.L.Set(LEnum.To);
                         break;
                     case "TR":
-                        this.L.Set(LEnum.br_TR);
+                        this.L.Set(LEnum.Tr);
                         break;
                     case "TS":
-                        this.L.Set(LEnum.br_TS);
+                        this.L.Set(LEnum.Ts);
                         break;
                     case "TT":
-                        this.L.Set(LEnum.br_TT);
+                        this.L.Set(LEnum.Tt);
                         break;
                     case "TW":
-                        this.L.Set(LEnum.br_TW);
+                        this.L.Set(LEnum.Tw);
                         break;
                     case "UK":
-                        this.L.Set(LEnum.br_UK);
+                        this.L.Set(LEnum.Uk);
                         break;
                     case "UR":
-                        this.L.Set(LEnum.br_UR);
+                        this.L.Set(LEnum.Ur);
                         break;
                     case "UZ":
-                        this.L.Set(LEnum.br_UZ);
+                        this.L.Set(LEnum.Uz);
                         break;
                     case "VI":
-                        this.L.Set(LEnum.br_VI);
+                        this.L.Set(LEnum.Vi);
                         break;
                     case "VO":
-                        this.L.Set(LEnum.br_VO);
+                        this.L.Set(LEnum.Vo);
                         break;
                     case "WO":
-                        this.L.Set(LEnum.br_WO);
+                        this.L.Set(LEnum.Wo);
                         break;
                     case "XH":
-                        this.L.Set(LEnum.br_XH);
+                        this.L.Set(LEnum.Xh);
                         break;
                     case "YO":
-                        this.L.Set(LEnum.br_YO);
+                        this.L.Set(LEnum.Yo);
                         break;
                     case "ZH":
-                        this.L.Set(LEnum.br_ZH);
+                        this.L.Set(LEnum.Zh);
                         break;
                     case "ZU":
-                        this.L.Set(LEnum.br_ZU);
+                        this.L.Set(LEnum.Zu);
                         break;
                 }
             }
@@ -547,415 +547,415 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             base.WriteAttributesToXml(writer);
             switch (this.L.Value)
             {
-                case LEnum.br_AA:
+                case LEnum.Aa:
                     writer.WriteAttributeString("L", "AA");
                     break;
-                case LEnum.br_AB:
+                case LEnum.Ab:
                     writer.WriteAttributeString("L", "AB");
                     break;
-                case LEnum.br_AF:
+                case LEnum.Af:
                     writer.WriteAttributeString("L", "AF");
                     break;
-                case LEnum.br_AM:
+                case LEnum.Am:
                     writer.WriteAttributeString("L", "AM");
                     break;
-                case LEnum.br_AR:
+                case LEnum.Ar:
                     writer.WriteAttributeString("L", "AR");
                     break;
-                case LEnum.br_AS:
+                case LEnum.As:
                     writer.WriteAttributeString("L", "AS");
                     break;
-                case LEnum.br_AY:
+                case LEnum.Ay:
                     writer.WriteAttributeString("L", "AY");
                     break;
-                case LEnum.br_AZ:
+                case LEnum.Az:
                     writer.WriteAttributeString("L", "AZ");
                     break;
-                case LEnum.br_BA:
+                case LEnum.Ba:
                     writer.WriteAttributeString("L", "BA");
                     break;
-                case LEnum.br_BE:
+                case LEnum.Be:
                     writer.WriteAttributeString("L", "BE");
                     break;
-                case LEnum.br_BG:
+                case LEnum.Bg:
                     writer.WriteAttributeString("L", "BG");
                     break;
-                case LEnum.br_BH:
+                case LEnum.Bh:
                     writer.WriteAttributeString("L", "BH");
                     break;
-                case LEnum.br_BI:
+                case LEnum.Bi:
                     writer.WriteAttributeString("L", "BI");
                     break;
-                case LEnum.br_BN:
+                case LEnum.Bn:
                     writer.WriteAttributeString("L", "BN");
                     break;
-                case LEnum.br_BO:
+                case LEnum.Bo:
                     writer.WriteAttributeString("L", "BO");
                     break;
-                case LEnum.br_BR:
+                case LEnum.Br:
                     writer.WriteAttributeString("L", "BR");
                     break;
-                case LEnum.br_CA:
+                case LEnum.Ca:
                     writer.WriteAttributeString("L", "CA");
                     break;
-                case LEnum.br_CO:
+                case LEnum.Co:
                     writer.WriteAttributeString("L", "CO");
                     break;
-                case LEnum.br_CS:
+                case LEnum.Cs:
                     writer.WriteAttributeString("L", "CS");
                     break;
-                case LEnum.br_CY:
+                case LEnum.Cy:
                     writer.WriteAttributeString("L", "CY");
                     break;
-                case LEnum.br_DA:
+                case LEnum.Da:
                     writer.WriteAttributeString("L", "DA");
                     break;
-                case LEnum.br_DE:
+                case LEnum.De:
                     writer.WriteAttributeString("L", "DE");
                     break;
-                case LEnum.br_DZ:
+                case LEnum.Dz:
                     writer.WriteAttributeString("L", "DZ");
                     break;
-                case LEnum.br_EL:
+                case LEnum.El:
                     writer.WriteAttributeString("L", "EL");
                     break;
-                case LEnum.br_EN:
+                case LEnum.En:
                     writer.WriteAttributeString("L", "EN");
                     break;
-                case LEnum.br_EO:
+                case LEnum.Eo:
                     writer.WriteAttributeString("L", "EO");
                     break;
-                case LEnum.br_ES:
+                case LEnum.Es:
                     writer.WriteAttributeString("L", "ES");
                     break;
-                case LEnum.br_ET:
+                case LEnum.Et:
                     writer.WriteAttributeString("L", "ET");
                     break;
-                case LEnum.br_EU:
+                case LEnum.Eu:
                     writer.WriteAttributeString("L", "EU");
                     break;
-                case LEnum.br_FA:
+                case LEnum.Fa:
                     writer.WriteAttributeString("L", "FA");
                     break;
-                case LEnum.br_FI:
+                case LEnum.Fi:
                     writer.WriteAttributeString("L", "FI");
                     break;
-                case LEnum.br_FJ:
+                case LEnum.Fj:
                     writer.WriteAttributeString("L", "FJ");
                     break;
-                case LEnum.br_FO:
+                case LEnum.Fo:
                     writer.WriteAttributeString("L", "FO");
                     break;
-                case LEnum.br_FOR_ALL:
+                case LEnum.ForAll:
                     writer.WriteAttributeString("L", "FOR-ALL");
                     break;
-                case LEnum.br_FR:
+                case LEnum.Fr:
                     writer.WriteAttributeString("L", "FR");
                     break;
-                case LEnum.br_FY:
+                case LEnum.Fy:
                     writer.WriteAttributeString("L", "FY");
                     break;
-                case LEnum.br_GA:
+                case LEnum.Ga:
                     writer.WriteAttributeString("L", "GA");
                     break;
-                case LEnum.br_GD:
+                case LEnum.Gd:
                     writer.WriteAttributeString("L", "GD");
                     break;
-                case LEnum.br_GL:
+                case LEnum.Gl:
                     writer.WriteAttributeString("L", "GL");
                     break;
-                case LEnum.br_GN:
+                case LEnum.Gn:
                     writer.WriteAttributeString("L", "GN");
                     break;
-                case LEnum.br_GU:
+                case LEnum.Gu:
                     writer.WriteAttributeString("L", "GU");
                     break;
-                case LEnum.br_HA:
+                case LEnum.Ha:
                     writer.WriteAttributeString("L", "HA");
                     break;
-                case LEnum.br_HI:
+                case LEnum.Hi:
                     writer.WriteAttributeString("L", "HI");
                     break;
-                case LEnum.br_HR:
+                case LEnum.Hr:
                     writer.WriteAttributeString("L", "HR");
                     break;
-                case LEnum.br_HU:
+                case LEnum.Hu:
                     writer.WriteAttributeString("L", "HU");
                     break;
-                case LEnum.br_HY:
+                case LEnum.Hy:
                     writer.WriteAttributeString("L", "HY");
                     break;
-                case LEnum.br_IA:
+                case LEnum.Ia:
                     writer.WriteAttributeString("L", "IA");
                     break;
-                case LEnum.br_IE:
+                case LEnum.Ie:
                     writer.WriteAttributeString("L", "IE");
                     break;
-                case LEnum.br_IK:
+                case LEnum.Ik:
                     writer.WriteAttributeString("L", "IK");
                     break;
-                case LEnum.br_IN:
+                case LEnum.In:
                     writer.WriteAttributeString("L", "IN");
                     break;
-                case LEnum.br_IS:
+                case LEnum.Is:
                     writer.WriteAttributeString("L", "IS");
                     break;
-                case LEnum.br_IT:
+                case LEnum.It:
                     writer.WriteAttributeString("L", "IT");
                     break;
-                case LEnum.br_IW:
+                case LEnum.Iw:
                     writer.WriteAttributeString("L", "IW");
                     break;
-                case LEnum.br_JA:
+                case LEnum.Ja:
                     writer.WriteAttributeString("L", "JA");
                     break;
-                case LEnum.br_JI:
+                case LEnum.Ji:
                     writer.WriteAttributeString("L", "JI");
                     break;
-                case LEnum.br_JW:
+                case LEnum.Jw:
                     writer.WriteAttributeString("L", "JW");
                     break;
-                case LEnum.br_KA:
+                case LEnum.Ka:
                     writer.WriteAttributeString("L", "KA");
                     break;
-                case LEnum.br_KK:
+                case LEnum.Kk:
                     writer.WriteAttributeString("L", "KK");
                     break;
-                case LEnum.br_KL:
+                case LEnum.Kl:
                     writer.WriteAttributeString("L", "KL");
                     break;
-                case LEnum.br_KM:
+                case LEnum.Km:
                     writer.WriteAttributeString("L", "KM");
                     break;
-                case LEnum.br_KN:
+                case LEnum.Kn:
                     writer.WriteAttributeString("L", "KN");
                     break;
-                case LEnum.br_KO:
+                case LEnum.Ko:
                     writer.WriteAttributeString("L", "KO");
                     break;
-                case LEnum.br_KS:
+                case LEnum.Ks:
                     writer.WriteAttributeString("L", "KS");
                     break;
-                case LEnum.br_KU:
+                case LEnum.Ku:
                     writer.WriteAttributeString("L", "KU");
                     break;
-                case LEnum.br_KY:
+                case LEnum.Ky:
                     writer.WriteAttributeString("L", "KY");
                     break;
-                case LEnum.br_LA:
+                case LEnum.La:
                     writer.WriteAttributeString("L", "LA");
                     break;
-                case LEnum.br_LN:
+                case LEnum.Ln:
                     writer.WriteAttributeString("L", "LN");
                     break;
-                case LEnum.br_LO:
+                case LEnum.Lo:
                     writer.WriteAttributeString("L", "LO");
                     break;
-                case LEnum.br_LT:
+                case LEnum.Lt:
                     writer.WriteAttributeString("L", "LT");
                     break;
-                case LEnum.br_LV:
+                case LEnum.Lv:
                     writer.WriteAttributeString("L", "LV");
                     break;
-                case LEnum.br_MG:
+                case LEnum.Mg:
                     writer.WriteAttributeString("L", "MG");
                     break;
-                case LEnum.br_MI:
+                case LEnum.Mi:
                     writer.WriteAttributeString("L", "MI");
                     break;
-                case LEnum.br_MK:
+                case LEnum.Mk:
                     writer.WriteAttributeString("L", "MK");
                     break;
-                case LEnum.br_ML:
+                case LEnum.Ml:
                     writer.WriteAttributeString("L", "ML");
                     break;
-                case LEnum.br_MN:
+                case LEnum.Mn:
                     writer.WriteAttributeString("L", "MN");
                     break;
-                case LEnum.br_MO:
+                case LEnum.Mo:
                     writer.WriteAttributeString("L", "MO");
                     break;
-                case LEnum.br_MR:
+                case LEnum.Mr:
                     writer.WriteAttributeString("L", "MR");
                     break;
-                case LEnum.br_MS:
+                case LEnum.Ms:
                     writer.WriteAttributeString("L", "MS");
                     break;
-                case LEnum.br_MT:
+                case LEnum.Mt:
                     writer.WriteAttributeString("L", "MT");
                     break;
-                case LEnum.br_MY:
+                case LEnum.My:
                     writer.WriteAttributeString("L", "MY");
                     break;
-                case LEnum.br_NA:
+                case LEnum.Na:
                     writer.WriteAttributeString("L", "NA");
                     break;
-                case LEnum.br_NE:
+                case LEnum.Ne:
                     writer.WriteAttributeString("L", "NE");
                     break;
-                case LEnum.br_NL:
+                case LEnum.Nl:
                     writer.WriteAttributeString("L", "NL");
                     break;
-                case LEnum.br_NO:
+                case LEnum.No:
                     writer.WriteAttributeString("L", "NO");
                     break;
-                case LEnum.br_OC:
+                case LEnum.Oc:
                     writer.WriteAttributeString("L", "OC");
                     break;
-                case LEnum.br_OM:
+                case LEnum.Om:
                     writer.WriteAttributeString("L", "OM");
                     break;
-                case LEnum.br_OR:
+                case LEnum.Or:
                     writer.WriteAttributeString("L", "OR");
                     break;
-                case LEnum.br_PA:
+                case LEnum.Pa:
                     writer.WriteAttributeString("L", "PA");
                     break;
-                case LEnum.br_PL:
+                case LEnum.Pl:
                     writer.WriteAttributeString("L", "PL");
                     break;
-                case LEnum.br_PS:
+                case LEnum.Ps:
                     writer.WriteAttributeString("L", "PS");
                     break;
-                case LEnum.br_PT:
+                case LEnum.Pt:
                     writer.WriteAttributeString("L", "PT");
                     break;
-                case LEnum.br_QU:
+                case LEnum.Qu:
                     writer.WriteAttributeString("L", "QU");
                     break;
-                case LEnum.br_RM:
+                case LEnum.Rm:
                     writer.WriteAttributeString("L", "RM");
                     break;
-                case LEnum.br_RN:
+                case LEnum.Rn:
                     writer.WriteAttributeString("L", "RN");
                     break;
-                case LEnum.br_RO:
+                case LEnum.Ro:
                     writer.WriteAttributeString("L", "RO");
                     break;
-                case LEnum.br_RU:
+                case LEnum.Ru:
                     writer.WriteAttributeString("L", "RU");
                     break;
-                case LEnum.br_RW:
+                case LEnum.Rw:
                     writer.WriteAttributeString("L", "RW");
                     break;
-                case LEnum.br_SA:
+                case LEnum.Sa:
                     writer.WriteAttributeString("L", "SA");
                     break;
-                case LEnum.br_SD:
+                case LEnum.Sd:
                     writer.WriteAttributeString("L", "SD");
                     break;
-                case LEnum.br_SG:
+                case LEnum.Sg:
                     writer.WriteAttributeString("L", "SG");
                     break;
-                case LEnum.br_SH:
+                case LEnum.Sh:
                     writer.WriteAttributeString("L", "SH");
                     break;
-                case LEnum.br_SI:
+                case LEnum.Si:
                     writer.WriteAttributeString("L", "SI");
                     break;
-                case LEnum.br_SK:
+                case LEnum.Sk:
                     writer.WriteAttributeString("L", "SK");
                     break;
-                case LEnum.br_SL:
+                case LEnum.Sl:
                     writer.WriteAttributeString("L", "SL");
                     break;
-                case LEnum.br_SM:
+                case LEnum.Sm:
                     writer.WriteAttributeString("L", "SM");
                     break;
-                case LEnum.br_SN:
+                case LEnum.Sn:
                     writer.WriteAttributeString("L", "SN");
                     break;
-                case LEnum.br_SO:
+                case LEnum.So:
                     writer.WriteAttributeString("L", "SO");
                     break;
-                case LEnum.br_SQ:
+                case LEnum.Sq:
                     writer.WriteAttributeString("L", "SQ");
                     break;
-                case LEnum.br_SR:
+                case LEnum.Sr:
                     writer.WriteAttributeString("L", "SR");
                     break;
-                case LEnum.br_SS:
+                case LEnum.Ss:
                     writer.WriteAttributeString("L", "SS");
                     break;
-                case LEnum.br_ST:
+                case LEnum.St:
                     writer.WriteAttributeString("L", "ST");
                     break;
-                case LEnum.br_SU:
+                case LEnum.Su:
                     writer.WriteAttributeString("L", "SU");
                     break;
-                case LEnum.br_SV:
+                case LEnum.Sv:
                     writer.WriteAttributeString("L", "SV");
                     break;
-                case LEnum.br_SW:
+                case LEnum.Sw:
                     writer.WriteAttributeString("L", "SW");
                     break;
-                case LEnum.br_TA:
+                case LEnum.Ta:
                     writer.WriteAttributeString("L", "TA");
                     break;
-                case LEnum.br_TE:
+                case LEnum.Te:
                     writer.WriteAttributeString("L", "TE");
                     break;
-                case LEnum.br_TG:
+                case LEnum.Tg:
                     writer.WriteAttributeString("L", "TG");
                     break;
-                case LEnum.br_TH:
+                case LEnum.Th:
                     writer.WriteAttributeString("L", "TH");
                     break;
-                case LEnum.br_TI:
+                case LEnum.Ti:
                     writer.WriteAttributeString("L", "TI");
                     break;
-                case LEnum.br_TK:
+                case LEnum.Tk:
                     writer.WriteAttributeString("L", "TK");
                     break;
-                case LEnum.br_TL:
+                case LEnum.Tl:
                     writer.WriteAttributeString("L", "TL");
                     break;
-                case LEnum.br_TN:
+                case LEnum.Tn:
                     writer.WriteAttributeString("L", "TN");
                     break;
-                case LEnum.br_TO:
+                case LEnum.To:
                     writer.WriteAttributeString("L", "TO");
                     break;
-                case LEnum.br_TR:
+                case LEnum.Tr:
                     writer.WriteAttributeString("L", "TR");
                     break;
-                case LEnum.br_TS:
+                case LEnum.Ts:
                     writer.WriteAttributeString("L", "TS");
                     break;
-                case LEnum.br_TT:
+                case LEnum.Tt:
                     writer.WriteAttributeString("L", "TT");
                     break;
-                case LEnum.br_TW:
+                case LEnum.Tw:
                     writer.WriteAttributeString("L", "TW");
                     break;
-                case LEnum.br_UK:
+                case LEnum.Uk:
                     writer.WriteAttributeString("L", "UK");
                     break;
-                case LEnum.br_UR:
+                case LEnum.Ur:
                     writer.WriteAttributeString("L", "UR");
                     break;
-                case LEnum.br_UZ:
+                case LEnum.Uz:
                     writer.WriteAttributeString("L", "UZ");
                     break;
-                case LEnum.br_VI:
+                case LEnum.Vi:
                     writer.WriteAttributeString("L", "VI");
                     break;
-                case LEnum.br_VO:
+                case LEnum.Vo:
                     writer.WriteAttributeString("L", "VO");
                     break;
-                case LEnum.br_WO:
+                case LEnum.Wo:
                     writer.WriteAttributeString("L", "WO");
                     break;
-                case LEnum.br_XH:
+                case LEnum.Xh:
                     writer.WriteAttributeString("L", "XH");
                     break;
-                case LEnum.br_YO:
+                case LEnum.Yo:
                     writer.WriteAttributeString("L", "YO");
                     break;
-                case LEnum.br_ZH:
+                case LEnum.Zh:
                     writer.WriteAttributeString("L", "ZH");
                     break;
-                case LEnum.br_ZU:
+                case LEnum.Zu:
                     writer.WriteAttributeString("L", "ZU");
                     break;
             }
@@ -976,7 +976,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             base.InternalDeleteNonSplitProperties(splitKeyList);
             if ((splitKeyList.Contains(L) == false))
             {
-                this.L.Set(LEnum.br_AA);
+                this.L.Set(LEnum.Aa);
             }
             if ((splitKeyList.Contains(BlueprintValue) == false))
             {
@@ -1007,7 +1007,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 return true;
             }
-            if ((((splitKeyList.Contains(this.L) == false) && (this.L.Value != LEnum.br_AA)) || ((splitKeyList.Contains(this.BlueprintValue) == false) && (this.BlueprintValue.Value != null))))
+            if ((((splitKeyList.Contains(this.L) == false) && (this.L.Value != LEnum.Aa)) || ((splitKeyList.Contains(this.BlueprintValue) == false) && (this.BlueprintValue.Value != null))))
             {
                 return true;
             }

@@ -1,7 +1,7 @@
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 {
   [global::System.Runtime.Serialization.DataContract(IsReference=true)]
-  [global::torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(contextID: 101, relativeId: 100, sizeID: 109)]
+  [global::torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 100, 109)]
   public  partial  class LOverviewParagraph : global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.MixedContentForOverviewParagraph, global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.ILOverviewParagraph
   {
     /// <summary>
@@ -151,167 +151,167 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
         {
           case "AA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Aa);
             break;
           }
           case "AB":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAB);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ab);
             break;
           }
           case "AF":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAF);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Af);
             break;
           }
           case "AM":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAM);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Am);
             break;
           }
           case "AR":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAR);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ar);
             break;
           }
           case "AS":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAS);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.As);
             break;
           }
           case "AY":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAY);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ay);
             break;
           }
           case "AZ":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAZ);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Az);
             break;
           }
           case "BA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ba);
             break;
           }
           case "BE":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBE);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Be);
             break;
           }
           case "BG":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBG);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Bg);
             break;
           }
           case "BH":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBH);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Bh);
             break;
           }
           case "BI":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBI);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Bi);
             break;
           }
           case "BN":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBN);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Bn);
             break;
           }
           case "BO":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBO);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Bo);
             break;
           }
           case "BR":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBR);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Br);
             break;
           }
           case "CA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnCA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ca);
             break;
           }
           case "CO":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnCO);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Co);
             break;
           }
           case "CS":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnCS);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Cs);
             break;
           }
           case "CY":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnCY);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Cy);
             break;
           }
           case "DA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnDA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Da);
             break;
           }
           case "DE":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnDE);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.De);
             break;
           }
           case "DZ":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnDZ);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Dz);
             break;
           }
           case "EL":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnEL);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.El);
             break;
           }
           case "EN":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnEN);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.En);
             break;
           }
           case "EO":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnEO);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Eo);
             break;
           }
           case "ES":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnES);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Es);
             break;
           }
           case "ET":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnET);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Et);
             break;
           }
           case "EU":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnEU);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Eu);
             break;
           }
           case "FA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnFA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Fa);
             break;
           }
           case "FI":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnFI);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Fi);
             break;
           }
           case "FJ":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnFJ);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Fj);
             break;
           }
           case "FO":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnFO);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Fo);
             break;
           }
           // This is the only code with a hyphen, and it maps to EnFORALL, whose name has none.
@@ -319,522 +319,522 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
           // together, or a value read here will not be written back as "FOR-ALL".
           case "FOR-ALL":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnFORALL);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.ForAll);
             break;
           }
           case "FR":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnFR);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Fr);
             break;
           }
           case "FY":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnFY);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Fy);
             break;
           }
           case "GA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnGA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ga);
             break;
           }
           case "GD":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnGD);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Gd);
             break;
           }
           case "GL":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnGL);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Gl);
             break;
           }
           case "GN":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnGN);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Gn);
             break;
           }
           case "GU":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnGU);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Gu);
             break;
           }
           case "HA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnHA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ha);
             break;
           }
           case "HI":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnHI);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Hi);
             break;
           }
           case "HR":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnHR);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Hr);
             break;
           }
           case "HU":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnHU);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Hu);
             break;
           }
           case "HY":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnHY);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Hy);
             break;
           }
           case "IA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnIA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ia);
             break;
           }
           case "IE":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnIE);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ie);
             break;
           }
           case "IK":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnIK);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ik);
             break;
           }
           case "IN":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnIN);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.In);
             break;
           }
           case "IS":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnIS);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Is);
             break;
           }
           case "IT":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnIT);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.It);
             break;
           }
           case "IW":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnIW);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Iw);
             break;
           }
           case "JA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnJA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ja);
             break;
           }
           case "JI":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnJI);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ji);
             break;
           }
           case "JW":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnJW);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Jw);
             break;
           }
           case "KA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ka);
             break;
           }
           case "KK":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKK);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Kk);
             break;
           }
           case "KL":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKL);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Kl);
             break;
           }
           case "KM":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKM);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Km);
             break;
           }
           case "KN":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKN);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Kn);
             break;
           }
           case "KO":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKO);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ko);
             break;
           }
           case "KS":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKS);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ks);
             break;
           }
           case "KU":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKU);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ku);
             break;
           }
           case "KY":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKY);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ky);
             break;
           }
           case "LA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnLA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.La);
             break;
           }
           case "LN":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnLN);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ln);
             break;
           }
           case "LO":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnLO);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Lo);
             break;
           }
           case "LT":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnLT);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Lt);
             break;
           }
           case "LV":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnLV);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Lv);
             break;
           }
           case "MG":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMG);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Mg);
             break;
           }
           case "MI":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMI);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Mi);
             break;
           }
           case "MK":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMK);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Mk);
             break;
           }
           case "ML":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnML);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ml);
             break;
           }
           case "MN":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMN);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Mn);
             break;
           }
           case "MO":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMO);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Mo);
             break;
           }
           case "MR":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMR);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Mr);
             break;
           }
           case "MS":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMS);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ms);
             break;
           }
           case "MT":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMT);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Mt);
             break;
           }
           case "MY":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMY);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.My);
             break;
           }
           case "NA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnNA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Na);
             break;
           }
           case "NE":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnNE);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ne);
             break;
           }
           case "NL":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnNL);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Nl);
             break;
           }
           case "NO":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnNO);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.No);
             break;
           }
           case "OC":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnOC);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Oc);
             break;
           }
           case "OM":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnOM);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Om);
             break;
           }
           case "OR":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnOR);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Or);
             break;
           }
           case "PA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnPA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Pa);
             break;
           }
           case "PL":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnPL);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Pl);
             break;
           }
           case "PS":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnPS);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ps);
             break;
           }
           case "PT":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnPT);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Pt);
             break;
           }
           case "QU":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnQU);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Qu);
             break;
           }
           case "RM":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnRM);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Rm);
             break;
           }
           case "RN":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnRN);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Rn);
             break;
           }
           case "RO":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnRO);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ro);
             break;
           }
           case "RU":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnRU);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ru);
             break;
           }
           case "RW":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnRW);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Rw);
             break;
           }
           case "SA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sa);
             break;
           }
           case "SD":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSD);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sd);
             break;
           }
           case "SG":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSG);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sg);
             break;
           }
           case "SH":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSH);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sh);
             break;
           }
           case "SI":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSI);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Si);
             break;
           }
           case "SK":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSK);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sk);
             break;
           }
           case "SL":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSL);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sl);
             break;
           }
           case "SM":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSM);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sm);
             break;
           }
           case "SN":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSN);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sn);
             break;
           }
           case "SO":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSO);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.So);
             break;
           }
           case "SQ":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSQ);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sq);
             break;
           }
           case "SR":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSR);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sr);
             break;
           }
           case "SS":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSS);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ss);
             break;
           }
           case "ST":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnST);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.St);
             break;
           }
           case "SU":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSU);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Su);
             break;
           }
           case "SV":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSV);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sv);
             break;
           }
           case "SW":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSW);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sw);
             break;
           }
           case "TA":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTA);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ta);
             break;
           }
           case "TE":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTE);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Te);
             break;
           }
           case "TG":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTG);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Tg);
             break;
           }
           case "TH":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTH);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Th);
             break;
           }
           case "TI":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTI);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ti);
             break;
           }
           case "TK":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTK);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Tk);
             break;
           }
           case "TL":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTL);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Tl);
             break;
           }
           case "TN":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTN);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Tn);
             break;
           }
           case "TO":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTO);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.To);
             break;
           }
           case "TR":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTR);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Tr);
             break;
           }
           case "TS":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTS);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ts);
             break;
           }
           case "TT":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTT);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Tt);
             break;
           }
           case "TW":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTW);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Tw);
             break;
           }
           case "UK":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnUK);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Uk);
             break;
           }
           case "UR":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnUR);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ur);
             break;
           }
           case "UZ":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnUZ);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Uz);
             break;
           }
           case "VI":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnVI);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Vi);
             break;
           }
           case "VO":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnVO);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Vo);
             break;
           }
           case "WO":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnWO);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Wo);
             break;
           }
           case "XH":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnXH);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Xh);
             break;
           }
           case "YO":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnYO);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Yo);
             break;
           }
           case "ZH":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnZH);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Zh);
             break;
           }
           case "ZU":
           {
-            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnZU);
+            this.L.Set(global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Zu);
             break;
           }
         }
@@ -867,823 +867,823 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
       // written as "AA" and is never omitted.
       switch (this.L.Value)
       {
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Aa:
         {
           writer.WriteAttributeString("L", "AA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAB:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ab:
         {
           writer.WriteAttributeString("L", "AB");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAF:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Af:
         {
           writer.WriteAttributeString("L", "AF");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAM:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Am:
         {
           writer.WriteAttributeString("L", "AM");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAR:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ar:
         {
           writer.WriteAttributeString("L", "AR");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAS:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.As:
         {
           writer.WriteAttributeString("L", "AS");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAY:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ay:
         {
           writer.WriteAttributeString("L", "AY");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAZ:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Az:
         {
           writer.WriteAttributeString("L", "AZ");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ba:
         {
           writer.WriteAttributeString("L", "BA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBE:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Be:
         {
           writer.WriteAttributeString("L", "BE");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBG:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Bg:
         {
           writer.WriteAttributeString("L", "BG");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBH:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Bh:
         {
           writer.WriteAttributeString("L", "BH");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBI:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Bi:
         {
           writer.WriteAttributeString("L", "BI");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBN:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Bn:
         {
           writer.WriteAttributeString("L", "BN");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBO:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Bo:
         {
           writer.WriteAttributeString("L", "BO");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnBR:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Br:
         {
           writer.WriteAttributeString("L", "BR");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnCA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ca:
         {
           writer.WriteAttributeString("L", "CA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnCO:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Co:
         {
           writer.WriteAttributeString("L", "CO");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnCS:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Cs:
         {
           writer.WriteAttributeString("L", "CS");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnCY:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Cy:
         {
           writer.WriteAttributeString("L", "CY");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnDA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Da:
         {
           writer.WriteAttributeString("L", "DA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnDE:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.De:
         {
           writer.WriteAttributeString("L", "DE");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnDZ:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Dz:
         {
           writer.WriteAttributeString("L", "DZ");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnEL:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.El:
         {
           writer.WriteAttributeString("L", "EL");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnEN:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.En:
         {
           writer.WriteAttributeString("L", "EN");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnEO:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Eo:
         {
           writer.WriteAttributeString("L", "EO");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnES:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Es:
         {
           writer.WriteAttributeString("L", "ES");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnET:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Et:
         {
           writer.WriteAttributeString("L", "ET");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnEU:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Eu:
         {
           writer.WriteAttributeString("L", "EU");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnFA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Fa:
         {
           writer.WriteAttributeString("L", "FA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnFI:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Fi:
         {
           writer.WriteAttributeString("L", "FI");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnFJ:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Fj:
         {
           writer.WriteAttributeString("L", "FJ");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnFO:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Fo:
         {
           writer.WriteAttributeString("L", "FO");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnFORALL:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.ForAll:
         {
           writer.WriteAttributeString("L", "FOR-ALL");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnFR:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Fr:
         {
           writer.WriteAttributeString("L", "FR");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnFY:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Fy:
         {
           writer.WriteAttributeString("L", "FY");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnGA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ga:
         {
           writer.WriteAttributeString("L", "GA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnGD:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Gd:
         {
           writer.WriteAttributeString("L", "GD");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnGL:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Gl:
         {
           writer.WriteAttributeString("L", "GL");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnGN:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Gn:
         {
           writer.WriteAttributeString("L", "GN");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnGU:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Gu:
         {
           writer.WriteAttributeString("L", "GU");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnHA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ha:
         {
           writer.WriteAttributeString("L", "HA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnHI:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Hi:
         {
           writer.WriteAttributeString("L", "HI");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnHR:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Hr:
         {
           writer.WriteAttributeString("L", "HR");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnHU:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Hu:
         {
           writer.WriteAttributeString("L", "HU");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnHY:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Hy:
         {
           writer.WriteAttributeString("L", "HY");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnIA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ia:
         {
           writer.WriteAttributeString("L", "IA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnIE:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ie:
         {
           writer.WriteAttributeString("L", "IE");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnIK:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ik:
         {
           writer.WriteAttributeString("L", "IK");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnIN:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.In:
         {
           writer.WriteAttributeString("L", "IN");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnIS:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Is:
         {
           writer.WriteAttributeString("L", "IS");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnIT:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.It:
         {
           writer.WriteAttributeString("L", "IT");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnIW:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Iw:
         {
           writer.WriteAttributeString("L", "IW");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnJA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ja:
         {
           writer.WriteAttributeString("L", "JA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnJI:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ji:
         {
           writer.WriteAttributeString("L", "JI");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnJW:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Jw:
         {
           writer.WriteAttributeString("L", "JW");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ka:
         {
           writer.WriteAttributeString("L", "KA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKK:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Kk:
         {
           writer.WriteAttributeString("L", "KK");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKL:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Kl:
         {
           writer.WriteAttributeString("L", "KL");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKM:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Km:
         {
           writer.WriteAttributeString("L", "KM");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKN:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Kn:
         {
           writer.WriteAttributeString("L", "KN");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKO:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ko:
         {
           writer.WriteAttributeString("L", "KO");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKS:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ks:
         {
           writer.WriteAttributeString("L", "KS");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKU:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ku:
         {
           writer.WriteAttributeString("L", "KU");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnKY:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ky:
         {
           writer.WriteAttributeString("L", "KY");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnLA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.La:
         {
           writer.WriteAttributeString("L", "LA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnLN:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ln:
         {
           writer.WriteAttributeString("L", "LN");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnLO:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Lo:
         {
           writer.WriteAttributeString("L", "LO");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnLT:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Lt:
         {
           writer.WriteAttributeString("L", "LT");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnLV:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Lv:
         {
           writer.WriteAttributeString("L", "LV");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMG:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Mg:
         {
           writer.WriteAttributeString("L", "MG");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMI:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Mi:
         {
           writer.WriteAttributeString("L", "MI");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMK:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Mk:
         {
           writer.WriteAttributeString("L", "MK");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnML:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ml:
         {
           writer.WriteAttributeString("L", "ML");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMN:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Mn:
         {
           writer.WriteAttributeString("L", "MN");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMO:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Mo:
         {
           writer.WriteAttributeString("L", "MO");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMR:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Mr:
         {
           writer.WriteAttributeString("L", "MR");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMS:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ms:
         {
           writer.WriteAttributeString("L", "MS");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMT:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Mt:
         {
           writer.WriteAttributeString("L", "MT");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnMY:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.My:
         {
           writer.WriteAttributeString("L", "MY");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnNA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Na:
         {
           writer.WriteAttributeString("L", "NA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnNE:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ne:
         {
           writer.WriteAttributeString("L", "NE");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnNL:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Nl:
         {
           writer.WriteAttributeString("L", "NL");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnNO:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.No:
         {
           writer.WriteAttributeString("L", "NO");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnOC:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Oc:
         {
           writer.WriteAttributeString("L", "OC");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnOM:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Om:
         {
           writer.WriteAttributeString("L", "OM");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnOR:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Or:
         {
           writer.WriteAttributeString("L", "OR");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnPA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Pa:
         {
           writer.WriteAttributeString("L", "PA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnPL:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Pl:
         {
           writer.WriteAttributeString("L", "PL");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnPS:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ps:
         {
           writer.WriteAttributeString("L", "PS");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnPT:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Pt:
         {
           writer.WriteAttributeString("L", "PT");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnQU:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Qu:
         {
           writer.WriteAttributeString("L", "QU");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnRM:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Rm:
         {
           writer.WriteAttributeString("L", "RM");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnRN:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Rn:
         {
           writer.WriteAttributeString("L", "RN");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnRO:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ro:
         {
           writer.WriteAttributeString("L", "RO");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnRU:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ru:
         {
           writer.WriteAttributeString("L", "RU");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnRW:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Rw:
         {
           writer.WriteAttributeString("L", "RW");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sa:
         {
           writer.WriteAttributeString("L", "SA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSD:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sd:
         {
           writer.WriteAttributeString("L", "SD");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSG:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sg:
         {
           writer.WriteAttributeString("L", "SG");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSH:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sh:
         {
           writer.WriteAttributeString("L", "SH");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSI:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Si:
         {
           writer.WriteAttributeString("L", "SI");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSK:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sk:
         {
           writer.WriteAttributeString("L", "SK");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSL:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sl:
         {
           writer.WriteAttributeString("L", "SL");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSM:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sm:
         {
           writer.WriteAttributeString("L", "SM");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSN:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sn:
         {
           writer.WriteAttributeString("L", "SN");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSO:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.So:
         {
           writer.WriteAttributeString("L", "SO");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSQ:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sq:
         {
           writer.WriteAttributeString("L", "SQ");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSR:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sr:
         {
           writer.WriteAttributeString("L", "SR");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSS:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ss:
         {
           writer.WriteAttributeString("L", "SS");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnST:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.St:
         {
           writer.WriteAttributeString("L", "ST");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSU:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Su:
         {
           writer.WriteAttributeString("L", "SU");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSV:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sv:
         {
           writer.WriteAttributeString("L", "SV");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnSW:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Sw:
         {
           writer.WriteAttributeString("L", "SW");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTA:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ta:
         {
           writer.WriteAttributeString("L", "TA");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTE:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Te:
         {
           writer.WriteAttributeString("L", "TE");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTG:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Tg:
         {
           writer.WriteAttributeString("L", "TG");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTH:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Th:
         {
           writer.WriteAttributeString("L", "TH");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTI:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ti:
         {
           writer.WriteAttributeString("L", "TI");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTK:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Tk:
         {
           writer.WriteAttributeString("L", "TK");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTL:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Tl:
         {
           writer.WriteAttributeString("L", "TL");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTN:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Tn:
         {
           writer.WriteAttributeString("L", "TN");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTO:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.To:
         {
           writer.WriteAttributeString("L", "TO");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTR:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Tr:
         {
           writer.WriteAttributeString("L", "TR");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTS:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ts:
         {
           writer.WriteAttributeString("L", "TS");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTT:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Tt:
         {
           writer.WriteAttributeString("L", "TT");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnTW:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Tw:
         {
           writer.WriteAttributeString("L", "TW");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnUK:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Uk:
         {
           writer.WriteAttributeString("L", "UK");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnUR:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Ur:
         {
           writer.WriteAttributeString("L", "UR");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnUZ:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Uz:
         {
           writer.WriteAttributeString("L", "UZ");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnVI:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Vi:
         {
           writer.WriteAttributeString("L", "VI");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnVO:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Vo:
         {
           writer.WriteAttributeString("L", "VO");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnWO:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Wo:
         {
           writer.WriteAttributeString("L", "WO");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnXH:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Xh:
         {
           writer.WriteAttributeString("L", "XH");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnYO:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Yo:
         {
           writer.WriteAttributeString("L", "YO");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnZH:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Zh:
         {
           writer.WriteAttributeString("L", "ZH");
           break;
         }
 
-        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnZU:
+        case global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Zu:
         {
           writer.WriteAttributeString("L", "ZU");
           break;
@@ -1710,7 +1710,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
       {
         // Resets L to EnAA, the value HasNonSplits treats as unset. Changing this reset value
         // means changing the EnAA check in HasNonSplits(HashSet of descriptors) as well.
-        this.L.Set(LEnum.EnAA);
+        this.L.Set(LEnum.Aa);
       }
 
       if (!splitKeyList.Contains(this.BlueprintValue))
@@ -1776,7 +1776,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
         // EnAA is the value that InternalDeleteNonSplitProperties resets L to. An L of EnAA
         // therefore counts as carrying no non-split content, even when "AA" was read explicitly
         // from the XML.
-        if (this.L.Value != global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.EnAA)
+        if (this.L.Value != global::torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LEnum.Aa)
         {
           return true;
         }

@@ -10,12 +10,8 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR;
-using torneTec.ZalmeRa.DomainModel.Constraints;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.CommonStructure;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataStandardizationAndTransformation.DataProvision;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.ComplexDatatypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
@@ -138,415 +134,415 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 switch (content.Value)
                 {
                     case "AA":
-                        L.Set(LEnum.afar);
+                        L.Set(LEnum.Aa);
                         break;
                     case "AB":
-                        L.Set(LEnum.abkhazian);
+                        L.Set(LEnum.Ab);
                         break;
                     case "AF":
-                        L.Set(LEnum.afrikaans);
+                        L.Set(LEnum.Af);
                         break;
                     case "AM":
-                        L.Set(LEnum.amharic);
+                        L.Set(LEnum.Am);
                         break;
                     case "AR":
-                        L.Set(LEnum.arabic);
+                        L.Set(LEnum.Ar);
                         break;
                     case "AS":
-                        L.Set(LEnum.assamese);
+                        L.Set(LEnum.As);
                         break;
                     case "AY":
-                        L.Set(LEnum.aymara);
+                        L.Set(LEnum.Ay);
                         break;
                     case "AZ":
-                        L.Set(LEnum.azerbaijani);
+                        L.Set(LEnum.Az);
                         break;
                     case "BA":
-                        L.Set(LEnum.bashkir);
+                        L.Set(LEnum.Ba);
                         break;
                     case "BE":
-                        L.Set(LEnum.belarusian);
+                        L.Set(LEnum.Be);
                         break;
                     case "BG":
-                        L.Set(LEnum.bulgarian);
+                        L.Set(LEnum.Bg);
                         break;
                     case "BH":
-                        L.Set(LEnum.bihari);
+                        L.Set(LEnum.Bh);
                         break;
                     case "BI":
-                        L.Set(LEnum.bislama);
+                        L.Set(LEnum.Bi);
                         break;
                     case "BN":
-                        L.Set(LEnum.bengali);
+                        L.Set(LEnum.Bn);
                         break;
                     case "BO":
-                        L.Set(LEnum.tibetan);
+                        L.Set(LEnum.Bo);
                         break;
                     case "BR":
-                        L.Set(LEnum.breton);
+                        L.Set(LEnum.Br);
                         break;
                     case "CA":
-                        L.Set(LEnum.catalan);
+                        L.Set(LEnum.Ca);
                         break;
                     case "CO":
-                        L.Set(LEnum.corsican);
+                        L.Set(LEnum.Co);
                         break;
                     case "CS":
-                        L.Set(LEnum.czech);
+                        L.Set(LEnum.Cs);
                         break;
                     case "CY":
-                        L.Set(LEnum.welsh);
+                        L.Set(LEnum.Cy);
                         break;
                     case "DA":
-                        L.Set(LEnum.danish);
+                        L.Set(LEnum.Da);
                         break;
                     case "DE":
-                        L.Set(LEnum.german);
+                        L.Set(LEnum.De);
                         break;
                     case "DZ":
-                        L.Set(LEnum.dzongkha);
+                        L.Set(LEnum.Dz);
                         break;
                     case "EL":
-                        L.Set(LEnum.modern_greek);
+                        L.Set(LEnum.El);
                         break;
                     case "EN":
-                        L.Set(LEnum.english);
+                        L.Set(LEnum.En);
                         break;
                     case "EO":
-                        L.Set(LEnum.esperanto);
+                        L.Set(LEnum.Eo);
                         break;
                     case "ES":
-                        L.Set(LEnum.spanish);
+                        L.Set(LEnum.Es);
                         break;
                     case "ET":
-                        L.Set(LEnum.estonian);
+                        L.Set(LEnum.Et);
                         break;
                     case "EU":
-                        L.Set(LEnum.basque);
+                        L.Set(LEnum.Eu);
                         break;
                     case "FA":
-                        L.Set(LEnum.persian);
+                        L.Set(LEnum.Fa);
                         break;
                     case "FI":
-                        L.Set(LEnum.finnish);
+                        L.Set(LEnum.Fi);
                         break;
                     case "FJ":
-                        L.Set(LEnum.fijian);
+                        L.Set(LEnum.Fj);
                         break;
                     case "FO":
-                        L.Set(LEnum.faroese);
+                        L.Set(LEnum.Fo);
                         break;
                     case "FOR-ALL":
-                        L.Set(LEnum.forall);
+                        L.Set(LEnum.ForAll);
                         break;
                     case "FR":
-                        L.Set(LEnum.french);
+                        L.Set(LEnum.Fr);
                         break;
                     case "FY":
-                        L.Set(LEnum.frisian);
+                        L.Set(LEnum.Fy);
                         break;
                     case "GA":
-                        L.Set(LEnum.irish);
+                        L.Set(LEnum.Ga);
                         break;
                     case "GD":
-                        L.Set(LEnum.scots_gaelic);
+                        L.Set(LEnum.Gd);
                         break;
                     case "GL":
-                        L.Set(LEnum.galician);
+                        L.Set(LEnum.Gl);
                         break;
                     case "GN":
-                        L.Set(LEnum.guarani);
+                        L.Set(LEnum.Gn);
                         break;
                     case "GU":
-                        L.Set(LEnum.gujarati);
+                        L.Set(LEnum.Gu);
                         break;
                     case "HA":
-                        L.Set(LEnum.hausa);
+                        L.Set(LEnum.Ha);
                         break;
                     case "HI":
-                        L.Set(LEnum.hindi);
+                        L.Set(LEnum.Hi);
                         break;
                     case "HR":
-                        L.Set(LEnum.croatian);
+                        L.Set(LEnum.Hr);
                         break;
                     case "HU":
-                        L.Set(LEnum.hungarian);
+                        L.Set(LEnum.Hu);
                         break;
                     case "HY":
-                        L.Set(LEnum.armenian);
+                        L.Set(LEnum.Hy);
                         break;
                     case "IA":
-                        L.Set(LEnum.interlingua);
+                        L.Set(LEnum.Ia);
                         break;
                     case "IE":
-                        L.Set(LEnum.interlingue);
+                        L.Set(LEnum.Ie);
                         break;
                     case "IK":
-                        L.Set(LEnum.inupiak);
+                        L.Set(LEnum.Ik);
                         break;
                     case "IN":
-                        L.Set(LEnum.indonesian);
+                        L.Set(LEnum.In);
                         break;
                     case "IS":
-                        L.Set(LEnum.icelandic);
+                        L.Set(LEnum.Is);
                         break;
                     case "IT":
-                        L.Set(LEnum.italian);
+                        L.Set(LEnum.It);
                         break;
                     case "IW":
-                        L.Set(LEnum.hebrew);
+                        L.Set(LEnum.Iw);
                         break;
                     case "JA":
-                        L.Set(LEnum.japanese);
+                        L.Set(LEnum.Ja);
                         break;
                     case "JI":
-                        L.Set(LEnum.yiddish);
+                        L.Set(LEnum.Ji);
                         break;
                     case "JW":
-                        L.Set(LEnum.javanese);
+                        L.Set(LEnum.Jw);
                         break;
                     case "KA":
-                        L.Set(LEnum.georgian);
+                        L.Set(LEnum.Ka);
                         break;
                     case "KK":
-                        L.Set(LEnum.kazakh);
+                        L.Set(LEnum.Kk);
                         break;
                     case "KL":
-                        L.Set(LEnum.greenlandic);
+                        L.Set(LEnum.Kl);
                         break;
                     case "KM":
-                        L.Set(LEnum.cambodian);
+                        L.Set(LEnum.Km);
                         break;
                     case "KN":
-                        L.Set(LEnum.kannada);
+                        L.Set(LEnum.Kn);
                         break;
                     case "KO":
-                        L.Set(LEnum.korean);
+                        L.Set(LEnum.Ko);
                         break;
                     case "KS":
-                        L.Set(LEnum.kashmiri);
+                        L.Set(LEnum.Ks);
                         break;
                     case "KU":
-                        L.Set(LEnum.kurdish);
+                        L.Set(LEnum.Ku);
                         break;
                     case "KY":
-                        L.Set(LEnum.kirghiz);
+                        L.Set(LEnum.Ky);
                         break;
                     case "LA":
-                        L.Set(LEnum.latin);
+                        L.Set(LEnum.La);
                         break;
                     case "LN":
-                        L.Set(LEnum.lingala);
+                        L.Set(LEnum.Ln);
                         break;
                     case "LO":
-                        L.Set(LEnum.laothian);
+                        L.Set(LEnum.Lo);
                         break;
                     case "LT":
-                        L.Set(LEnum.lithuanian);
+                        L.Set(LEnum.Lt);
                         break;
                     case "LV":
-                        L.Set(LEnum.latvian_lettish);
+                        L.Set(LEnum.Lv);
                         break;
                     case "MG":
-                        L.Set(LEnum.malagasy);
+                        L.Set(LEnum.Mg);
                         break;
                     case "MI":
-                        L.Set(LEnum.maori);
+                        L.Set(LEnum.Mi);
                         break;
                     case "MK":
-                        L.Set(LEnum.macedonian);
+                        L.Set(LEnum.Mk);
                         break;
                     case "ML":
-                        L.Set(LEnum.malayalam);
+                        L.Set(LEnum.Ml);
                         break;
                     case "MN":
-                        L.Set(LEnum.mongolian);
+                        L.Set(LEnum.Mn);
                         break;
                     case "MO":
-                        L.Set(LEnum.moldavian);
+                        L.Set(LEnum.Mo);
                         break;
                     case "MR":
-                        L.Set(LEnum.marathi);
+                        L.Set(LEnum.Mr);
                         break;
                     case "MS":
-                        L.Set(LEnum.malay);
+                        L.Set(LEnum.Ms);
                         break;
                     case "MT":
-                        L.Set(LEnum.maltese);
+                        L.Set(LEnum.Mt);
                         break;
                     case "MY":
-                        L.Set(LEnum.burmese);
+                        L.Set(LEnum.My);
                         break;
                     case "NA":
-                        L.Set(LEnum.nauru);
+                        L.Set(LEnum.Na);
                         break;
                     case "NE":
-                        L.Set(LEnum.nepali);
+                        L.Set(LEnum.Ne);
                         break;
                     case "NL":
-                        L.Set(LEnum.dutch);
+                        L.Set(LEnum.Nl);
                         break;
                     case "NO":
-                        L.Set(LEnum.norwegian);
+                        L.Set(LEnum.No);
                         break;
                     case "OC":
-                        L.Set(LEnum.occitan_afan);
+                        L.Set(LEnum.Oc);
                         break;
                     case "OM":
-                        L.Set(LEnum.oromo);
+                        L.Set(LEnum.Om);
                         break;
                     case "OR":
-                        L.Set(LEnum.oriya);
+                        L.Set(LEnum.Or);
                         break;
                     case "PA":
-                        L.Set(LEnum.punjabi);
+                        L.Set(LEnum.Pa);
                         break;
                     case "PL":
-                        L.Set(LEnum.polish);
+                        L.Set(LEnum.Pl);
                         break;
                     case "PS":
-                        L.Set(LEnum.pashto_pushto);
+                        L.Set(LEnum.Ps);
                         break;
                     case "PT":
-                        L.Set(LEnum.portuguese);
+                        L.Set(LEnum.Pt);
                         break;
                     case "QU":
-                        L.Set(LEnum.quechua);
+                        L.Set(LEnum.Qu);
                         break;
                     case "RM":
-                        L.Set(LEnum.rhaeto_romance);
+                        L.Set(LEnum.Rm);
                         break;
                     case "RN":
-                        L.Set(LEnum.kirundi);
+                        L.Set(LEnum.Rn);
                         break;
                     case "RO":
-                        L.Set(LEnum.romanian);
+                        L.Set(LEnum.Ro);
                         break;
                     case "RU":
-                        L.Set(LEnum.russian);
+                        L.Set(LEnum.Ru);
                         break;
                     case "RW":
-                        L.Set(LEnum.kinyarwanda);
+                        L.Set(LEnum.Rw);
                         break;
                     case "SA":
-                        L.Set(LEnum.sanskrit);
+                        L.Set(LEnum.Sa);
                         break;
                     case "SD":
-                        L.Set(LEnum.sindhi);
+                        L.Set(LEnum.Sd);
                         break;
                     case "SG":
-                        L.Set(LEnum.sangro);
+                        L.Set(LEnum.Sg);
                         break;
                     case "SH":
-                        L.Set(LEnum.serbo_croatian);
+                        L.Set(LEnum.Sh);
                         break;
                     case "SI":
-                        L.Set(LEnum.singhalese);
+                        L.Set(LEnum.Si);
                         break;
                     case "SK":
-                        L.Set(LEnum.slovak);
+                        L.Set(LEnum.Sk);
                         break;
                     case "SL":
-                        L.Set(LEnum.slovenian);
+                        L.Set(LEnum.Sl);
                         break;
                     case "SM":
-                        L.Set(LEnum.samoan);
+                        L.Set(LEnum.Sm);
                         break;
                     case "SN":
-                        L.Set(LEnum.shona);
+                        L.Set(LEnum.Sn);
                         break;
                     case "SO":
-                        L.Set(LEnum.somali);
+                        L.Set(LEnum.So);
                         break;
                     case "SQ":
-                        L.Set(LEnum.albanian);
+                        L.Set(LEnum.Sq);
                         break;
                     case "SR":
-                        L.Set(LEnum.serbian);
+                        L.Set(LEnum.Sr);
                         break;
                     case "SS":
-                        L.Set(LEnum.siswati);
+                        L.Set(LEnum.Ss);
                         break;
                     case "ST":
-                        L.Set(LEnum.sesotho);
+                        L.Set(LEnum.St);
                         break;
                     case "SU":
-                        L.Set(LEnum.sundanese);
+                        L.Set(LEnum.Su);
                         break;
                     case "SV":
-                        L.Set(LEnum.swedish);
+                        L.Set(LEnum.Sv);
                         break;
                     case "SW":
-                        L.Set(LEnum.swahili);
+                        L.Set(LEnum.Sw);
                         break;
                     case "TA":
-                        L.Set(LEnum.tamil);
+                        L.Set(LEnum.Ta);
                         break;
                     case "TE":
-                        L.Set(LEnum.telugu);
+                        L.Set(LEnum.Te);
                         break;
                     case "TG":
-                        L.Set(LEnum.tajik);
+                        L.Set(LEnum.Tg);
                         break;
                     case "TH":
-                        L.Set(LEnum.thai);
+                        L.Set(LEnum.Th);
                         break;
                     case "TI":
-                        L.Set(LEnum.tigrinya);
+                        L.Set(LEnum.Ti);
                         break;
                     case "TK":
-                        L.Set(LEnum.turkmen);
+                        L.Set(LEnum.Tk);
                         break;
                     case "TL":
-                        L.Set(LEnum.tagalog);
+                        L.Set(LEnum.Tl);
                         break;
                     case "TN":
-                        L.Set(LEnum.setswana);
+                        L.Set(LEnum.Tn);
                         break;
                     case "TO":
-                        L.Set(LEnum.tonga);
+                        L.Set(LEnum.To);
                         break;
                     case "TR":
-                        L.Set(LEnum.turkish);
+                        L.Set(LEnum.Tr);
                         break;
                     case "TS":
-                        L.Set(LEnum.tsonga);
+                        L.Set(LEnum.Ts);
                         break;
                     case "TT":
-                        L.Set(LEnum.tatar);
+                        L.Set(LEnum.Tt);
                         break;
                     case "TW":
-                        L.Set(LEnum.twi);
+                        L.Set(LEnum.Tw);
                         break;
                     case "UK":
-                        L.Set(LEnum.ukrainian);
+                        L.Set(LEnum.Uk);
                         break;
                     case "UR":
-                        L.Set(LEnum.urdu);
+                        L.Set(LEnum.Ur);
                         break;
                     case "UZ":
-                        L.Set(LEnum.uzbek);
+                        L.Set(LEnum.Uz);
                         break;
                     case "VI":
-                        L.Set(LEnum.vietnamese);
+                        L.Set(LEnum.Vi);
                         break;
                     case "VO":
-                        L.Set(LEnum.volapuk);
+                        L.Set(LEnum.Vo);
                         break;
                     case "WO":
-                        L.Set(LEnum.wolof);
+                        L.Set(LEnum.Wo);
                         break;
                     case "XH":
-                        L.Set(LEnum.xhosa);
+                        L.Set(LEnum.Xh);
                         break;
                     case "YO":
-                        L.Set(LEnum.yoruba);
+                        L.Set(LEnum.Yo);
                         break;
                     case "ZH":
-                        L.Set(LEnum.chinese);
+                        L.Set(LEnum.Zh);
                         break;
                     case "ZU":
-                        L.Set(LEnum.zulu);
+                        L.Set(LEnum.Zu);
                         break;
                 }
             }                    
@@ -559,415 +555,415 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             base.WriteAttributesToXml(writer);
             switch (L.Value)
             {
-                case LEnum.afar:
+                case LEnum.Aa:
                     writer.WriteAttributeString("L", "AA");
                     break;
-                case LEnum.abkhazian:
+                case LEnum.Ab:
                     writer.WriteAttributeString("L", "AB");
                     break;
-                case LEnum.afrikaans:
+                case LEnum.Af:
                     writer.WriteAttributeString("L", "AF");
                     break;
-                case LEnum.amharic:
+                case LEnum.Am:
                     writer.WriteAttributeString("L", "AM");
                     break;
-                case LEnum.arabic:
+                case LEnum.Ar:
                     writer.WriteAttributeString("L", "AR");
                     break;
-                case LEnum.assamese:
+                case LEnum.As:
                     writer.WriteAttributeString("L", "AS");
                     break;
-                case LEnum.aymara:
+                case LEnum.Ay:
                     writer.WriteAttributeString("L", "AY");
                     break;
-                case LEnum.azerbaijani:
+                case LEnum.Az:
                     writer.WriteAttributeString("L", "AZ");
                     break;
-                case LEnum.bashkir:
+                case LEnum.Ba:
                     writer.WriteAttributeString("L", "BA");
                     break;
-                case LEnum.belarusian:
+                case LEnum.Be:
                     writer.WriteAttributeString("L", "BE");
                     break;
-                case LEnum.bulgarian:
+                case LEnum.Bg:
                     writer.WriteAttributeString("L", "BG");
                     break;
-                case LEnum.bihari:
+                case LEnum.Bh:
                     writer.WriteAttributeString("L", "BH");
                     break;
-                case LEnum.bislama:
+                case LEnum.Bi:
                     writer.WriteAttributeString("L", "BI");
                     break;
-                case LEnum.bengali:
+                case LEnum.Bn:
                     writer.WriteAttributeString("L", "BN");
                     break;
-                case LEnum.tibetan:
+                case LEnum.Bo:
                     writer.WriteAttributeString("L", "BO");
                     break;
-                case LEnum.breton:
+                case LEnum.Br:
                     writer.WriteAttributeString("L", "BR");
                     break;
-                case LEnum.catalan:
+                case LEnum.Ca:
                     writer.WriteAttributeString("L", "CA");
                     break;
-                case LEnum.corsican:
+                case LEnum.Co:
                     writer.WriteAttributeString("L", "CO");
                     break;
-                case LEnum.czech:
+                case LEnum.Cs:
                     writer.WriteAttributeString("L", "CS");
                     break;
-                case LEnum.welsh:
+                case LEnum.Cy:
                     writer.WriteAttributeString("L", "CY");
                     break;
-                case LEnum.danish:
+                case LEnum.Da:
                     writer.WriteAttributeString("L", "DA");
                     break;
-                case LEnum.german:
+                case LEnum.De:
                     writer.WriteAttributeString("L", "DE");
                     break;
-                case LEnum.dzongkha:
+                case LEnum.Dz:
                     writer.WriteAttributeString("L", "DZ");
                     break;
-                case LEnum.modern_greek:
+                case LEnum.El:
                     writer.WriteAttributeString("L", "EL");
                     break;
-                case LEnum.english:
+                case LEnum.En:
                     writer.WriteAttributeString("L", "EN");
                     break;
-                case LEnum.esperanto:
+                case LEnum.Eo:
                     writer.WriteAttributeString("L", "EO");
                     break;
-                case LEnum.spanish:
+                case LEnum.Es:
                     writer.WriteAttributeString("L", "ES");
                     break;
-                case LEnum.estonian:
+                case LEnum.Et:
                     writer.WriteAttributeString("L", "ET");
                     break;
-                case LEnum.basque:
+                case LEnum.Eu:
                     writer.WriteAttributeString("L", "EU");
                     break;
-                case LEnum.persian:
+                case LEnum.Fa:
                     writer.WriteAttributeString("L", "FA");
                     break;
-                case LEnum.finnish:
+                case LEnum.Fi:
                     writer.WriteAttributeString("L", "FI");
                     break;
-                case LEnum.fijian:
+                case LEnum.Fj:
                     writer.WriteAttributeString("L", "FJ");
                     break;
-                case LEnum.faroese:
+                case LEnum.Fo:
                     writer.WriteAttributeString("L", "FO");
                     break;
-                case LEnum.forall:
+                case LEnum.ForAll:
                     writer.WriteAttributeString("L", "FOR-ALL");
                     break;
-                case LEnum.french:
+                case LEnum.Fr:
                     writer.WriteAttributeString("L", "FR");
                     break;
-                case LEnum.frisian:
+                case LEnum.Fy:
                     writer.WriteAttributeString("L", "FY");
                     break;
-                case LEnum.irish:
+                case LEnum.Ga:
                     writer.WriteAttributeString("L", "GA");
                     break;
-                case LEnum.scots_gaelic:
+                case LEnum.Gd:
                     writer.WriteAttributeString("L", "GD");
                     break;
-                case LEnum.galician:
+                case LEnum.Gl:
                     writer.WriteAttributeString("L", "GL");
                     break;
-                case LEnum.guarani:
+                case LEnum.Gn:
                     writer.WriteAttributeString("L", "GN");
                     break;
-                case LEnum.gujarati:
+                case LEnum.Gu:
                     writer.WriteAttributeString("L", "GU");
                     break;
-                case LEnum.hausa:
+                case LEnum.Ha:
                     writer.WriteAttributeString("L", "HA");
                     break;
-                case LEnum.hindi:
+                case LEnum.Hi:
                     writer.WriteAttributeString("L", "HI");
                     break;
-                case LEnum.croatian:
+                case LEnum.Hr:
                     writer.WriteAttributeString("L", "HR");
                     break;
-                case LEnum.hungarian:
+                case LEnum.Hu:
                     writer.WriteAttributeString("L", "HU");
                     break;
-                case LEnum.armenian:
+                case LEnum.Hy:
                     writer.WriteAttributeString("L", "HY");
                     break;
-                case LEnum.interlingua:
+                case LEnum.Ia:
                     writer.WriteAttributeString("L", "IA");
                     break;
-                case LEnum.interlingue:
+                case LEnum.Ie:
                     writer.WriteAttributeString("L", "IE");
                     break;
-                case LEnum.inupiak:
+                case LEnum.Ik:
                     writer.WriteAttributeString("L", "IK");
                     break;
-                case LEnum.indonesian:
+                case LEnum.In:
                     writer.WriteAttributeString("L", "IN");
                     break;
-                case LEnum.icelandic:
+                case LEnum.Is:
                     writer.WriteAttributeString("L", "IS");
                     break;
-                case LEnum.italian:
+                case LEnum.It:
                     writer.WriteAttributeString("L", "IT");
                     break;
-                case LEnum.hebrew:
+                case LEnum.Iw:
                     writer.WriteAttributeString("L", "IW");
                     break;
-                case LEnum.japanese:
+                case LEnum.Ja:
                     writer.WriteAttributeString("L", "JA");
                     break;
-                case LEnum.yiddish:
+                case LEnum.Ji:
                     writer.WriteAttributeString("L", "JI");
                     break;
-                case LEnum.javanese:
+                case LEnum.Jw:
                     writer.WriteAttributeString("L", "JW");
                     break;
-                case LEnum.georgian:
+                case LEnum.Ka:
                     writer.WriteAttributeString("L", "KA");
                     break;
-                case LEnum.kazakh:
+                case LEnum.Kk:
                     writer.WriteAttributeString("L", "KK");
                     break;
-                case LEnum.greenlandic:
+                case LEnum.Kl:
                     writer.WriteAttributeString("L", "KL");
                     break;
-                case LEnum.cambodian:
+                case LEnum.Km:
                     writer.WriteAttributeString("L", "KM");
                     break;
-                case LEnum.kannada:
+                case LEnum.Kn:
                     writer.WriteAttributeString("L", "KN");
                     break;
-                case LEnum.korean:
+                case LEnum.Ko:
                     writer.WriteAttributeString("L", "KO");
                     break;
-                case LEnum.kashmiri:
+                case LEnum.Ks:
                     writer.WriteAttributeString("L", "KS");
                     break;
-                case LEnum.kurdish:
+                case LEnum.Ku:
                     writer.WriteAttributeString("L", "KU");
                     break;
-                case LEnum.kirghiz:
+                case LEnum.Ky:
                     writer.WriteAttributeString("L", "KY");
                     break;
-                case LEnum.latin:
+                case LEnum.La:
                     writer.WriteAttributeString("L", "LA");
                     break;
-                case LEnum.lingala:
+                case LEnum.Ln:
                     writer.WriteAttributeString("L", "LN");
                     break;
-                case LEnum.laothian:
+                case LEnum.Lo:
                     writer.WriteAttributeString("L", "LO");
                     break;
-                case LEnum.lithuanian:
+                case LEnum.Lt:
                     writer.WriteAttributeString("L", "LT");
                     break;
-                case LEnum.latvian_lettish:
+                case LEnum.Lv:
                     writer.WriteAttributeString("L", "LV");
                     break;
-                case LEnum.malagasy:
+                case LEnum.Mg:
                     writer.WriteAttributeString("L", "MG");
                     break;
-                case LEnum.maori:
+                case LEnum.Mi:
                     writer.WriteAttributeString("L", "MI");
                     break;
-                case LEnum.macedonian:
+                case LEnum.Mk:
                     writer.WriteAttributeString("L", "MK");
                     break;
-                case LEnum.malayalam:
+                case LEnum.Ml:
                     writer.WriteAttributeString("L", "ML");
                     break;
-                case LEnum.mongolian:
+                case LEnum.Mn:
                     writer.WriteAttributeString("L", "MN");
                     break;
-                case LEnum.moldavian:
+                case LEnum.Mo:
                     writer.WriteAttributeString("L", "MO");
                     break;
-                case LEnum.marathi:
+                case LEnum.Mr:
                     writer.WriteAttributeString("L", "MR");
                     break;
-                case LEnum.malay:
+                case LEnum.Ms:
                     writer.WriteAttributeString("L", "MS");
                     break;
-                case LEnum.maltese:
+                case LEnum.Mt:
                     writer.WriteAttributeString("L", "MT");
                     break;
-                case LEnum.burmese:
+                case LEnum.My:
                     writer.WriteAttributeString("L", "MY");
                     break;
-                case LEnum.nauru:
+                case LEnum.Na:
                     writer.WriteAttributeString("L", "NA");
                     break;
-                case LEnum.nepali:
+                case LEnum.Ne:
                     writer.WriteAttributeString("L", "NE");
                     break;
-                case LEnum.dutch:
+                case LEnum.Nl:
                     writer.WriteAttributeString("L", "NL");
                     break;
-                case LEnum.norwegian:
+                case LEnum.No:
                     writer.WriteAttributeString("L", "NO");
                     break;
-                case LEnum.occitan_afan:
+                case LEnum.Oc:
                     writer.WriteAttributeString("L", "OC");
                     break;
-                case LEnum.oromo:
+                case LEnum.Om:
                     writer.WriteAttributeString("L", "OM");
                     break;
-                case LEnum.oriya:
+                case LEnum.Or:
                     writer.WriteAttributeString("L", "OR");
                     break;
-                case LEnum.punjabi:
+                case LEnum.Pa:
                     writer.WriteAttributeString("L", "PA");
                     break;
-                case LEnum.polish:
+                case LEnum.Pl:
                     writer.WriteAttributeString("L", "PL");
                     break;
-                case LEnum.pashto_pushto:
+                case LEnum.Ps:
                     writer.WriteAttributeString("L", "PS");
                     break;
-                case LEnum.portuguese:
+                case LEnum.Pt:
                     writer.WriteAttributeString("L", "PT");
                     break;
-                case LEnum.quechua:
+                case LEnum.Qu:
                     writer.WriteAttributeString("L", "QU");
                     break;
-                case LEnum.rhaeto_romance:
+                case LEnum.Rm:
                     writer.WriteAttributeString("L", "RM");
                     break;
-                case LEnum.kirundi:
+                case LEnum.Rn:
                     writer.WriteAttributeString("L", "RN");
                     break;
-                case LEnum.romanian:
+                case LEnum.Ro:
                     writer.WriteAttributeString("L", "RO");
                     break;
-                case LEnum.russian:
+                case LEnum.Ru:
                     writer.WriteAttributeString("L", "RU");
                     break;
-                case LEnum.kinyarwanda:
+                case LEnum.Rw:
                     writer.WriteAttributeString("L", "RW");
                     break;
-                case LEnum.sanskrit:
+                case LEnum.Sa:
                     writer.WriteAttributeString("L", "SA");
                     break;
-                case LEnum.sindhi:
+                case LEnum.Sd:
                     writer.WriteAttributeString("L", "SD");
                     break;
-                case LEnum.sangro:
+                case LEnum.Sg:
                     writer.WriteAttributeString("L", "SG");
                     break;
-                case LEnum.serbo_croatian:
+                case LEnum.Sh:
                     writer.WriteAttributeString("L", "SH");
                     break;
-                case LEnum.singhalese:
+                case LEnum.Si:
                     writer.WriteAttributeString("L", "SI");
                     break;
-                case LEnum.slovak:
+                case LEnum.Sk:
                     writer.WriteAttributeString("L", "SK");
                     break;
-                case LEnum.slovenian:
+                case LEnum.Sl:
                     writer.WriteAttributeString("L", "SL");
                     break;
-                case LEnum.samoan:
+                case LEnum.Sm:
                     writer.WriteAttributeString("L", "SM");
                     break;
-                case LEnum.shona:
+                case LEnum.Sn:
                     writer.WriteAttributeString("L", "SN");
                     break;
-                case LEnum.somali:
+                case LEnum.So:
                     writer.WriteAttributeString("L", "SO");
                     break;
-                case LEnum.albanian:
+                case LEnum.Sq:
                     writer.WriteAttributeString("L", "SQ");
                     break;
-                case LEnum.serbian:
+                case LEnum.Sr:
                     writer.WriteAttributeString("L", "SR");
                     break;
-                case LEnum.siswati:
+                case LEnum.Ss:
                     writer.WriteAttributeString("L", "SS");
                     break;
-                case LEnum.sesotho:
+                case LEnum.St:
                     writer.WriteAttributeString("L", "ST");
                     break;
-                case LEnum.sundanese:
+                case LEnum.Su:
                     writer.WriteAttributeString("L", "SU");
                     break;
-                case LEnum.swedish:
+                case LEnum.Sv:
                     writer.WriteAttributeString("L", "SV");
                     break;
-                case LEnum.swahili:
+                case LEnum.Sw:
                     writer.WriteAttributeString("L", "SW");
                     break;
-                case LEnum.tamil:
+                case LEnum.Ta:
                     writer.WriteAttributeString("L", "TA");
                     break;
-                case LEnum.telugu:
+                case LEnum.Te:
                     writer.WriteAttributeString("L", "TE");
                     break;
-                case LEnum.tajik:
+                case LEnum.Tg:
                     writer.WriteAttributeString("L", "TG");
                     break;
-                case LEnum.thai:
+                case LEnum.Th:
                     writer.WriteAttributeString("L", "TH");
                     break;
-                case LEnum.tigrinya:
+                case LEnum.Ti:
                     writer.WriteAttributeString("L", "TI");
                     break;
-                case LEnum.turkmen:
+                case LEnum.Tk:
                     writer.WriteAttributeString("L", "TK");
                     break;
-                case LEnum.tagalog:
+                case LEnum.Tl:
                     writer.WriteAttributeString("L", "TL");
                     break;
-                case LEnum.setswana:
+                case LEnum.Tn:
                     writer.WriteAttributeString("L", "TN");
                     break;
-                case LEnum.tonga:
+                case LEnum.To:
                     writer.WriteAttributeString("L", "TO");
                     break;
-                case LEnum.turkish:
+                case LEnum.Tr:
                     writer.WriteAttributeString("L", "TR");
                     break;
-                case LEnum.tsonga:
+                case LEnum.Ts:
                     writer.WriteAttributeString("L", "TS");
                     break;
-                case LEnum.tatar:
+                case LEnum.Tt:
                     writer.WriteAttributeString("L", "TT");
                     break;
-                case LEnum.twi:
+                case LEnum.Tw:
                     writer.WriteAttributeString("L", "TW");
                     break;
-                case LEnum.ukrainian:
+                case LEnum.Uk:
                     writer.WriteAttributeString("L", "UK");
                     break;
-                case LEnum.urdu:
+                case LEnum.Ur:
                     writer.WriteAttributeString("L", "UR");
                     break;
-                case LEnum.uzbek:
+                case LEnum.Uz:
                     writer.WriteAttributeString("L", "UZ");
                     break;
-                case LEnum.vietnamese:
+                case LEnum.Vi:
                     writer.WriteAttributeString("L", "VI");
                     break;
-                case LEnum.volapuk:
+                case LEnum.Vo:
                     writer.WriteAttributeString("L", "VO");
                     break;
-                case LEnum.wolof:
+                case LEnum.Wo:
                     writer.WriteAttributeString("L", "WO");
                     break;
-                case LEnum.xhosa:
+                case LEnum.Xh:
                     writer.WriteAttributeString("L", "XH");
                     break;
-                case LEnum.yoruba:
+                case LEnum.Yo:
                     writer.WriteAttributeString("L", "YO");
                     break;
-                case LEnum.chinese:
+                case LEnum.Zh:
                     writer.WriteAttributeString("L", "ZH");
                     break;
-                case LEnum.zulu:
+                case LEnum.Zu:
                     writer.WriteAttributeString("L", "ZU");
                     break;
             }
@@ -987,7 +983,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
         {
             base.InternalDeleteNonSplitProperties(splitKeyList);
             if (!splitKeyList.Contains(L))
-                L.Set(LEnum.afar);
+                L.Set(LEnum.Aa);
         }
         protected override bool HasNonSplits(XElement node, HashSet<string> splitKeyList)
         {
@@ -1001,7 +997,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
         {
             if (base.HasNonSplits(splitKeyList))
                 return true;
-            if (!splitKeyList.Contains(L) && L.Value != LEnum.afar)
+            if (!splitKeyList.Contains(L) && L.Value != LEnum.Aa)
                 return true;
             return false;
         }

@@ -12,11 +12,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 using torneTec.ZalmeRa.Core;
-using torneTec.ZalmeRa.Core.Instruments;
-using torneTec.ZalmeRa.DomainModel.InterfaceLayer.AdvancedIL;
-using torneTec.ZalmeRa.DomainModel.InterfaceLayer.ModelElements;
-using torneTec.ZalmeRa.Core.Ports;
-using torneTec.ZalmeRa.Core.Ports.ElementProperties;
 using System.Xml;
 
 #pragma warning disable 618
@@ -33,7 +28,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 	/// </remarks>
 	[DataContract(IsReference = true)]
 	[ContextID(101, 100, 168)]
-	public class LVerbatim : MixedContentForVerbatim, ILVerbatim, IMixedContentForVerbatim, IWhitespaceControlled, global::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IEntityInRootAutosar, global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.IBaseElement, global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ICloneableEntity, global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.IContainsIcons, global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.IEntityId, global::ILanguageSpecific
+	public class LVerbatim : MixedContentForVerbatim, ILVerbatim, IMixedContentForVerbatim, IWhitespaceControlled, global::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IEntityInRootAutosar, global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.IBaseElement, global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ICloneableEntity, global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.IContainsIcons, global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.IEntityId, ILanguageSpecific
 	{
 	
 		#region Descriptors
@@ -986,7 +981,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 				writer.WriteAttributeString("L", "ZU");
 					break;
 			}
-			writer.WriteAttributeString("xml:space", "preserve");
+			writer.WriteAttributeString("xml", "space", "http://www.w3.org/XML/1998/namespace", "preserve");
 		}
 			#region Splitting and Merging
 

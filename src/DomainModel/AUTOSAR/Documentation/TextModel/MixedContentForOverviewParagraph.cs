@@ -23,16 +23,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityFactoryMacros;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationEnums;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
     #endregion
 
     #endregion
 
-    [ContextID(CtxBase.OverviewParagraph, CtxBase.OverviewParagraph2, CtxBase.OverviewParagraph3)]
+    [ContextID(101, 100, 110)]
     [DataContract(IsReference = true)]
     [SuppressMessage("Microsoft.StyleCop.CSharp.MaintainabilityRules", "SA1402:FileMayOnlyContainASingleClass", Justification = "Generated code might contain multipe classes in one file.")]
     [SuppressMessage("Microsoft.MSInternal", "CA903:InternalNamespaceShouldNotContainPublicTypes", Justification = "Generated code is contained in an namespace named 'Internal'")]
@@ -689,7 +687,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 
             if (this.MixedContent != null & writeNonSplits)
             {
-                foreach (var mixedContentElement in this.MixedContent.MixedContentElements)
+                foreach (MixedContentElement mixedContentElement in this.MixedContent.MixedContentElements)
                 {
                     if (mixedContentElement.ArAttribute != "MixedContent")
                     {

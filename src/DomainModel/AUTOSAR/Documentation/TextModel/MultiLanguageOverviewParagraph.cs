@@ -1,8 +1,6 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Attributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.CoreInterfaces;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
@@ -17,7 +15,7 @@ using System.Xml.Linq;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 {
-    [DataContract(IsReference = true), ContextID(101u, 100u, 108u)]
+    [DataContract(IsReference = true), ContextID(101, 100, 108)]
     public class MultiLanguageOverviewParagraph : ARObject, IMultiLanguageOverviewParagraph
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false), GeneratedCode("AR", "")]

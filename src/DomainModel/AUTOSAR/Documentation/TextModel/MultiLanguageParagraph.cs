@@ -196,7 +196,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 				siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
 				if (!siDescriptor.IsInitialized)
 				{
-					siDescriptor.Initialize(this, SiStatic, true, false, delegate(string value) { return ElementCheckResultHelper.StringConfirmsPattern(value, @"" + "(for NMTOKENS)?"); });
+					siDescriptor.Initialize(this, SiStatic, true, false, delegate(string value) { return ElementCheckResultHelper.StringConfirmsPattern(value, @"" + @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"); });
 				}
 				return siDescriptor;
 			}
@@ -343,10 +343,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 				switch (attr.Value)
 				{
 					case ("BREAK"):
-						Break_.Set(ChapterEnumBreakEnum.BREAK);
+						Break_.Set(ChapterEnumBreakEnum.Break);
 						break;
 					case ("NO-BREAK"):
-						Break_.Set(ChapterEnumBreakEnum.NO_BREAK);
+						Break_.Set(ChapterEnumBreakEnum.NoBreak);
 						break;
 				}
 			}
@@ -356,10 +356,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 				switch (attr.Value)
 				{
 					case ("KEEP"):
-						KeepWithPrevious.Set(KeepWithPreviousEnum.KEEP);
+						KeepWithPrevious.Set(KeepWithPreviousEnum.Keep);
 						break;
 					case ("NO-KEEP"):
-						KeepWithPrevious.Set(KeepWithPreviousEnum.NO_KEEP);
+						KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep);
 						break;
 				}
 			}
@@ -427,19 +427,19 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 			}
 			switch (Break_.Value)
 			{
-				case (ChapterEnumBreakEnum.BREAK):
+				case (ChapterEnumBreakEnum.Break):
 					writer.WriteAttributeString("BREAK", "BREAK");
 					break;
-				case (ChapterEnumBreakEnum.NO_BREAK):
+				case (ChapterEnumBreakEnum.NoBreak):
 					writer.WriteAttributeString("BREAK", "NO-BREAK");
 					break;
 			}
 			switch (KeepWithPrevious.Value)
 			{
-				case (KeepWithPreviousEnum.KEEP):
+				case (KeepWithPreviousEnum.Keep):
 					writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
 					break;
-				case (KeepWithPreviousEnum.NO_KEEP):
+				case (KeepWithPreviousEnum.NoKeep):
 					writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
 					break;
 			}

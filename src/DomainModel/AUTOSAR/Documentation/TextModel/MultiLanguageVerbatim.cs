@@ -42,7 +42,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 {
                     this.allowBreakDescriptor.Initialize(this, AllowBreakStatic, true, false, delegate(string value)
                                {
-                               	return value.StringConfirmsPattern("(for NMTOKEN)?");
+                               	return value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+)?");
                                });
                 }
                 return this.allowBreakDescriptor;
@@ -241,7 +241,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 {
                     this.siDescriptor.Initialize(this, SiStatic, true, false, delegate(string value)
                                {
-                               	return value.StringConfirmsPattern("(for NMTOKENS)?");
+                               	return value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?");
                                });
                 }
                 return this.siDescriptor;
@@ -404,16 +404,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 switch (attribute.Value)
                 {
                     case "BREAK":
-                        this.Break_.Set(ChapterEnumBreakEnum.BREAK);
+                        this.Break_.Set(ChapterEnumBreakEnum.Break);
                         break;
                     case "NO-BREAK":
-                        this.Break_.Set(ChapterEnumBreakEnum.NO_BREAK);
+                        this.Break_.Set(ChapterEnumBreakEnum.NoBreak);
                         break;
                 }
             }
             else if (clearNonSplits)
             {
-                this.Break_.Set(ChapterEnumBreakEnum.UNKNOWN);
+                this.Break_.Set(ChapterEnumBreakEnum.Undefined);
             }
             #endregion
             #region KeepWithPrevious
@@ -423,16 +423,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 switch (attribute.Value)
                 {
                     case "KEEP":
-                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.KEEP);
+                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.Keep);
                         break;
                     case "NO-KEEP":
-                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.NO_KEEP);
+                        this.KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep);
                         break;
                 }
             }
             else if (clearNonSplits)
             {
-                this.KeepWithPrevious.Set(KeepWithPreviousEnum.UNKNOWN);
+                this.KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             }
             #endregion
             #region AllowBreak
@@ -453,16 +453,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 switch (attribute.Value)
                 {
                     case "FLOAT":
-                        this.Float_.Set(FloatEnum.FLOAT);
+                        this.Float_.Set(FloatEnum.Float);
                         break;
                     case "NO-FLOAT":
-                        this.Float_.Set(FloatEnum.NO_FLOAT);
+                        this.Float_.Set(FloatEnum.NoFloat);
                         break;
                 }
             }
             else if (clearNonSplits)
             {
-                this.Float_.Set(FloatEnum.UNKNOWN);
+                this.Float_.Set(FloatEnum.Undefined);
             }
             #endregion
             #region HelpEntry
@@ -483,16 +483,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 switch (attribute.Value)
                 {
                     case "NO-PGWIDE":
-                        this.Pgwide.Set(PgwideEnum.NO_PGWIDE);
+                        this.Pgwide.Set(PgwideEnum.NoPgwide);
                         break;
                     case "PGWIDE":
-                        this.Pgwide.Set(PgwideEnum.PGWIDE);
+                        this.Pgwide.Set(PgwideEnum.Pgwide);
                         break;
                 }
             }
             else if (clearNonSplits)
             {
-                this.Pgwide.Set(PgwideEnum.UNKNOWN);
+                this.Pgwide.Set(PgwideEnum.Undefined);
             }
             #endregion
             #region L5
@@ -578,10 +578,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             #region Break_
             switch (this.Break_.Value)
             {
-                case ChapterEnumBreakEnum.BREAK:
+                case ChapterEnumBreakEnum.Break:
                     writer.WriteAttributeString("BREAK", "BREAK");
                     break;
-                case ChapterEnumBreakEnum.NO_BREAK:
+                case ChapterEnumBreakEnum.NoBreak:
                     writer.WriteAttributeString("BREAK", "NO-BREAK");
                     break;
             }
@@ -589,10 +589,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             #region KeepWithPrevious
             switch (this.KeepWithPrevious.Value)
             {
-                case KeepWithPreviousEnum.KEEP:
+                case KeepWithPreviousEnum.Keep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "KEEP");
                     break;
-                case KeepWithPreviousEnum.NO_KEEP:
+                case KeepWithPreviousEnum.NoKeep:
                     writer.WriteAttributeString("KEEP-WITH-PREVIOUS", "NO-KEEP");
                     break;
             }
@@ -606,10 +606,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             #region Float_
             switch (this.Float_.Value)
             {
-                case FloatEnum.FLOAT:
+                case FloatEnum.Float:
                     writer.WriteAttributeString("FLOAT", "FLOAT");
                     break;
-                case FloatEnum.NO_FLOAT:
+                case FloatEnum.NoFloat:
                     writer.WriteAttributeString("FLOAT", "NO-FLOAT");
                     break;
             }
@@ -623,10 +623,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             #region Pgwide
             switch (this.Pgwide.Value)
             {
-                case PgwideEnum.NO_PGWIDE:
+                case PgwideEnum.NoPgwide:
                     writer.WriteAttributeString("PGWIDE", "NO-PGWIDE");
                     break;
-                case PgwideEnum.PGWIDE:
+                case PgwideEnum.Pgwide:
                     writer.WriteAttributeString("PGWIDE", "PGWIDE");
                     break;
             }
@@ -646,11 +646,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             }
             if (!splitKeyList.Contains(this.Break_))
             {
-                this.Break_.Set(ChapterEnumBreakEnum.UNKNOWN);
+                this.Break_.Set(ChapterEnumBreakEnum.Undefined);
             }
             if (!splitKeyList.Contains(this.KeepWithPrevious))
             {
-                this.KeepWithPrevious.Set(KeepWithPreviousEnum.UNKNOWN);
+                this.KeepWithPrevious.Set(KeepWithPreviousEnum.Undefined);
             }
             if (!splitKeyList.Contains(this.AllowBreak))
             {
@@ -658,7 +658,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             }
             if (!splitKeyList.Contains(this.Float_))
             {
-                this.Float_.Set(FloatEnum.UNKNOWN);
+                this.Float_.Set(FloatEnum.Undefined);
             }
             if (!splitKeyList.Contains(this.HelpEntry))
             {
@@ -666,7 +666,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             }
             if (!splitKeyList.Contains(this.Pgwide))
             {
-                this.Pgwide.Set(PgwideEnum.UNKNOWN);
+                this.Pgwide.Set(PgwideEnum.Undefined);
             }
             if (!splitKeyList.Contains(this.L5))
             {
@@ -698,12 +698,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             return base.HasNonSplits(splitKeyList) |
                     ((!(splitKeyList.Contains(this.Si)) && this.Si.Value != null) |
                     (!(splitKeyList.Contains(this.View)) && this.View.Value != null) |
-                    (!(splitKeyList.Contains(this.Break_)) && this.Break_.Value != ChapterEnumBreakEnum.UNKNOWN) |
-                    (!(splitKeyList.Contains(this.KeepWithPrevious)) && this.KeepWithPrevious.Value != KeepWithPreviousEnum.UNKNOWN) |
+                    (!(splitKeyList.Contains(this.Break_)) && this.Break_.Value != ChapterEnumBreakEnum.Undefined) |
+                    (!(splitKeyList.Contains(this.KeepWithPrevious)) && this.KeepWithPrevious.Value != KeepWithPreviousEnum.Undefined) |
                     (!(splitKeyList.Contains(this.AllowBreak)) && this.AllowBreak.Value != null) |
-                    (!(splitKeyList.Contains(this.Float_)) && this.Float_.Value != FloatEnum.UNKNOWN) |
+                    (!(splitKeyList.Contains(this.Float_)) && this.Float_.Value != FloatEnum.Undefined) |
                     (!(splitKeyList.Contains(this.HelpEntry)) && this.HelpEntry.Value != null) |
-                    (!(splitKeyList.Contains(this.Pgwide)) && this.Pgwide.Value != PgwideEnum.UNKNOWN) |
+                    (!(splitKeyList.Contains(this.Pgwide)) && this.Pgwide.Value != PgwideEnum.Undefined) |
                     (!(splitKeyList.Contains(this.L5)) && this.L5.Any()) |
                     (!(splitKeyList.Contains(this.VariationPoint)) && this.VariationPoint.Value != null));
         }

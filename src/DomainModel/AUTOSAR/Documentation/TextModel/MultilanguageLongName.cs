@@ -8,9 +8,8 @@ using System.Collections;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Pathes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Conditionals;
 
 using torneTec.ZalmeRa.DomainModel.AUTOSAR;
 

@@ -9,12 +9,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
     using System.Xml.Linq;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Chameleon;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.ContainerNavigation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.ModelAdaption;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
     [ContextID(101, 100, 112)]
@@ -71,7 +68,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 this.typeDescriptor = this.typeDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!this.typeDescriptor.IsInitialized)
                 {
-                    this.typeDescriptor.Initialize(this, TypeStatic, true, false, value => value.StringConfirmsPattern(@"(for NMTOKEN)?"));
+                    this.typeDescriptor.Initialize(this, TypeStatic, true, false, value => value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+)?"));
                 }
 
                 return this.typeDescriptor;

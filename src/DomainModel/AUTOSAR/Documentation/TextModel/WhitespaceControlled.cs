@@ -4,12 +4,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
     using System.Runtime.Serialization;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Chameleon;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.ContainerNavigation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.ModelAdaption;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
     [ContextID(101, 100, 170)]

@@ -1,6 +1,5 @@
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 {
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Config;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements;
@@ -21,27 +20,27 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
     {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, IsRequired=false)]
-        private EntityDescriptors.PrimitiveDescriptor<string> numberDescriptor;
+        private PrimitiveDescriptor<string> numberDescriptor;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, IsRequired=false)]
-        private EntityDescriptors.PrimitiveDescriptor<string> stateDescriptor;
+        private PrimitiveDescriptor<string> stateDescriptor;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, IsRequired=false)]
-        private EntityDescriptors.PrimitiveDescriptor<System.Nullable<System.DateTime>> dateDescriptor;
+        private PrimitiveDescriptor<System.Nullable<System.DateTime>> dateDescriptor;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, IsRequired=false)]
-        private EntityDescriptors.PrimitiveDescriptor<string> publisherDescriptor;
+        private PrimitiveDescriptor<string> publisherDescriptor;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, IsRequired=false)]
-        private EntityDescriptors.CreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.IUrl, torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.Url> urlDescriptor;
+        private CreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.IUrl, torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.Url> urlDescriptor;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, IsRequired=false)]
-        private EntityDescriptors.PrimitiveDescriptor<string> positionDescriptor;
+        private PrimitiveDescriptor<string> positionDescriptor;
         
         #region Constructors
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]

@@ -8,7 +8,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
     using System.Xml.Linq;
     using System.Collections.Generic;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityFactory;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -430,7 +429,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ResolutionPolicy.Set(ResolutionPolicyEnum.NonSplit);
+                    this.ResolutionPolicy.Set(ResolutionPolicyEnum.Undefined);
                 }
             }
 
@@ -450,7 +449,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowContent.Set(ShowContentEnum.NonSplit);
+                    this.ShowContent.Set(ShowContentEnum.Undefined);
                 }
             }
 
@@ -470,7 +469,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowResourceAliasName.Set(ShowResourceAliasNameEnum.NonSplit);
+                    this.ShowResourceAliasName.Set(ShowResourceAliasNameEnum.Undefined);
                 }
             }
 
@@ -490,7 +489,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowResourceCategory.Set(ShowResourceCategoryEnum.NonSplit);
+                    this.ShowResourceCategory.Set(ShowResourceCategoryEnum.Undefined);
                 }
             }
 
@@ -510,7 +509,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowResourceLongName.Set(ShowResourceLongNameEnum.NonSplit);
+                    this.ShowResourceLongName.Set(ShowResourceLongNameEnum.Undefined);
                 }
             }
 
@@ -530,7 +529,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowResourceNumber.Set(ShowResourceNumberEnum.NonSplit);
+                    this.ShowResourceNumber.Set(ShowResourceNumberEnum.Undefined);
                 }
             }
 
@@ -550,7 +549,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowResourcePage.Set(ShowResourcePageEnum.NonSplit);
+                    this.ShowResourcePage.Set(ShowResourcePageEnum.Undefined);
                 }
             }
 
@@ -570,7 +569,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowResourceShortName.Set(ShowResourceShortNameEnum.NonSplit);
+                    this.ShowResourceShortName.Set(ShowResourceShortNameEnum.Undefined);
                 }
             }
 
@@ -590,7 +589,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowResourceType.Set(ShowResourceTypeEnum.NonSplit);
+                    this.ShowResourceType.Set(ShowResourceTypeEnum.Undefined);
                 }
             }
 
@@ -610,7 +609,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowSee.Set(ShowSeeEnum.NonSplit);
+                    this.ShowSee.Set(ShowSeeEnum.Undefined);
                 }
             }
 
@@ -782,52 +781,52 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 
             if(!splitKeyList.Contains(this.ResolutionPolicy))
             {
-                this.ResolutionPolicy.Set(ResolutionPolicyEnum.NonSplit);
+                this.ResolutionPolicy.Set(ResolutionPolicyEnum.Undefined);
             }
 
             if(!splitKeyList.Contains(this.ShowContent))
             {
-                this.ShowContent.Set(ShowContentEnum.NonSplit);
+                this.ShowContent.Set(ShowContentEnum.Undefined);
             }
 
             if(!splitKeyList.Contains(this.ShowResourceAliasName))
             {
-                this.ShowResourceAliasName.Set(ShowResourceAliasNameEnum.NonSplit);
+                this.ShowResourceAliasName.Set(ShowResourceAliasNameEnum.Undefined);
             }
 
             if(!splitKeyList.Contains(this.ShowResourceCategory))
             {
-                this.ShowResourceCategory.Set(ShowResourceCategoryEnum.NonSplit);
+                this.ShowResourceCategory.Set(ShowResourceCategoryEnum.Undefined);
             }
 
             if(!splitKeyList.Contains(this.ShowResourceLongName))
             {
-                this.ShowResourceLongName.Set(ShowResourceLongNameEnum.NonSplit);
+                this.ShowResourceLongName.Set(ShowResourceLongNameEnum.Undefined);
             }
 
             if(!splitKeyList.Contains(this.ShowResourceNumber))
             {
-                this.ShowResourceNumber.Set(ShowResourceNumberEnum.NonSplit);
+                this.ShowResourceNumber.Set(ShowResourceNumberEnum.Undefined);
             }
 
             if(!splitKeyList.Contains(this.ShowResourcePage))
             {
-                this.ShowResourcePage.Set(ShowResourcePageEnum.NonSplit);
+                this.ShowResourcePage.Set(ShowResourcePageEnum.Undefined);
             }
 
             if(!splitKeyList.Contains(this.ShowResourceShortName))
             {
-                this.ShowResourceShortName.Set(ShowResourceShortNameEnum.NonSplit);
+                this.ShowResourceShortName.Set(ShowResourceShortNameEnum.Undefined);
             }
 
             if(!splitKeyList.Contains(this.ShowResourceType))
             {
-                this.ShowResourceType.Set(ShowResourceTypeEnum.NonSplit);
+                this.ShowResourceType.Set(ShowResourceTypeEnum.Undefined);
             }
 
             if(!splitKeyList.Contains(this.ShowSee))
             {
-                this.ShowSee.Set(ShowSeeEnum.NonSplit);
+                this.ShowSee.Set(ShowSeeEnum.Undefined);
             }
 
             if(!splitKeyList.Contains(this.Label1))
@@ -905,34 +904,34 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 return true;
             }
             if (splitKeyList.Contains(this.ResolutionPolicy)
-                    || this.ResolutionPolicy.Value == ResolutionPolicyEnum.NonSplit)
+                    || this.ResolutionPolicy.Value == ResolutionPolicyEnum.Undefined)
             {
                 if (splitKeyList.Contains(this.ShowContent)
-                        || this.ShowContent.Value == ShowContentEnum.NonSplit)
+                        || this.ShowContent.Value == ShowContentEnum.Undefined)
                 {
                     if (splitKeyList.Contains(this.ShowResourceAliasName)
-                            || this.ShowResourceAliasName.Value == ShowResourceAliasNameEnum.NonSplit)
+                            || this.ShowResourceAliasName.Value == ShowResourceAliasNameEnum.Undefined)
                     {
                         if (splitKeyList.Contains(this.ShowResourceCategory)
-                                || this.ShowResourceCategory.Value == ShowResourceCategoryEnum.NonSplit)
+                                || this.ShowResourceCategory.Value == ShowResourceCategoryEnum.Undefined)
                         {
                             if (splitKeyList.Contains(this.ShowResourceLongName)
-                                    || this.ShowResourceLongName.Value == ShowResourceLongNameEnum.NonSplit)
+                                    || this.ShowResourceLongName.Value == ShowResourceLongNameEnum.Undefined)
                             {
                                 if (splitKeyList.Contains(this.ShowResourceNumber)
-                                        || this.ShowResourceNumber.Value == ShowResourceNumberEnum.NonSplit)
+                                        || this.ShowResourceNumber.Value == ShowResourceNumberEnum.Undefined)
                                 {
                                     if (splitKeyList.Contains(this.ShowResourcePage)
-                                            || this.ShowResourcePage.Value == ShowResourcePageEnum.NonSplit)
+                                            || this.ShowResourcePage.Value == ShowResourcePageEnum.Undefined)
                                     {
                                         if (splitKeyList.Contains(this.ShowResourceShortName)
-                                                || this.ShowResourceShortName.Value == ShowResourceShortNameEnum.NonSplit)
+                                                || this.ShowResourceShortName.Value == ShowResourceShortNameEnum.Undefined)
                                         {
                                             if (splitKeyList.Contains(this.ShowResourceType)
-                                                    || this.ShowResourceType.Value == ShowResourceTypeEnum.NonSplit)
+                                                    || this.ShowResourceType.Value == ShowResourceTypeEnum.Undefined)
                                             {
                                                 if (splitKeyList.Contains(this.ShowSee)
-                                                        || this.ShowSee.Value == ShowSeeEnum.NonSplit)
+                                                        || this.ShowSee.Value == ShowSeeEnum.Undefined)
                                                 {
                                                     if (splitKeyList.Contains(this.Label1)
                                                             || this.Label1.Value == null)

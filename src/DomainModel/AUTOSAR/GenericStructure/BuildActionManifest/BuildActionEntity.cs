@@ -2,7 +2,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClass
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData.PseudoInterfaces;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
@@ -15,20 +14,13 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.AdapterPoints;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Diagnostics;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Registration;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Config;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.JsonNotation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate;
 using SerializationAttributes = System.Runtime.Serialization;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.AccessPoints;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages;
-using torneTec.ZalmeRa.Core.Diagnostics;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
@@ -46,7 +38,7 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLoca
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest
 {
 	[SerializationAttributes.DataContract(IsReference = true)]
-	[ContextID(classNumber: 0x0065, groupNumber: 0x0064, totalAttributeNumber: 0x03B0)] 
+	[ContextID(0x0065, 0x0064, 0x03B0)] 
 	public abstract partial class BuildActionEntity : Identifiable, IBuildActionEntity, 
 			torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef,
 			IObjectRefs,

@@ -35,7 +35,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
 		IsReference = true
 		)]
 	[ContextID(101, 100, 948)]
-	public class BuildActionEnvironment : Identifiable, IBuildActionEnvironment, IAmANamespace
+	public class BuildActionEnvironment : Identifiable, IBuildActionEnvironment, IAmANamespace, ISplitCarrier, ISplittable
 	{
 		#region Constructors
 		/// <summary>
@@ -186,7 +186,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
 		/// </summary>
 		/// <category>AR References</category>
 		[GeneratedCode("AR", "")]
-		public AtpBlueprintDescriptors.IBlueprintPolicysDescriptor BlueprintPolicys
+		public StandardizationTemplate.AtpBlueprintDescriptors.IBlueprintPolicysDescriptor BlueprintPolicys
 		{
 			get
 			{
@@ -846,7 +846,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
 		[GeneratedCode("AR", "")]
 		[System.Runtime.Serialization.DataContract]
 		internal class BlueprintPolicysDescriptor : ListDescriptor<IBlueprintPolicy, BlueprintPolicy>,
-			AtpBlueprintDescriptors.IBlueprintPolicysDescriptor
+			StandardizationTemplate.AtpBlueprintDescriptors.IBlueprintPolicysDescriptor
 		{
 			/// <summary>
 			/// List of types to create as an enumerable with type and function delegate.

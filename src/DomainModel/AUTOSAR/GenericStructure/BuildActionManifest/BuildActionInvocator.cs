@@ -1,22 +1,16 @@
-extern alias Y;
-
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
-using DataModel = Y::torneTec.ZalmeRa.DomainModel;
-using DMInterfaces = Y::torneTec.ZalmeRa.DomainModel.InterfaceLayer;
-using Y::torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using Y::torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using Y::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using Y::torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using Y::torneTec.ZalmeRa.Core;
-using Y::torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-using Y::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using Y::torneTec.ZalmeRa.DomainModel.AUTOSAR.IInterfaces.GenericStructure.BuildActionManifest;
-using Y::torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest
 {
@@ -124,18 +118,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
 
          int i = 0;
 
-         // read XML attribute BLUEPRINT-VALUE
-         XAttribute attribute;
-         if ((attribute = node.Attribute("BLUEPRINT-VALUE")) != null)
-         {
-            CommandBlueprintValue.Set((string)attribute);
-         }
-         else if (clearNonSplits)
-         {
-            CommandBlueprintValue.Set(null);
-         }
-
          // read XML element COMMAND with its attribute BLUEPRINT-VALUE
+         XAttribute attribute;
          XElement element;
          if ((element = node.Element(node.Name.Namespace + "COMMAND")) != null)
          {
@@ -151,6 +135,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
          }
          else if (clearNonSplits)
          {
+            CommandBlueprintValue.Set(null);
             Command.Set(null);
          }
 
@@ -222,6 +207,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
          // delete all non-splittable properties
          if (!splitKeyList.Contains(Command))
          {
+            CommandBlueprintValue.Set(null);
             Command.Set(null);
          }
          if (!splitKeyList.Contains(Sdgs))

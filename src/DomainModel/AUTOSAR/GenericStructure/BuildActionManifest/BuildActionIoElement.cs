@@ -299,26 +299,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
         {
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             int num = 0;
-            XAttribute xAttribute = node.Attribute("BLUEPRINT-VALUE");
-            if (xAttribute != null)
-            {
-                RoleBlueprintValue.Set((string)xAttribute);
-            }
-            else if (clearNonSplits)
-            {
-                RoleBlueprintValue.Set(null);
-            }
-
-            xAttribute = node.Attribute("NAME-PATTERN");
-            if (xAttribute != null)
-            {
-                RoleNamePattern.Set((string)xAttribute);
-            }
-            else if (clearNonSplits)
-            {
-                RoleNamePattern.Set(null);
-            }
-
             XElement xElement = node.Element(node.Name.Namespace + "CATEGORY");
             if (xElement != null)
             {
@@ -368,7 +348,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
             {
                 if (EngineeringObject.Value == null)
                 {
-                    EngineeringObject.SetNew(initialValues: false);
+                    EngineeringObject.SetNew(configure: false);
                 }
 
                 ((ARObject)EngineeringObject.Value).ReadFromXml(xElement, ref atElement, protocol);
@@ -383,7 +363,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
             {
                 if (ForeignModelReference.Value == null)
                 {
-                    ForeignModelReference.SetNew(initialValues: false);
+                    ForeignModelReference.SetNew(configure: false);
                 }
 
                 ((ARObject)ForeignModelReference.Value).ReadFromXml(xElement, ref atElement, protocol);
@@ -420,6 +400,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
             }
             else if (clearNonSplits)
             {
+                RoleBlueprintValue.Set(null);
+                RoleNamePattern.Set(null);
                 Role.Set(null);
             }
         }
@@ -537,6 +519,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
 
             if (!splitKeyList.Contains(Role))
             {
+                RoleBlueprintValue.Set(null);
+                RoleNamePattern.Set(null);
                 Role.Set(null);
             }
         }

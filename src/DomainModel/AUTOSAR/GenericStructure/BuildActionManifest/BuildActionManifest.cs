@@ -483,7 +483,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
           string autosarRef;
           uint? position;
           string semantics;
-          StartActionRefs.Add(objectNode.ReadObjectReferenceContent(out path, out autosarRef, out position, out semantics), path, autosarRef, position, semantics);
+          StartActionRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(objectNode, out path, out autosarRef, out position, out semantics), path, autosarRef, position, semantics);
         }
       }
       #endregion START-ACTION-REFS
@@ -500,7 +500,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
           string autosarRef;
           uint? position;
           string semantics;
-          TearDownActionRefs.Add(objectNode.ReadObjectReferenceContent(out path, out autosarRef, out position, out semantics), path, autosarRef, position, semantics);
+          TearDownActionRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(objectNode, out path, out autosarRef, out position, out semantics), path, autosarRef, position, semantics);
         }
       }
       #endregion TEAR-DOWN-ACTION-REFS
@@ -581,7 +581,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
           string autosarRef;
           uint? position;
           string semantics;
-          DynamicActionRefs.Add(objectNode.ReadObjectReferenceContent(out path, out autosarRef, out position, out semantics), path, autosarRef, position, semantics);
+          DynamicActionRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(objectNode, out path, out autosarRef, out position, out semantics), path, autosarRef, position, semantics);
         }
       }
       #endregion DYNAMIC-ACTION-REFS

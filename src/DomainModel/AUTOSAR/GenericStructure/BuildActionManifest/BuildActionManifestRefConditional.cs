@@ -7,7 +7,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Enumerations;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
@@ -22,7 +21,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
     /// </summary>
     [ContextID(101, 100, 946)]
     [DataContract(IsReference = true)]
-    public class BuildActionManifestRefConditional: ARObject, IBuildActionManifestRefConditional{
+    public class BuildActionManifestRefConditional: ARObject, IBuildActionManifestRefConditional, ISplitCarrier, ISplittable{
         [DataMember(EmitDefaultValue=false, IsRequired=false, Order=2147483644)]
         [GeneratedCode("AR", "")]
         private ARPropertyDescriptor<IBuildActionManifest> buildActionManifestRefDescriptor;

@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Collections;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
@@ -60,7 +59,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
       {
         this.fileTypeDescriptor = this.fileTypeDescriptor ?? new PrimitiveDescriptor<string>();
         if (!this.fileTypeDescriptor.IsInitialized)
-          this.fileTypeDescriptor.Initialize((IContainsDescriptors) this, BuildEngineeringObject.FileTypeStatic, true, true, (Func<string, ElementCheckResult>) (value => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKEN)?")));
+          this.fileTypeDescriptor.Initialize(this, BuildEngineeringObject.FileTypeStatic, true, true, (Func<string, ElementCheckResult>) (value => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKEN)?")));
         return (IPrimitiveDescriptor<string>) this.fileTypeDescriptor;
       }
     }
@@ -81,7 +80,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
       {
         this.intendedFilenameDescriptor = this.intendedFilenameDescriptor ?? new PrimitiveDescriptor<string>();
         if (!this.intendedFilenameDescriptor.IsInitialized)
-          this.intendedFilenameDescriptor.Initialize((IContainsDescriptors) this, BuildEngineeringObject.IntendedFilenameStatic, true, false, (Func<string, ElementCheckResult>) null);
+          this.intendedFilenameDescriptor.Initialize(this, BuildEngineeringObject.IntendedFilenameStatic, true, false, (Func<string, ElementCheckResult>) null);
         return (IPrimitiveDescriptor<string>) this.intendedFilenameDescriptor;
       }
     }
@@ -102,7 +101,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
       {
         this.parentCategoryDescriptor = this.parentCategoryDescriptor ?? new PrimitiveDescriptor<string>();
         if (!this.parentCategoryDescriptor.IsInitialized)
-          this.parentCategoryDescriptor.Initialize((IContainsDescriptors) this, BuildEngineeringObject.ParentCategoryStatic, true, false, (Func<string, ElementCheckResult>) (value => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKEN)?")));
+          this.parentCategoryDescriptor.Initialize(this, BuildEngineeringObject.ParentCategoryStatic, true, false, (Func<string, ElementCheckResult>) (value => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKEN)?")));
         return (IPrimitiveDescriptor<string>) this.parentCategoryDescriptor;
       }
     }
@@ -123,7 +122,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
       {
         this.parentShortLabelDescriptor = this.parentShortLabelDescriptor ?? new PrimitiveDescriptor<string>();
         if (!this.parentShortLabelDescriptor.IsInitialized)
-          this.parentShortLabelDescriptor.Initialize((IContainsDescriptors) this, BuildEngineeringObject.ParentShortLabelStatic, true, false, (Func<string, ElementCheckResult>) (value => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKEN)?")));
+          this.parentShortLabelDescriptor.Initialize(this, BuildEngineeringObject.ParentShortLabelStatic, true, false, (Func<string, ElementCheckResult>) (value => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKEN)?")));
         return (IPrimitiveDescriptor<string>) this.parentShortLabelDescriptor;
       }
     }
@@ -144,7 +143,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
       {
         this.shortLabelPatternDescriptor = this.shortLabelPatternDescriptor ?? new PrimitiveDescriptor<string>();
         if (!this.shortLabelPatternDescriptor.IsInitialized)
-          this.shortLabelPatternDescriptor.Initialize((IContainsDescriptors) this, BuildEngineeringObject.ShortLabelPatternStatic, true, true, (Func<string, ElementCheckResult>) null);
+          this.shortLabelPatternDescriptor.Initialize(this, BuildEngineeringObject.ShortLabelPatternStatic, true, true, (Func<string, ElementCheckResult>) null);
         return (IPrimitiveDescriptor<string>) this.shortLabelPatternDescriptor;
       }
     }
@@ -165,7 +164,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
       {
         this.fileTypePatternDescriptor = this.fileTypePatternDescriptor ?? new PrimitiveDescriptor<string>();
         if (!this.fileTypePatternDescriptor.IsInitialized)
-          this.fileTypePatternDescriptor.Initialize((IContainsDescriptors) this, BuildEngineeringObject.FileTypePatternStatic, true, true, (Func<string, ElementCheckResult>) null);
+          this.fileTypePatternDescriptor.Initialize(this, BuildEngineeringObject.FileTypePatternStatic, true, true, (Func<string, ElementCheckResult>) null);
         return (IPrimitiveDescriptor<string>) this.fileTypePatternDescriptor;
       }
     }

@@ -7,7 +7,6 @@ using System.Xml;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.AttributeExtension;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
@@ -16,7 +15,7 @@ using static torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionMa
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest
 {
-    [ContextID(packageIndex: 101, standardIndex: 100, keywordIndex: 961)]
+    [ContextID(101, 100, 961)]
     [DataContract(IsReference=true)]
     public class ForeignModelReference : ARObject, IForeignModelReference
     {

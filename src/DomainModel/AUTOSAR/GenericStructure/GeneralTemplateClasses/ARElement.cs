@@ -36,9 +36,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
     torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable,
     CollectionSubtypes.IElementRefs,
     CollectionSubtypes.ISourceElementRefs,
-    DocumentationContextSubtypes.IIdentifiableRef,
-    AliasNameAssignmentSubtypes.IIdentifiableRef,
-    ArtifactLocatorSubtypes.IRepresentedModelElementRef,
+    torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef,
+    torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef,
+    torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef,
     torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes.IEvaluatedElementRefs
   {
     #region Meta

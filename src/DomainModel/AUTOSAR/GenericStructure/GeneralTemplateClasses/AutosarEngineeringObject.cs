@@ -9,7 +9,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.Exceptions;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {

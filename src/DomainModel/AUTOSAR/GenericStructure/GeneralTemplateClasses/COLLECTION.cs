@@ -10,10 +10,8 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Utilities;
 using torneTec.ZalmeRa.DomainModel.EcuConfigurationHelper;
 using System.Runtime.Serialization;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Commands;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {
     [DataContract(IsReference = true)]
@@ -498,7 +496,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             if (ElementRefs.AUTOSARReferences.Any() && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(ElementRefs))))
             {
                 writer.WriteStartElement("ELEMENT-REFS");
-                foreach (Core.ObjectReferenceState reference in ElementRefs.AUTOSARReferences)
+                foreach (EntityFoundation.Core.ObjectReferenceState reference in ElementRefs.AUTOSARReferences)
                 {
                     var exportInformation = reference.ExportInformation;
                     if (!string.IsNullOrEmpty(exportInformation.Path))
@@ -509,7 +507,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             if (SourceElementRefs.AUTOSARReferences.Any() && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(SourceElementRefs))))
             {
                 writer.WriteStartElement("SOURCE-ELEMENT-REFS");
-                foreach (Core.ObjectReferenceState reference in SourceElementRefs.AUTOSARReferences)
+                foreach (EntityFoundation.Core.ObjectReferenceState reference in SourceElementRefs.AUTOSARReferences)
                 {
                     var exportInformation = reference.ExportInformation;
                     if (!string.IsNullOrEmpty(exportInformation.Path))

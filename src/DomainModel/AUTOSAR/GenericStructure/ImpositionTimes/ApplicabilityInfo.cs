@@ -1,6 +1,5 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.DAL.Node;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
@@ -202,7 +201,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
 				if (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(Remark)))
 				{
 					writer.WriteStartElement("REMARK");
-					((torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject)((IPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.IDocumentationBlock>)Remark).Value).WriteToXml(writer, autosarProjectFile, writeNonSplits);
+					((torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject)((IPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements.IDocumentationBlock>)Remark).Value).WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
 					writer.WriteEndElement();
 				}
 			}

@@ -257,7 +257,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
                 int AppliedStandardsChildIdx;
                 foreach (System.Xml.Linq.XElement childNode in node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"APPLIED-STANDARDS").Elements(((System.Xml.Linq.XNamespace)(node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"APPLIED-STANDARDS").Name.Namespace))+"APPLIED-STANDARD"))
                 {
-                    ARObject AppliedStandardsChild = AppliedStandardsDict.TryGetByKey(childNode.Element(((System.Xml.Linq.XNamespace)(childNode.Name.Namespace))+"SHORT-NAME").Value, out AppliedStandardsChildIdx);
+                    ARObject AppliedStandardsChild = AppliedStandardsDict.TryGetByKey(childNode.Element(((System.Xml.Linq.XNamespace)(childNode.Name.Namespace))+"SHORT-NAME")?.Value, out AppliedStandardsChildIdx);
                     if ((AppliedStandardsChild == null))
                     {
                         AppliedStandardsChild = ((ARObject)(AppliedStandards.AddNew(false)));
@@ -287,7 +287,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
                 string uriTmp;
                 System.Nullable<uint> indexTmp;
                 string typeRefTmp;
-                object UsedImpositionTimeDefinitionGroupRefValue = Xml.XmlReaderHelper.ReadObjectReferenceContent(node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"USED-IMPOSITION-TIME-DEFINITION-GROUP-REF"), out roleTmp, out uriTmp, out indexTmp, out typeRefTmp);
+                string UsedImpositionTimeDefinitionGroupRefValue = Xml.XmlReaderHelper.ReadObjectReferenceContent(node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"USED-IMPOSITION-TIME-DEFINITION-GROUP-REF"), out roleTmp, out uriTmp, out indexTmp, out typeRefTmp);
                 UsedImpositionTimeDefinitionGroupRef.Set(UsedImpositionTimeDefinitionGroupRefValue, roleTmp, uriTmp, indexTmp, typeRefTmp);
             }
             else

@@ -124,7 +124,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
                 foreach (XElement item in xElement.Elements(xElement.Name.Namespace + "IMPOSITION-TIME"))
                 {
                     int itemIndex;
-                    string key = item.Element(item.Name.Namespace + "SHORT-NAME").Value;
+                    string key = item.Element(item.Name.Namespace + "SHORT-NAME")?.Value;
                     ARObject arObject = referrablesDictionary.TryGetByKey(key, out itemIndex);
                     if (arObject == null)
                     {
@@ -171,7 +171,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
                     {
                         writer.WriteStartElement("BLUEPRINT-POLICY-SINGLE");
                     }
-                    ((IARObject)blueprintPolicy).WriteToXml(writer, autosarProjectFile, writeNonSplits);
+                    ((IARObject)blueprintPolicy).WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
                     writer.WriteEndElement();
                 }
                 writer.WriteEndElement();
@@ -183,7 +183,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
                 foreach (IImpositionTime impositionTime in ImpositionTimes)
                 {
                     writer.WriteStartElement("IMPOSITION-TIME");
-                    ((IARObject)impositionTime).WriteToXml(writer, autosarProjectFile, writeNonSplits);
+                    ((IARObject)impositionTime).WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
                     writer.WriteEndElement();
                 }
                 writer.WriteEndElement();

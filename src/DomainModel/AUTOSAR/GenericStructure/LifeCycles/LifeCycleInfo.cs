@@ -12,7 +12,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
 using XmlReaderHelper = torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.XmlReaderHelper;
-using XmlReadException = torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.XmlReadException;
 using XmlReadProtocol = torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.XmlReadProtocol;
 using System.Xml;
     

@@ -8,9 +8,9 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles
@@ -18,7 +18,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles
   /// <summary>
   /// UML Model class (auto-generated).
   /// </summary>
-  [ContextID(101u, 100u, 949u)]
+  [ContextID(101, 100, 949)]
   [DataContract (IsReference = true)]
   public class LifeCycleInfoSet : ARElement, ILifeCycleInfoSet
   {

@@ -8,8 +8,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.IntervalHelpers;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.ModelProjections;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using System.CodeDom.Compiler;

@@ -8,64 +8,24 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles
     using System.Xml;
     using System.Xml.Linq;
 
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.CommonSwComponents;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.CommonSwElements;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.CommonSwImplementation;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ComponentInterface;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ConfiguredComponentInterfaces;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DataDictionary;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.InternalBehavior;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.Libraries;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LogicalExpressions;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ConstantsAndMacros;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.PortInterface;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.PortElement;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.EcuResourceTemplate;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.EcucParameterDefTemplate;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCValueMappingTemplate;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.ExtendedRuntime;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MetaData;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Timing;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.Meta2;
-    using torneTec.Runtime.Serialization;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Cacsm;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate.AtpBlueprintDescriptors;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Execution;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ProcessDesign;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Networking;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Deployment;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.MachineDesign;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionAndProcess;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.DataExchange;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.LogAndTrace;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.PortInterface;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.PortElement;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ServiceDependency;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.FunctionCluster;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.SwComponent;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Bswmds;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.MachineManifest;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster;
 
     /// <summary>
@@ -219,7 +179,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles
                     foreach (XElement element in childNode.Elements(childNode.Name.Namespace + "LIFE-CYCLE-STATE"))
                     {
                         int unused;
-                        string key = element.Element(element.Name.Namespace + "SHORT-NAME").Value;
+                        string key = element.Element(element.Name.Namespace + "SHORT-NAME")?.Value;
                         ARObject subElement = (ARObject) referrables.TryGetByKey(key, out unused); 
 
                         if (subElement == null)

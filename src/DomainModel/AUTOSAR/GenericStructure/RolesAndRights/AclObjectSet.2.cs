@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
+using System.Xml;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage;
@@ -16,10 +17,11 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using static torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
 {
@@ -199,6 +201,192 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
 				result.Add(VariationPoint.Value.ShortLabel);
 			}
 			return result;
+		}
+
+		public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
+		{
+			clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
+			atElement++;
+			base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
+			XElement listNode;
+			if (clearNonSplits)
+			{
+				BlueprintPolicys.Clear();
+			}
+			if ((listNode = node.Element(node.Name.Namespace + "BLUEPRINT-POLICYS")) != null)
+			{
+				foreach (XElement childNode in listNode.Elements())
+				{
+					switch (childNode.Name.LocalName)
+					{
+						case "BLUEPRINT-POLICY-LIST":
+							((ARObject)BlueprintPolicys.AddNewBlueprintPolicyList()).ReadFromXml(childNode, ref atElement, protocol, true);
+							break;
+						case "BLUEPRINT-POLICY-NOT-MODIFIABLE":
+							((ARObject)BlueprintPolicys.AddNewBlueprintPolicyNotModifiable()).ReadFromXml(childNode, ref atElement, protocol, true);
+							break;
+						case "BLUEPRINT-POLICY-SINGLE":
+							((ARObject)BlueprintPolicys.AddNewBlueprintPolicySingle()).ReadFromXml(childNode, ref atElement, protocol, true);
+							break;
+					}
+				}
+			}
+			if (clearNonSplits)
+			{
+				AclObjectClasss.Clear();
+			}
+			if ((listNode = node.Element(node.Name.Namespace + "ACL-OBJECT-CLASSS")) != null)
+			{
+				foreach (XElement childNode in listNode.Elements(listNode.Name.Namespace + "ACL-OBJECT-CLASS"))
+				{
+					// The enum members are the XML names with '_' in place of '-'.
+					if (Enum.TryParse(childNode.Value.Replace('-', '_'), out ReferrableSubtypesEnum objectClass) && Enum.IsDefined(objectClass))
+					{
+						AclObjectClasss.Add(objectClass);
+					}
+				}
+			}
+			XElement childElement;
+			if ((childElement = node.Element(node.Name.Namespace + "ACL-SCOPE")) != null)
+			{
+				switch (childElement.Value)
+				{
+					case "DEPENDANT": AclScope.Set(AclScopeEnum.DEPENDANT); break;
+					case "DESCENDANT": AclScope.Set(AclScopeEnum.DESCENDANT); break;
+					case "EXPLICIT": AclScope.Set(AclScopeEnum.EXPLICIT); break;
+					default: AclScope.Set(AclScopeEnum.undefined); break;
+				}
+			}
+			else if (clearNonSplits)
+			{
+				AclScope.Set(AclScopeEnum.undefined);
+			}
+			if ((childElement = node.Element(node.Name.Namespace + "COLLECTION-REF")) != null)
+			{
+				CollectionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childElement, out var dest, out var @base, out var index, out var blueprintValue), dest, @base, index, blueprintValue);
+			}
+			else if (clearNonSplits && CollectionRef.Value != null)
+			{
+				CollectionRef.Clear();
+			}
+			ReadReferences(node, "DERIVED-FROM-BLUEPRINT-REF", DerivedFromBlueprintRefs, clearNonSplits);
+			int position = 0;
+			if ((listNode = node.Element(node.Name.Namespace + "ENGINEERING-OBJECTS")) != null)
+			{
+				position = clearNonSplits ? 0 : EngineeringObjects.Count;
+				foreach (XElement childNode in listNode.Elements(listNode.Name.Namespace + "ENGINEERING-OBJECT"))
+				{
+					ARObject engineeringObject = (ARObject)(EngineeringObjects.Count == position ? EngineeringObjects.AddNew() : EngineeringObjects.ElementAt(position));
+					engineeringObject.ReadFromXml(childNode, ref atElement, protocol, true);
+					position++;
+				}
+			}
+			while (clearNonSplits && EngineeringObjects.Count > position)
+			{
+				EngineeringObjects.Last().Delete();
+			}
+			ReadReferences(node, "OBJECT-DEFINITION-REF", ObjectDefinitionRefs, clearNonSplits);
+			ReadReferences(node, "OBJECT-REF", ObjectRefs, clearNonSplits);
+		}
+
+		/// <summary>
+		/// Reads the references of the list element <paramref name="itemName"/>+"S" into <paramref name="references"/>.
+		/// </summary>
+		private static void ReadReferences<T>(XElement node, string itemName, IARListDescriptor<T> references, bool clearNonSplits) where T : class, IReferrable
+		{
+			if (clearNonSplits)
+			{
+				references.Clear();
+			}
+			XElement listNode = node.Element(node.Name.Namespace + (itemName + "S"));
+			if (listNode != null)
+			{
+				foreach (XElement childNode in listNode.Elements(listNode.Name.Namespace + itemName))
+				{
+					references.Add(XmlReaderHelper.ReadObjectReferenceContent(childNode, out var dest, out var @base, out var index, out var blueprintValue), dest, @base, index, blueprintValue);
+				}
+			}
+		}
+
+		[GeneratedCode("ARXML", "")]
+		public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
+		{
+			writeNonSplits = autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !IsSplitable;
+			splitKeyList = new HashSet<IBaseDescriptor>();
+			FillSplitKeyList(splitKeyList);
+			base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
+			if (BlueprintPolicys.Count > 0 && writeNonSplits)
+			{
+				writer.WriteStartElement("BLUEPRINT-POLICYS");
+				foreach (IBlueprintPolicy blueprintPolicy in BlueprintPolicys)
+				{
+					if (blueprintPolicy.GetType() == typeof(BlueprintPolicyList))
+					{
+						writer.WriteStartElement("BLUEPRINT-POLICY-LIST");
+					}
+					else if (blueprintPolicy.GetType() == typeof(BlueprintPolicyNotModifiable))
+					{
+						writer.WriteStartElement("BLUEPRINT-POLICY-NOT-MODIFIABLE");
+					}
+					else
+					{
+						writer.WriteStartElement("BLUEPRINT-POLICY-SINGLE");
+					}
+					blueprintPolicy.WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
+					writer.WriteEndElement();
+				}
+				writer.WriteEndElement();
+			}
+			if (AclObjectClasss.Count > 0 && writeNonSplits)
+			{
+				writer.WriteStartElement("ACL-OBJECT-CLASSS");
+				foreach (ReferrableSubtypesEnum objectClass in AclObjectClasss)
+				{
+					writer.WriteElementString("ACL-OBJECT-CLASS", objectClass.ToString().Replace('_', '-'));
+				}
+				writer.WriteEndElement();
+			}
+			if (AclScope.Value != AclScopeEnum.undefined && (writeNonSplits || splitKeyList.Contains(AclScope)))
+			{
+				writer.WriteElementString("ACL-SCOPE", AclScope.Value.ToString());
+			}
+			if (!string.IsNullOrEmpty(CollectionRef.AUTOSARReference.ExportInformation.Path) && (writeNonSplits || splitKeyList.Contains(CollectionRef)))
+			{
+				XmlReaderHelper.WriteObjectReference(writer, CollectionRef.AUTOSARReference, "COLLECTION-REF");
+			}
+			WriteReferences(writer, "DERIVED-FROM-BLUEPRINT-REF", DerivedFromBlueprintRefs, writeNonSplits, splitKeyList);
+			if (EngineeringObjects.Count > 0 && writeNonSplits)
+			{
+				writer.WriteStartElement("ENGINEERING-OBJECTS");
+				foreach (IAutosarEngineeringObject engineeringObject in EngineeringObjects)
+				{
+					writer.WriteStartElement("ENGINEERING-OBJECT");
+					engineeringObject.WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
+					writer.WriteEndElement();
+				}
+				writer.WriteEndElement();
+			}
+			WriteReferences(writer, "OBJECT-DEFINITION-REF", ObjectDefinitionRefs, writeNonSplits, splitKeyList);
+			WriteReferences(writer, "OBJECT-REF", ObjectRefs, writeNonSplits, splitKeyList);
+		}
+
+		/// <summary>
+		/// Writes the references of <paramref name="references"/> as the list element <paramref name="itemName"/>+"S".
+		/// </summary>
+		private static void WriteReferences<T>(XmlWriter writer, string itemName, IARListDescriptor<T> references, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList) where T : class, IReferrable
+		{
+			if (references.AUTOSARReferences.Any() && (writeNonSplits || splitKeyList.Contains(references)))
+			{
+				writer.WriteStartElement(itemName + "S");
+				foreach (ObjectReferenceState reference in references.AUTOSARReferences)
+				{
+					if (!string.IsNullOrEmpty(reference.ExportInformation.Path))
+					{
+						XmlReaderHelper.WriteObjectReference(writer, reference, itemName);
+					}
+				}
+				writer.WriteEndElement();
+			}
 		}
 
 		#region BlueprintPolicysDescriptor

@@ -100,7 +100,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
                         (aclObjectClasssDescriptor ?? new PrimitiveListDescriptor<ReferrableSubtypesEnum>());
                 if ((aclObjectClasssDescriptor.IsInitialized == false))
                 {
-                    aclObjectClasssDescriptor.Initialize(this, AclObjectClasssStatic, true, 0, 255, false, default(System.Collections.Generic.List<System.String>), default(System.Collections.Generic.List<System.String>), default(System.Type), default(System.Type));
+                    aclObjectClasssDescriptor.Initialize(this, AclObjectClasssStatic, true, 0, 255, false, null, null, null, null);
                 }
                 return aclObjectClasssDescriptor;
             }
@@ -129,7 +129,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
                 aclScopeDescriptor = (aclScopeDescriptor ?? new PrimitiveDescriptor<AclScopeEnum>());
                 if ((aclScopeDescriptor.IsInitialized == false))
                 {
-                    aclScopeDescriptor.Initialize(this, AclScopeStatic, true, true, default(System.Object));
+                    aclScopeDescriptor.Initialize(this, AclScopeStatic, true, true, null);
                 }
                 return aclScopeDescriptor;
             }
@@ -158,7 +158,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
                 collectionRefDescriptor = (collectionRefDescriptor ?? new ARPropertyDescriptor<ICollection>());
                 if ((collectionRefDescriptor.IsInitialized == false))
                 {
-                    collectionRefDescriptor.Initialize(this, CollectionRefStatic, true, false, false, false, default(System.Collections.Generic.List<System.String>), default(System.Collections.Generic.List<System.String>));
+                    collectionRefDescriptor.Initialize(this, CollectionRefStatic, true, false, false, false, null, null);
                 }
                 return collectionRefDescriptor;
             }
@@ -187,7 +187,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
                 derivedFromBlueprintRefsDescriptor = (derivedFromBlueprintRefsDescriptor ?? new ARListDescriptor<AclObjectSetSubtypes.IDerivedFromBlueprintRefs>());
                 if ((derivedFromBlueprintRefsDescriptor.IsInitialized == false))
                 {
-                    derivedFromBlueprintRefsDescriptor.Initialize(this, DerivedFromBlueprintRefsStatic, true, 0, 255, false, false, true, default(System.Collections.Generic.List<System.String>), default(System.Collections.Generic.List<System.String>), default(System.Type), default(System.Type));
+                    derivedFromBlueprintRefsDescriptor.Initialize(this, DerivedFromBlueprintRefsStatic, true, 0, 255, false, false, true, null, null, null, null);
                 }
                 return derivedFromBlueprintRefsDescriptor;
             }
@@ -220,7 +220,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
                     engineeringObjectsDescriptor.Initialize(this, EngineeringObjectsStatic, delegate()
                     {
                         return new AutosarEngineeringObject(this);
-                    }, true, 0, 255, false, default(System.Collections.Generic.List<System.String>), default(System.Collections.Generic.List<System.String>), default(System.Type), default(System.Type));
+                    }, true, 0, 255, false, null, null, null, null);
                 }
                 return engineeringObjectsDescriptor;
             }
@@ -249,7 +249,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
                 objectDefinitionRefsDescriptor = (objectDefinitionRefsDescriptor ?? new ARListDescriptor<AclObjectSetSubtypes.IObjectDefinitionRefs>());
                 if ((objectDefinitionRefsDescriptor.IsInitialized == false))
                 {
-                    objectDefinitionRefsDescriptor.Initialize(this, ObjectDefinitionRefsStatic, true, 0, 255, false, false, true, default(System.Collections.Generic.List<System.String>), default(System.Collections.Generic.List<System.String>), default(System.Type), default(System.Type));
+                    objectDefinitionRefsDescriptor.Initialize(this, ObjectDefinitionRefsStatic, true, 0, 255, false, false, true, null, null, null, null);
                 }
                 return objectDefinitionRefsDescriptor;
             }
@@ -278,7 +278,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
                 objectRefsDescriptor = (objectRefsDescriptor ?? new ARListDescriptor<AclObjectSetSubtypes.IObjectRefs>());
                 if ((objectRefsDescriptor.IsInitialized == false))
                 {
-                    objectRefsDescriptor.Initialize(this, ObjectRefsStatic, true, 0, 255, false, false, false, default(System.Collections.Generic.List<System.String>), default(System.Collections.Generic.List<System.String>), default(System.Type), default(System.Type));
+                    objectRefsDescriptor.Initialize(this, ObjectRefsStatic, true, 0, 255, false, false, false, null, null, null, null);
                 }
                 return objectRefsDescriptor;
             }
@@ -308,7 +308,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
                         BlueprintPolicysDescriptor());
                 if ((blueprintPolicysDescriptor.IsInitialized == false))
                 {
-                    blueprintPolicysDescriptor.Initialize(this, BlueprintPolicysStatic, true, 0, 255, false, default(System.Collections.Generic.List<System.String>), default(System.Collections.Generic.List<System.String>), default(System.Type));
+                    blueprintPolicysDescriptor.Initialize(this, BlueprintPolicysStatic, true, 0, 255, false, null, null, null);
                 }
                 return blueprintPolicysDescriptor;
             }

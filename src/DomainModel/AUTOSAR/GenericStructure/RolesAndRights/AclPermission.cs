@@ -8,9 +8,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Resources;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Serialization;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Utils;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using System.Runtime.Loader;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -390,7 +387,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
             [GeneratedCode("AR", "")]
             public ElementCheckResult CheckAddNewBlueprintPolicyList()
             {
-                return this.CheckAddNewGeneric();
+                return this.CheckAddNewGeneric(null);
             }
 
             [GeneratedCode("AR", "")]
@@ -410,7 +407,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
             [GeneratedCode("AR", "")]
             public ElementCheckResult CheckAddNewBlueprintPolicyNotModifiable()
             {
-                return this.CheckAddNewGeneric();
+                return this.CheckAddNewGeneric(null);
             }
 
             [GeneratedCode("AR", "")]
@@ -430,7 +427,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
             [GeneratedCode("AR", "")]
             public ElementCheckResult CheckAddNewBlueprintPolicySingle()
             {
-                return this.CheckAddNewGeneric();
+                return this.CheckAddNewGeneric(null);
             }
         }
 
@@ -505,7 +502,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
                     UInt32? targetMajorVersion;
                     string targetMinorVersion;
 
-                    AclObjectRefs.Add(subNode.ReadObjectReferenceContent(out internalPath, out refBase, out targetMajorVersion, out targetMinorVersion), 
+                    AclObjectRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out internalPath, out refBase, out targetMajorVersion, out targetMinorVersion), 
                         internalPath, refBase, targetMajorVersion, targetMinorVersion);
                 }
             }
@@ -521,7 +518,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
                     UInt32? targetMajorVersion;
                     string targetMinorVersion;
 
-                    AclOperationRefs.Add(subNode.ReadObjectReferenceContent(out internalPath, out refBase, out targetMajorVersion, out targetMinorVersion), 
+                    AclOperationRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out internalPath, out refBase, out targetMajorVersion, out targetMinorVersion), 
                         internalPath, refBase, targetMajorVersion, targetMinorVersion);
                 }
             }
@@ -537,7 +534,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
                     UInt32? targetMajorVersion;
                     string targetMinorVersion;
 
-                    AclRoleRefs.Add(subNode.ReadObjectReferenceContent(out internalPath, out refBase, out targetMajorVersion, out targetMinorVersion), 
+                    AclRoleRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out internalPath, out refBase, out targetMajorVersion, out targetMinorVersion), 
                         internalPath, refBase, targetMajorVersion, targetMinorVersion);
                 }
             }
@@ -549,6 +546,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
                     case "DEPENDANT": AclScope.Set(AclScopeEnum.DEPENDANT ); break;
                     case "DESCENDANT": AclScope.Set(AclScopeEnum.DESCENDANT ); break;
                     case "EXPLICIT": AclScope.Set(AclScopeEnum.EXPLICIT ); break;
+                    default: AclScope.Set(AclScopeEnum.undefined); break;
                 }
 
 

@@ -38,8 +38,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.IntervalClasses;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Serialization;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using System.Collections.Generic;
     using System.Linq;
@@ -53,7 +51,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
     /// <summary>
     /// Role based access control for accessing AUTOSAR objects and their properties.
     /// </summary>
-    [ContextID(ModelVersion.Ar422, ModelVersion.Ar431, ModelVersion.Ar443)]
+    [ContextID(101, 100, 942)]
     [DataContract(IsReference=true)]
     public partial class AclRole : ARElement, IAclRole, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IAmANamespace, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, IHasAdminData, IMultilanguageReferrable, IReferrable, IComparable<IReferrable>, IAmNamedUniquely, IARObject, IEntityInRootAutosar, GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef, AclObjectSetSubtypes.IObjectRefs, ILcObjectRef, IUseInsteadRefs, IFirstElementRefs, ISecondElementRefs, ISdxRef, Documentation.TextModel.XrefSubtypes.IReferrableRef, IValueRef, ISplitCarrier, ISplittable, IElementRefs, ISourceElementRefs, DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef, CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, IRepresentedModelElementRef, IEvaluatedElementRefs, IAtpBlueprint, AclObjectSetSubtypes.IDerivedFromBlueprintRefs, IBlueprintRef, IAtpBlueprintable, IDerivedObjectRef, IRequiredArElementRefs, IContainedArElementRefs
     {
@@ -118,11 +116,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
         public static IPrimitiveDescriptorStatic LdapUrlStatic
         {
             get {
-                IPrimitiveDescriptorStatic result = AclRole.AclRoleStatic.LdapUrl;
+                IPrimitiveDescriptorStatic result = AclRoleStatic.LdapUrl;
                 if ((result == null))
                 {
                     result = new PrimitiveDescriptorStatic("LdapUrl");
-                    AclRole.AclRoleStatic.LdapUrl = result;
+                    AclRoleStatic.LdapUrl = result;
                 }
                 return result;
             }
@@ -145,11 +143,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
         public static IListDescriptorStatic BlueprintPolicysStatic
         {
             get {
-                IListDescriptorStatic result = AclRole.AclRoleStatic.BlueprintPolicys;
+                IListDescriptorStatic result = AclRoleStatic.BlueprintPolicys;
                 if ((result == null))
                 {
                     result = new ListDescriptorStatic("BlueprintPolicys");
-                    AclRole.AclRoleStatic.BlueprintPolicys = result;
+                    AclRoleStatic.BlueprintPolicys = result;
                 }
                 return result;
             }

@@ -32,7 +32,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling{
 	/// Autosar data model version: 4.6.0
 	/// </summary>
 	[DataContract(IsReference = true)]
-	[ContextID(101u, 100u, 146u)]
+	[ContextID(101, 100, 146)]
 	public abstract class AbstractNumericalVariationPoint : AttributeValueVariationPoint, IAbstractNumericalVariationPoint, ISwSystemconstDependentFormula{ 
 		public double? CalculatedValue(IList<RawMessage> errorReport = null, BindingData bindingData = null) {
 			FormulaParser parser = new FormulaParser(this, bindingData);

@@ -49,7 +49,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
                 bindingTimeDescriptor = bindingTimeDescriptor ?? new PrimitiveDescriptor<BindingTimeEnum>();
                 if (!bindingTimeDescriptor.IsInitialized)
                 {
-                    bindingTimeDescriptor.Initialize(this, BindingTimeStatic, true, initialValue: null);
+                    bindingTimeDescriptor.Initialize(this, BindingTimeStatic, true);
                 }
                 return bindingTimeDescriptor;
             }
@@ -78,7 +78,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
                 blueprintValueDescriptor = blueprintValueDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!blueprintValueDescriptor.IsInitialized)
                 {
-                    blueprintValueDescriptor.Initialize(this, BlueprintValueStatic, true, initialValue: null);
+                    blueprintValueDescriptor.Initialize(this, BlueprintValueStatic, true);
                 }
                 return blueprintValueDescriptor;
             }
@@ -107,7 +107,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
                 sdDescriptor = sdDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!sdDescriptor.IsInitialized)
                 {
-                    sdDescriptor.Initialize(this, SdStatic, true, initialValue: null);
+                    sdDescriptor.Initialize(this, SdStatic, true);
                 }
                 return sdDescriptor;
             }

@@ -59,7 +59,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
                 bindingTimeDescriptor = bindingTimeDescriptor ?? new PrimitiveDescriptor<BindingTimeEnum>();
                 if (!bindingTimeDescriptor.IsInitialized)
                 {
-                    bindingTimeDescriptor.Initialize(this, BindingTimeStatic, true, initialValue: null);
+                    bindingTimeDescriptor.Initialize(this, BindingTimeStatic, true);
                 }
                 return bindingTimeDescriptor;
             }

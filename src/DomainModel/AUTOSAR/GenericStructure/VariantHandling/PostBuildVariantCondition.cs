@@ -1,6 +1,6 @@
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
 {
-    using global::System.CodeDom.Compiler;using global::System;using global::System.Collections.Generic;using global::System.Linq;using global::System.Text;using global::System.Xml;using global::System.Xml.Linq;using global::System.Runtime.Serialization;using global::System.Globalization;using global::System.Text.RegularExpressions;using torneTec.ZalmeRa.DomainModel.EntityFoundation;using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;using torneTec.ZalmeRa.DomainModel.EntityFoundation.Collections;using torneTec.ZalmeRa.DomainModel.EntityFoundation.Foundation;using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes; using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints;using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComponentTemplate;using torneTec.ZalmeRa.DomainModel.InterfaceLayer;using torneTec.ZalmeRa.DomainModel.VariantBinding;using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.Identifiables; using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.Units; using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using global::System.CodeDom.Compiler;using global::System;using global::System.Collections.Generic;using global::System.Linq;using global::System.Text;using global::System.Xml;using global::System.Xml.Linq;using global::System.Runtime.Serialization;using global::System.Globalization;using global::System.Text.RegularExpressions;using torneTec.ZalmeRa.DomainModel.EntityFoundation;using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes; using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints;using torneTec.ZalmeRa.DomainModel.InterfaceLayer;using torneTec.ZalmeRa.DomainModel.VariantBinding;using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
     /// <summary>
     /// PRS_CommonStructure_00917
@@ -59,9 +59,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
             get
             {
                 this.matchingCriterionRefDescriptor = this.matchingCriterionRefDescriptor ?? new ARPropertyDescriptor<IPostBuildVariantCriterion>();
-                if (!((IPropertyDescriptor<IPostBuildVariantCriterion>)this.matchingCriterionRefDescriptor).IsInitialized)
+                if (!this.matchingCriterionRefDescriptor.IsInitialized)
                 {
-                    ((IPropertyDescriptor<IPostBuildVariantCriterion>)this.matchingCriterionRefDescriptor).Initialize(this, MatchingCriterionRefStatic, true, true, false, false);
+                    this.matchingCriterionRefDescriptor.Initialize(this, MatchingCriterionRefStatic, true, true, false, false);
                 }
                 return this.matchingCriterionRefDescriptor;
             }
@@ -96,9 +96,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
             get
             {
                 this.valueDescriptor = this.valueDescriptor ?? new CreateablePropertyDescriptor<IIntegerValueVariationPoint, IntegerValueVariationPoint>();
-                if (!((IPropertyDescriptor<IIntegerValueVariationPoint>)this.valueDescriptor).IsInitialized)
+                if (!this.valueDescriptor.IsInitialized)
                 {
-                    ((IPropertyDescriptor<IIntegerValueVariationPoint>)this.valueDescriptor).Initialize(this, ValueStatic, () => new IntegerValueVariationPoint(this), true, true);
+                    this.valueDescriptor.Initialize(this, ValueStatic, () => new IntegerValueVariationPoint(this), true, true);
                 }
                 return this.valueDescriptor;
             }

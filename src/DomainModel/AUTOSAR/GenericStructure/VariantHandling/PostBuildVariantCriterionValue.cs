@@ -74,7 +74,7 @@ public class PostBuildVariantCriterionValue : ARObject, IPostBuildVariantCriteri
 			variantCriterionRefDescriptor = variantCriterionRefDescriptor ?? new ARPropertyDescriptor<IPostBuildVariantCriterion>();
 			if (!variantCriterionRefDescriptor.IsInitialized)
 			{
-				((IPropertyDescriptor<IPostBuildVariantCriterion>)(object)variantCriterionRefDescriptor).Initialize(this, (IPropertyDescriptorStatic)(object)VariantCriterionRefStatic, true, true, false, false, (Func<bool>)null, (Func<bool>)null);
+				variantCriterionRefDescriptor.Initialize(this, VariantCriterionRefStatic, true, true, false, false, null, null);
 			}
 			return variantCriterionRefDescriptor;
 		}
@@ -101,7 +101,7 @@ public class PostBuildVariantCriterionValue : ARObject, IPostBuildVariantCriteri
 			valueDescriptor = valueDescriptor ?? new CreateablePropertyDescriptor<IIntegerValueVariationPoint, IntegerValueVariationPoint>();
 			if (!valueDescriptor.IsInitialized)
 			{
-				((ICreateablePropertyDescriptor<IIntegerValueVariationPoint>)(object)valueDescriptor).Initialize(this, (IPropertyDescriptorStatic)(object)ValueStatic, (Func<IntegerValueVariationPoint>)(() => new IntegerValueVariationPoint(this)), true, true, (Func<bool>)null, (Func<bool>)null);
+				valueDescriptor.Initialize(this, ValueStatic, () => new IntegerValueVariationPoint(this), true, true, null, null);
 			}
 			return valueDescriptor;
 		}
@@ -128,7 +128,7 @@ public class PostBuildVariantCriterionValue : ARObject, IPostBuildVariantCriteri
 			annotationsDescriptor = annotationsDescriptor ?? new CreateableListDescriptor<IAnnotation, Annotation>();
 			if (!annotationsDescriptor.IsInitialized)
 			{
-				((ICreateableListDescriptor<IAnnotation>)(object)annotationsDescriptor).Initialize(this, (IListDescriptorStatic)(object)AnnotationsStatic, (Func<Annotation>)(() => new Annotation(this)), true, 0, 255, false, null, null, null, null);
+				annotationsDescriptor.Initialize(this, AnnotationsStatic, () => new Annotation(this), true, 0, 255, false, null, null, null, null);
 			}
 			return annotationsDescriptor;
 		}

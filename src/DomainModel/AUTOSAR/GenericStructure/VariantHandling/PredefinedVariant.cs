@@ -75,11 +75,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
     {
       get
       {
-        IListDescriptorStatic result = PredefinedVariant.PredefinedVariantStatic.IncludedVariantRefs;
+        IListDescriptorStatic result = PredefinedVariantStatic.IncludedVariantRefs;
         if (result is null)
         {
           result = new ListDescriptorStatic(@"IncludedVariantRefs");
-          PredefinedVariant.PredefinedVariantStatic.IncludedVariantRefs = result;
+          PredefinedVariantStatic.IncludedVariantRefs = result;
         }
         return result;
       }
@@ -110,11 +110,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
     {
       get
       {
-        IListDescriptorStatic result = PredefinedVariant.PredefinedVariantStatic.PostBuildVariantCriterionValueSetRefs;
+        IListDescriptorStatic result = PredefinedVariantStatic.PostBuildVariantCriterionValueSetRefs;
         if (result is null)
         {
           result = new ListDescriptorStatic(@"PostBuildVariantCriterionValueSetRefs");
-          PredefinedVariant.PredefinedVariantStatic.PostBuildVariantCriterionValueSetRefs = result;
+          PredefinedVariantStatic.PostBuildVariantCriterionValueSetRefs = result;
         }
         return result;
       }
@@ -145,11 +145,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
     {
       get
       {
-        IListDescriptorStatic result = PredefinedVariant.PredefinedVariantStatic.SwSystemconstantValueSetRefs;
+        IListDescriptorStatic result = PredefinedVariantStatic.SwSystemconstantValueSetRefs;
         if (result is null)
         {
           result = new ListDescriptorStatic(@"SwSystemconstantValueSetRefs");
-          PredefinedVariant.PredefinedVariantStatic.SwSystemconstantValueSetRefs = result;
+          PredefinedVariantStatic.SwSystemconstantValueSetRefs = result;
         }
         return result;
       }

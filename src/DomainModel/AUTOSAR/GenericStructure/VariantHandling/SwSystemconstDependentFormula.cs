@@ -9,17 +9,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
     using torneTec.ZalmeRa.Core;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralStructure;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.AutosarBaseComponents;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Utilities;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using torneTec.ZalmeRa.DomainModel.FormulaHandling;
-    using torneTec.ZalmeRa.DomainModel.UsageHandling;
     using torneTec.ZalmeRa.DomainModel.VariantBinding;
 
     /// <summary>
@@ -241,7 +237,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
             FormulaParser parser = new FormulaParser(this, bindingData);
             // Calculate runs only when parsing succeeds, so a parse error is reported without any
             // evaluation errors following it.
-            return parser.Parse(errorReport) && parser.Calculate(out _, errorReport);
+            return parser.Parse(errorReport) && parser.Calculate(out double _, errorReport);
         }
 
         public virtual BindingTimeEnum GetBindingTime()

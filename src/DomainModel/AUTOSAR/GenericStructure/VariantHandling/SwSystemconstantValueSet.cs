@@ -6,10 +6,8 @@ using Framework = torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using System.Xml.Linq;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using static torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDebugging;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityIdDiagnostics;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 

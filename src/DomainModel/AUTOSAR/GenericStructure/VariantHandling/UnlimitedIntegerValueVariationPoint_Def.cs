@@ -1,19 +1,11 @@
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.ArchitectureElements;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.AutosarFormula;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.XMLSchema.Common;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.AutosarFormula;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.GatewayCore;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Helpers;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.ModelLinksHelper;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.FormulaHandling;
 using torneTec.ZalmeRa.DomainModel.VariantBinding;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Constraints;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
 using System.CodeDom.Compiler;
@@ -110,7 +102,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
     /// <summary>
     /// Calculates the AttributeValue of this VariationPoint. Adds raw messages to the given errorReport and return true if calculation was successful.
     /// </summary>
-    public override bool CheckCalculate(IList<RawMessage> errorReport, BindingData bindingData = null) => CalculatedValue(errorReport).HasValue;
+    public override bool CheckCalculate(IList<RawMessage> errorReport, BindingData bindingData = null) => CalculatedValue(errorReport, bindingData).HasValue;
 
     /// <exclude/>
     /// <summary>

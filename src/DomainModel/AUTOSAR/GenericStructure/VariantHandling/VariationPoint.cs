@@ -119,7 +119,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
                shortLabelDescriptor.Initialize(this, ShortLabelStatic, true, false, value =>
                   {
                      var result = ElementCheckResultHelper.StringConfirmsPattern(value, "([a-zA-Z][a-zA-Z0-9_]*)?");
-                     if (result == ElementCheckResult.False)
+                     if (!result)
                      {
                         return result;
                      }

@@ -6,8 +6,8 @@ using System.Runtime.Serialization;
 using System.Xml.Linq;
 using System.Xml;
 
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Compatibility;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
@@ -142,7 +142,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet
         roleDescriptor = roleDescriptor ?? new PrimitiveDescriptor<string>();
         if (!roleDescriptor.IsInitialized)
         {
-          roleDescriptor.Initialize(this, RoleStatic, initialCheck: 
+          roleDescriptor.Initialize(this, RoleStatic, checkSet: 
             value => (ElementCheckResultHelper.StringConfirmsPattern(value, @"([a-zA-Z][a-zA-Z0-9_]*)?") && 
                 ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 128))
           );
@@ -169,8 +169,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet
         if (!firstElementRefsDescriptor.IsInitialized)
         {
           firstElementRefsDescriptor.Initialize(this, FirstElementRefsStatic,
-            minSize: 0,
-            maxSize: 255 );
+            minOccurrence: 0,
+            maxOccurrence: 255 );
         }
 
 				return firstElementRefsDescriptor;
@@ -194,8 +194,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet
         if (!secondElementRefsDescriptor.IsInitialized)
         {
           secondElementRefsDescriptor.Initialize(this, SecondElementRefsStatic,
-            minSize: 0,
-            maxSize: 255 );
+            minOccurrence: 0,
+            maxOccurrence: 255 );
         }
 
 				return secondElementRefsDescriptor;
@@ -219,8 +219,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet
         if (!firstElementInstanceIrefsDescriptor.IsInitialized)
         {
           firstElementInstanceIrefsDescriptor.Initialize(this, FirstElementInstanceIrefsStatic, () => new GenericStructure.GeneralTemplateClasses.AnyInstanceRef(this),
-            minSize: 0,
-            maxSize: 255 );
+            minOccurrence: 0,
+            maxOccurrence: 255 );
         }
 
 				return firstElementInstanceIrefsDescriptor;
@@ -244,8 +244,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet
         if (!secondElementInstanceIrefsDescriptor.IsInitialized)
         {
           secondElementInstanceIrefsDescriptor.Initialize(this, SecondElementInstanceIrefsStatic, () => new GenericStructure.GeneralTemplateClasses.AnyInstanceRef(this),
-            minSize: 0,
-            maxSize: 255 );
+            minOccurrence: 0,
+            maxOccurrence: 255 );
         }
 
 				return secondElementInstanceIrefsDescriptor;
@@ -274,22 +274,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet
       base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
       int listCount = 0;
       XAttribute attribute;
-      if ((attribute = node.Attribute("BLUEPRINT-VALUE")) != null)
-      {
-        RoleBlueprintValue.Set((string)attribute);
-      }
-      else if (clearNonSplits)
-      {
-        RoleBlueprintValue.Set(null);
-      }
-      if ((attribute = node.Attribute("NAME-PATTERN")) != null)
-      {
-        RoleNamePattern.Set((string)attribute);
-      }
-      else if (clearNonSplits)
-      {
-        RoleNamePattern.Set(null);
-      }
       XElement roleNode;
       if ((roleNode = node.Element(node.Name.Namespace + "ROLE")) != null)
       {
@@ -313,6 +297,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet
       }
       else if (clearNonSplits)
       {
+        RoleBlueprintValue.Set(null);
+        RoleNamePattern.Set(null);
         Role.Set(null);
       }
       if (clearNonSplits)
@@ -473,6 +459,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet
       base.InternalDeleteNonSplitProperties(splitKeyList);
       if (!splitKeyList.Contains(Role))
       {
+        RoleBlueprintValue.Set(null);
+        RoleNamePattern.Set(null);
         Role.Set(null);
       }
       if (!splitKeyList.Contains(FirstElementRefs))

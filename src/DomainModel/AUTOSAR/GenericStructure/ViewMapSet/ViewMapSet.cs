@@ -21,7 +21,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclOb
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.ViewMapSubtypes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
@@ -50,8 +49,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet {
 	/// Autosar data model version: 4.6.0
 	/// </summary>
 	[DataContract(IsReference = true)]
-	[ContextID(101u, 100u, 955u)]
-	public class ViewMapSet : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARElement, IViewMapSet, torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, torneTec.ZalmeRa.DomainModel.AUTOSAR.ViewMapSubtypes.IFirstElementRefs, torneTec.ZalmeRa.DomainModel.AUTOSAR.ViewMapSubtypes.ISecondElementRefs, torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes.IRequiredArElementRefs, torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes.IContainedArElementRefs {
+	[ContextID(101, 100, 955)]
+	public class ViewMapSet : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARElement, IViewMapSet, torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes.IRequiredArElementRefs, torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes.IContainedArElementRefs {
 		#region Fields
 		
 		/// <summary>
@@ -143,7 +142,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet {
 				int i = 0;
 				
 				foreach(XElement child in temp.Elements(temp.Name.Namespace + "VIEW-MAP")) {
-					currentChildShortName = child.Element(child.Name.Namespace + "SHORT-NAME").Value;
+					currentChildShortName = child.Element(child.Name.Namespace + "SHORT-NAME")?.Value;
 					currentChild = (ARObject)referrables.TryGetByKey(currentChildShortName, out position);
 					if(currentChild == null) {
 						currentChild = (ARObject)ViewMaps.AddNew(false);

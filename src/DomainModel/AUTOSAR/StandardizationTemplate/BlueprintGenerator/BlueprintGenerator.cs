@@ -153,16 +153,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate.Blueprint
 			base.ReadFromXml( node, ref atElement, protocol, clearNonSplits );
 
 			XAttribute valueNode;
-
-			if ( ( valueNode = node.Attribute( "BLUEPRINT-VALUE" ) ) != null )
-			{
-				ExpressionBlueprintValue.Set( (string)valueNode );
-			}
-			else if ( clearNonSplits )
-			{
-				ExpressionBlueprintValue.Set( null );
-			}
-
 			XElement containerNode;
 
 			if ( ( containerNode = node.Element( node.Name.Namespace + "INTRODUCTION" ) ) != null )
@@ -196,6 +186,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate.Blueprint
 
 			else if ( clearNonSplits )
 			{
+				ExpressionBlueprintValue.Set( null );
 				Expression.Set( null );
 			}
 		}
@@ -249,6 +240,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate.Blueprint
 			}
 			if ( !splitKeyList.Contains( Expression ) )
 			{
+				ExpressionBlueprintValue.Set( null );
 				Expression.Set( null );
 			}
 		}

@@ -387,7 +387,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                     switch (element.Value)
                     {
                         case "BLUEPRINT-DERIVATION-TIME":
-                            ValidBindingTimes.Add(FullBindingTimeEnum.BlueprintGenerationTime);
+                            ValidBindingTimes.Add(FullBindingTimeEnum.BlueprintDerivationTime);
                             break;
                         case "CODE-GENERATION-TIME":
                             ValidBindingTimes.Add(FullBindingTimeEnum.CodeGenerationTime);
@@ -396,13 +396,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                             ValidBindingTimes.Add(FullBindingTimeEnum.LinkTime);
                             break;
                         case "POST-BUILD":
-                            ValidBindingTimes.Add(FullBindingTimeEnum.PostBuildLoadTime);
+                            ValidBindingTimes.Add(FullBindingTimeEnum.PostBuild);
                             break;
                         case "PRE-COMPILE-TIME":
                             ValidBindingTimes.Add(FullBindingTimeEnum.PreCompileTime);
                             break;
                         case "SYSTEM-DESIGN-TIME":
-                            ValidBindingTimes.Add(FullBindingTimeEnum.ConstantDesignTime);
+                            ValidBindingTimes.Add(FullBindingTimeEnum.SystemDesignTime);
                             break;
                     }
                 }
@@ -578,7 +578,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 {
                     switch (element)
                     {
-                        case ModelRestrictionTypes.FullBindingTimeEnum.BlueprintGenerationTime:
+                        case ModelRestrictionTypes.FullBindingTimeEnum.BlueprintDerivationTime:
                             writer.WriteElementString("VALID-BINDING-TIME", "BLUEPRINT-DERIVATION-TIME");
                             break;
                         case ModelRestrictionTypes.FullBindingTimeEnum.CodeGenerationTime:
@@ -587,13 +587,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                         case ModelRestrictionTypes.FullBindingTimeEnum.LinkTime:
                             writer.WriteElementString("VALID-BINDING-TIME", "LINK-TIME");
                             break;
-                        case ModelRestrictionTypes.FullBindingTimeEnum.PostBuildLoadTime:
+                        case ModelRestrictionTypes.FullBindingTimeEnum.PostBuild:
                             writer.WriteElementString("VALID-BINDING-TIME", "POST-BUILD");
                             break;
                         case ModelRestrictionTypes.FullBindingTimeEnum.PreCompileTime:
                             writer.WriteElementString("VALID-BINDING-TIME", "PRE-COMPILE-TIME");
                             break;
-                        case ModelRestrictionTypes.FullBindingTimeEnum.ConstantDesignTime:
+                        case ModelRestrictionTypes.FullBindingTimeEnum.SystemDesignTime:
                             writer.WriteElementString("VALID-BINDING-TIME", "SYSTEM-DESIGN-TIME");
                             break;
                     }

@@ -26,7 +26,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.ReferenceRestriction;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.SpecialDataDef
@@ -245,22 +244,22 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                         switch (child.Value)
                         {
                             case "BLUEPRINT-DERIVATION-TIME":
-                                ValidBindingTimes.Add(FullBindingTimeEnum.BLUEPRINT_DERIVATION_TIME);
+                                ValidBindingTimes.Add(FullBindingTimeEnum.BlueprintDerivationTime);
                                 break;
                             case "CODE-GENERATION-TIME":
-                                ValidBindingTimes.Add(FullBindingTimeEnum.CODE_GENERATION_TIME);
+                                ValidBindingTimes.Add(FullBindingTimeEnum.CodeGenerationTime);
                                 break;
                             case "LINK-TIME":
-                                ValidBindingTimes.Add(FullBindingTimeEnum.LINK_TIME);
+                                ValidBindingTimes.Add(FullBindingTimeEnum.LinkTime);
                                 break;
                             case "POST-BUILD":
-                                ValidBindingTimes.Add(FullBindingTimeEnum.POST_BUILD);
+                                ValidBindingTimes.Add(FullBindingTimeEnum.PostBuild);
                                 break;
                             case "PRE-COMPILE-TIME":
-                                ValidBindingTimes.Add(FullBindingTimeEnum.PRE_COMPILE_TIME);
+                                ValidBindingTimes.Add(FullBindingTimeEnum.PreCompileTime);
                                 break;
                             case "SYSTEM-DESIGN-TIME":
-                                ValidBindingTimes.Add(FullBindingTimeEnum.SYSTEM_DESIGN_TIME);
+                                ValidBindingTimes.Add(FullBindingTimeEnum.SystemDesignTime);
                                 break;
                             default:
                                 break;
@@ -396,22 +395,22 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 {
                     switch (aFullBinfingTimeEnumValue)
                     {
-                        case FullBindingTimeEnum.BLUEPRINT_DERIVATION_TIME:
+                        case FullBindingTimeEnum.BlueprintDerivationTime:
                             writer.WriteElementString("VALID-BINDING-TIME", "BLUEPRINT-DERIVATION-TIME");
                             break;
-                        case FullBindingTimeEnum.CODE_GENERATION_TIME:
+                        case FullBindingTimeEnum.CodeGenerationTime:
                             writer.WriteElementString("VALID-BINDING-TIME", "CODE-GENERATION-TIME");
                             break;
-                        case FullBindingTimeEnum.LINK_TIME:
+                        case FullBindingTimeEnum.LinkTime:
                             writer.WriteElementString("VALID-BINDING-TIME", "LINK-TIME");
                             break;
-                        case FullBindingTimeEnum.POST_BUILD:
+                        case FullBindingTimeEnum.PostBuild:
                             writer.WriteElementString("VALID-BINDING-TIME", "POST-BUILD");
                             break;
-                        case FullBindingTimeEnum.PRE_COMPILE_TIME:
+                        case FullBindingTimeEnum.PreCompileTime:
                             writer.WriteElementString("VALID-BINDING-TIME", "PRE-COMPILE-TIME");
                             break;
-                        case FullBindingTimeEnum.SYSTEM_DESIGN_TIME:
+                        case FullBindingTimeEnum.SystemDesignTime:
                             writer.WriteElementString("VALID-BINDING-TIME", "SYSTEM-DESIGN-TIME");
                             break;
                         default:

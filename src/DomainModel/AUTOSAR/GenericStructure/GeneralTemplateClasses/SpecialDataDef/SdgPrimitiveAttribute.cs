@@ -23,7 +23,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Runtime;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using System;
     using System.CodeDom.Compiler;
@@ -474,16 +473,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 switch(attribute.Value)
                 {
                 case "CLOSED":
-                    this.MaxIntervalType.Set(IntervalTypeEnum.CLOSED);
+                    this.MaxIntervalType.Set(IntervalTypeEnum.Closed);
                     break;
                 case "OPEN":
-                    this.MaxIntervalType.Set(IntervalTypeEnum.OPEN);
+                    this.MaxIntervalType.Set(IntervalTypeEnum.Open);
                     break;
                 }
             }
             else if(clearNonSplits)
             {
-                this.MaxIntervalType.Set(IntervalTypeEnum.INVALID);
+                this.MaxIntervalType.Set(IntervalTypeEnum.Unspecified);
             }
             
             if((attribute = node.Attribute("INTERVAL-TYPE")) != null)
@@ -491,16 +490,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 switch(attribute.Value)
                 {
                 case "CLOSED":
-                    this.MinIntervalType.Set(IntervalTypeEnum.CLOSED);
+                    this.MinIntervalType.Set(IntervalTypeEnum.Closed);
                     break;
                 case "OPEN":
-                    this.MinIntervalType.Set(IntervalTypeEnum.OPEN);
+                    this.MinIntervalType.Set(IntervalTypeEnum.Open);
                     break;
                 }
             }
             else if(clearNonSplits)
             {
-                this.MinIntervalType.Set(IntervalTypeEnum.INVALID);
+                this.MinIntervalType.Set(IntervalTypeEnum.Unspecified);
             }
             
             XElement element;
@@ -547,16 +546,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                     switch(attribute.Value)
                     {
                     case "CLOSED":
-                        this.MaxIntervalType.Set(IntervalTypeEnum.CLOSED);
+                        this.MaxIntervalType.Set(IntervalTypeEnum.Closed);
                         break;
                     case "OPEN":
-                        this.MaxIntervalType.Set(IntervalTypeEnum.OPEN);
+                        this.MaxIntervalType.Set(IntervalTypeEnum.Open);
                         break;
                     }
                 }
                 else if(clearNonSplits)
                 {
-                    this.MaxIntervalType.Set(IntervalTypeEnum.INVALID);
+                    this.MaxIntervalType.Set(IntervalTypeEnum.Unspecified);
                 }
                 this.Max.Set(XmlReaderHelper.ReadCustomDouble(element, this));
             }
@@ -581,16 +580,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                     switch(attribute.Value)
                     {
                     case "CLOSED":
-                        this.MinIntervalType.Set(IntervalTypeEnum.CLOSED);
+                        this.MinIntervalType.Set(IntervalTypeEnum.Closed);
                         break;
                     case "OPEN":
-                        this.MinIntervalType.Set(IntervalTypeEnum.OPEN);
+                        this.MinIntervalType.Set(IntervalTypeEnum.Open);
                         break;
                     }
                 }
                 else if(clearNonSplits)
                 {
-                    this.MinIntervalType.Set(IntervalTypeEnum.INVALID);
+                    this.MinIntervalType.Set(IntervalTypeEnum.Unspecified);
                 }
                 this.Min.Set(XmlReaderHelper.ReadCustomDouble(element, this));
             }
@@ -731,15 +730,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                     writer.WriteElementString("GID", this.Gid.Value);
                 }
             }
-            if((this.MaxIntervalType.Value != IntervalTypeEnum.INVALID || this.Max.Value.HasValue) && writeNonSplits)
+            if((this.MaxIntervalType.Value != IntervalTypeEnum.Unspecified || this.Max.Value.HasValue) && writeNonSplits)
             {
                 writer.WriteStartElement("MAX");
                 switch(this.MaxIntervalType.Value)
                 {
-                case IntervalTypeEnum.CLOSED:
+                case IntervalTypeEnum.Closed:
                     writer.WriteAttributeString("INTERVAL-TYPE", "CLOSED");
                     break;
-                case IntervalTypeEnum.OPEN:
+                case IntervalTypeEnum.Open:
                     writer.WriteAttributeString("INTERVAL-TYPE", "OPEN");
                     break;
                 }
@@ -753,15 +752,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             {
                 writer.WriteElementString("MAX-LENGTH", this.MaxLength.Value.Value.ToString(NumberFormatInfo.InvariantInfo));
             }
-            if((this.MinIntervalType.Value != IntervalTypeEnum.INVALID || this.Min.Value.HasValue) && writeNonSplits)
+            if((this.MinIntervalType.Value != IntervalTypeEnum.Unspecified || this.Min.Value.HasValue) && writeNonSplits)
             {
                 writer.WriteStartElement("MIN");
                 switch(this.MinIntervalType.Value)
                 {
-                case IntervalTypeEnum.CLOSED:
+                case IntervalTypeEnum.Closed:
                     writer.WriteAttributeString("INTERVAL-TYPE", "CLOSED");
                     break;
-                case IntervalTypeEnum.OPEN:
+                case IntervalTypeEnum.Open:
                     writer.WriteAttributeString("INTERVAL-TYPE", "OPEN");
                     break;
                 }

@@ -567,7 +567,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             else
             {
                 if (clearNonSplits)
-                    MaxIntervalType.Set(AsamHdo.Constraints.IntervalTypeEnum._Undefined_);
+                    MaxIntervalType.Set(AsamHdo.Constraints.IntervalTypeEnum.Unspecified);
             }
 
             nodeAttribute = node.Attribute("INTERVAL-TYPE");
@@ -586,7 +586,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             else
             {
                 if (clearNonSplits)
-                    MinIntervalType.Set(AsamHdo.Constraints.IntervalTypeEnum._Undefined_);
+                    MinIntervalType.Set(AsamHdo.Constraints.IntervalTypeEnum.Unspecified);
             }
 
             // --Elements--
@@ -651,7 +651,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 else
                 {
                     if (clearNonSplits)
-                        MaxIntervalType.Set(AsamHdo.Constraints.IntervalTypeEnum._Undefined_);
+                        MaxIntervalType.Set(AsamHdo.Constraints.IntervalTypeEnum.Unspecified);
                 }
                 Max.Set(nodeChoice.ReadCustomDouble(this));
             }
@@ -689,7 +689,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 else
                 {
                     if (clearNonSplits)
-                        MinIntervalType.Set(AsamHdo.Constraints.IntervalTypeEnum._Undefined_);
+                        MinIntervalType.Set(AsamHdo.Constraints.IntervalTypeEnum.Unspecified);
                 }
                 Min.Set(nodeChoice.ReadCustomDouble(this));
             }
@@ -880,7 +880,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                     writer.WriteElementString("GID", Gid.Value);
                 }
             }
-            if ((MaxIntervalType.Value != AsamHdo.Constraints.IntervalTypeEnum._Undefined_ || Max.Value.HasValue) & writeNonSplits)
+            if ((MaxIntervalType.Value != AsamHdo.Constraints.IntervalTypeEnum.Unspecified || Max.Value.HasValue) & writeNonSplits)
             {
                 writer.WriteStartElement("MAX");
                 switch (MaxIntervalType.Value)
@@ -900,7 +900,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             {
                 writer.WriteElementString("MAX-LENGTH", MaxLength.Value.Value.ToString(NumberFormatInfo.InvariantInfo));
             }
-            if ((MinIntervalType.Value != AsamHdo.Constraints.IntervalTypeEnum._Undefined_ || Min.Value.HasValue) & writeNonSplits)
+            if ((MinIntervalType.Value != AsamHdo.Constraints.IntervalTypeEnum.Unspecified || Min.Value.HasValue) & writeNonSplits)
             {
                 writer.WriteStartElement("MIN");
                 switch (MinIntervalType.Value)

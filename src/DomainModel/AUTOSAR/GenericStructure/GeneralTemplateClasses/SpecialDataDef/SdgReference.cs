@@ -17,7 +17,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Annotation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.BlueprintDecoration;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.SpecialDataDef
@@ -87,7 +86,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 destSdgRefDescriptor = destSdgRefDescriptor ?? new ARPropertyDescriptor<ISdgClass>();
                 if (!destSdgRefDescriptor.IsInitialized)
                 {
-                    destSdgRefDescriptor.Initialize(this,DestSdgRefStatic,autosarReference:true,splitable:false,modelRestrictionAttribute:false,IsMandatorySimple:false,typeCheckList:null,lowerAndUpperType:null);
+                    destSdgRefDescriptor.Initialize(this, DestSdgRefStatic, true, false, false, false, null, null);
                 }
                 return destSdgRefDescriptor;
             }
@@ -122,7 +121,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 lowerMultiplicityDescriptor = lowerMultiplicityDescriptor ?? new PrimitiveDescriptor<uint?>();
                 if (!lowerMultiplicityDescriptor.IsInitialized)
                 {
-                    lowerMultiplicityDescriptor.Initialize(this,LowerMultiplicityStatic,splitable:true,modelRestrictionAttribute:false,defaultValue:null);
+                    lowerMultiplicityDescriptor.Initialize(this, LowerMultiplicityStatic, true, false, null);
                 }
                 return lowerMultiplicityDescriptor;
             }
@@ -157,7 +156,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 upperMultiplicityDescriptor = upperMultiplicityDescriptor ?? new PrimitiveDescriptor<uint?>();
                 if (!upperMultiplicityDescriptor.IsInitialized)
                 {
-                    upperMultiplicityDescriptor.Initialize(this,UpperMultiplicityStatic,splitable:true,modelRestrictionAttribute:false,defaultValue:null);
+                    upperMultiplicityDescriptor.Initialize(this, UpperMultiplicityStatic, true, false, null);
                 }
                 return upperMultiplicityDescriptor;
             }
@@ -195,7 +194,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 upperMultiplicityInfiniteDescriptor = upperMultiplicityInfiniteDescriptor ?? new PrimitiveDescriptor<bool?>();
                 if (!upperMultiplicityInfiniteDescriptor.IsInitialized)
                 {
-                    upperMultiplicityInfiniteDescriptor.Initialize(this,UpperMultiplicityInfiniteStatic,splitable:true,modelRestrictionAttribute:false,defaultValue:null);
+                    upperMultiplicityInfiniteDescriptor.Initialize(this, UpperMultiplicityInfiniteStatic, true, false, null);
                 }
                 return upperMultiplicityInfiniteDescriptor;
             }

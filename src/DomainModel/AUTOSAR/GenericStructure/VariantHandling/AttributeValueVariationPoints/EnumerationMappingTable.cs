@@ -75,7 +75,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.
 
                 if (!this.entrysDescriptor.IsInitialized)
                 {
-                    this.entrysDescriptor.Initialize(this, EnumerationMappingTable.EntrysStatic, () => new EnumerationMappingEntry(this), true, min:0, max:255, notAccessibleByXml: false);
+                    this.entrysDescriptor.Initialize(this, EnumerationMappingTable.EntrysStatic, () => new EnumerationMappingEntry(this), true, minOccurrence: 0, maxOccurrence: 255);
                 }
                 return this.entrysDescriptor;
             }

@@ -1,8 +1,8 @@
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.Authentication
 {
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Documentation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using System.CodeDom.Compiler;
@@ -80,7 +80,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticS
                 evaluationIdDescriptor ??= new PrimitiveDescriptor<uint?>();
                 if (!evaluationIdDescriptor.IsInitialized)
                 {
-                    evaluationIdDescriptor.Initialize(this, EvaluationIdStatic, true, false, default(uint?));
+                    evaluationIdDescriptor.Initialize(this, EvaluationIdStatic, true, false);
                 }
                 return evaluationIdDescriptor;
             }
@@ -105,7 +105,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticS
                 functionDescriptor ??= new PrimitiveDescriptor<string>();
                 if (!functionDescriptor.IsInitialized)
                 {
-                    functionDescriptor.Initialize(this, FunctionStatic, true, false, default(string));
+                    functionDescriptor.Initialize(this, FunctionStatic, true, false);
                 }
                 return functionDescriptor;
             }

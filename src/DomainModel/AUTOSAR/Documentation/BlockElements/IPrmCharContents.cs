@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
+{
+  /// <summary>
+  /// Interface for the class AUTOSAR PrmCharContents
+  /// </summary>
+  public partial interface IPrmCharContents : IARObject
+  {
+  }
+}

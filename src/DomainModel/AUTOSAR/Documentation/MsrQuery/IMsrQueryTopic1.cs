@@ -1,0 +1,80 @@
+using System.CodeDom.Compiler;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
+{
+  /// <summary>
+  /// Interface for the class AUTOSAR MsrQueryTopic1
+  /// </summary>
+  public partial interface IMsrQueryTopic1 : IARObject
+  {
+    /// <summary>
+    /// Gets the descriptor of the MsrQueryProps-role.
+    /// </summary>
+    ICreateablePropertyDescriptor<IMsrQueryProps> MsrQueryProps { get; }
+
+    /// <summary>
+    /// Gets the descriptor of the MsrQueryResultTopic1-role.
+    /// </summary>
+    ICreateablePropertyDescriptor<IMsrQueryResultTopic1> MsrQueryResultTopic1 { get; }
+
+    /// <summary>
+    /// Gets the descriptor of the Si-role.
+    /// </summary>
+    IPrimitiveDescriptor<string> Si { get; }
+
+    /// <summary>
+    /// Gets the descriptor of the View-role.
+    /// </summary>
+    IPrimitiveDescriptor<string> View { get; }
+
+    /// <summary>
+    /// Gets the descriptor of the Break_-role.
+    /// </summary>
+    IPrimitiveDescriptor<ChapterEnumBreakEnum> Break_ { get; }
+
+    /// <summary>
+    /// Gets the descriptor of the KeepWithPrevious-role.
+    /// </summary>
+    IPrimitiveDescriptor<KeepWithPreviousEnum> KeepWithPrevious { get; }
+  }
+
+  /// <summary>
+  /// Helper class that contains static property descriptors for all properties <see cref="IMsrQueryTopic1" /> provides.
+  /// </summary>
+  [GeneratedCode("AR", "")]
+  public static partial class MsrQueryTopic1Static
+  {
+    /// <summary>
+    /// Static descriptor of the <see cref="IMsrQueryTopic1.MsrQueryProps" />-role.
+    /// </summary>
+    public static IPropertyDescriptorStatic MsrQueryProps;
+
+    /// <summary>
+    /// Static descriptor of the <see cref="IMsrQueryTopic1.MsrQueryResultTopic1" />-role.
+    /// </summary>
+    public static IPropertyDescriptorStatic MsrQueryResultTopic1;
+
+    /// <summary>
+    /// Static descriptor of the <see cref="IMsrQueryTopic1.Si" />-role.
+    /// </summary>
+    public static IPrimitiveDescriptorStatic Si;
+
+    /// <summary>
+    /// Static descriptor of the <see cref="IMsrQueryTopic1.View" />-role.
+    /// </summary>
+    public static IPrimitiveDescriptorStatic View;
+
+    /// <summary>
+    /// Static descriptor of the <see cref="IMsrQueryTopic1.Break_" />-role.
+    /// </summary>
+    public static IPrimitiveDescriptorStatic Break_;
+
+    /// <summary>
+    /// Static descriptor of the <see cref="IMsrQueryTopic1.KeepWithPrevious" />-role.
+    /// </summary>
+    public static IPrimitiveDescriptorStatic KeepWithPrevious;
+  }
+}

@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
+{
+  /// <summary>
+  /// Interface for the class AUTOSAR SingleLanguageLongName
+  /// </summary>
+  public partial interface ISingleLanguageLongName : IMixedContentForLongName
+  {
+  }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.VariantBinding;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
+{
+  /// <summary>
+  /// Interface for the class AUTOSAR IntegerValueVariationPoint
+  /// </summary>
+  public partial interface IIntegerValueVariationPoint : IAttributeValueVariationPoint
+  {
+    /// <summary>
+    /// Calculates the value; <c>null</c> if the calculation fails or exceeds the range.
+    /// </summary>
+    int? CalculatedValue(IList<RawMessage> errorReport = null, BindingData bindingData = null);
+
+    /// <summary>
+    /// Sets the formula to the given value.
+    /// </summary>
+    ElementCheckResult TrySetValue(int value);
+
+  }
+}
