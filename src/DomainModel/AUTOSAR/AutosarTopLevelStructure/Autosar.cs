@@ -251,7 +251,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure
           }
           package.TouchedByXmlRead = true;
           package.ReadFromXml(packageNode, ref atElement, protocol);
-          if (position != index && (bool)ArPackages.TryMove((IARPackage)package, position))
+          // Splits read from a further file keep the order of the model.
+          if (protocol.ImportMode() && position != index && (bool)ArPackages.TryMove((IARPackage)package, position))
           {
             referrablesDictionary.Move(index, position);
           }

@@ -190,7 +190,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure
       XElement node;
       try
       {
-        node = XDocument.Load(FilePath.Value, LoadOptions.SetLineInfo).Root;
+        node = XDocument.Load(FilePath.Value, LoadOptions.SetLineInfo | LoadOptions.PreserveWhitespace).Root;
       }
       catch (Exception e) when (e is XmlException || e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
       {

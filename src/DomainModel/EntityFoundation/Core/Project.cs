@@ -184,6 +184,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 return null;
             }
 
+            IsProjectDirty = false;
             return root;
         }
 
@@ -201,6 +202,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 return null;
             }
 
+            IsProjectDirty = false;
             return file;
         }
 

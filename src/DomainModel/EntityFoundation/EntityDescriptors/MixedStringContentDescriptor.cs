@@ -118,11 +118,18 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 {
                     sb.Append(element.ObjectReference.ExportInformation.Path);
                 }
-                else if (element.BaseElement != null)
+                else if (element.BaseElement is Referrable referrable)
                 {
-                    // The cast assumes every element in the list is a Referrable and throws
-                    // otherwise.
-                    sb.Append(((Referrable)element.BaseElement).AUTOSARPathName);
+                    sb.Append(referrable.AUTOSARPathName);
+                }
+                else if (element.BaseElement is BaseElement inlineElement)
+                {
+                    // Other elements (emphasis and the like) contribute the text of their own
+                    // mixed string contents.
+                    foreach (IMixedStringContentDescriptor inner in inlineElement.Descriptors.OfType<IMixedStringContentDescriptor>())
+                    {
+                        sb.Append(inner.ConcateToString());
+                    }
                 }
                 else if (element.StringElement != null)
                 {

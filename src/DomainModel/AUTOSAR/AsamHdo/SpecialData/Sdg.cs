@@ -470,7 +470,7 @@ using System.Collections.Specialized;
       splitKeyList.Add(VariationPoint);
     }
 
-    public static new string ParseSplitKey(ARObject owner, XElement node) {
+    public static string ParseSplitKey(ARObject owner, XElement node) {
       return node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
     }
 

@@ -252,7 +252,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 }
                 referrable.TouchedByXmlRead = true;
                 referrable.ReadFromXml(childNode, ref atElement, protocol);
-                if (position != index && (elements != null
+                // Splits read from a further file keep the order of the model.
+                if (protocol.ImportMode() && position != index && (elements != null
                     ? (bool)elements.TryMove((IPackageableElement)referrable, position)
                     : (bool)ArPackages.TryMove((IARPackage)referrable, position)))
                 {
