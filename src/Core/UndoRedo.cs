@@ -73,6 +73,16 @@ namespace torneTec.ZalmeRa.Core.UndoRedo
       updateActions.Add(action);
     }
 
+    /// <summary>
+    /// Takes the steps of a command recorded later into this one (they are undone before the steps of this one).
+    /// </summary>
+    internal void Join(UndoRedoCommand command)
+    {
+      undoActions.AddRange(command.undoActions);
+      redoActions.InsertRange(0, command.redoActions);
+      updateActions.AddRange(command.updateActions);
+    }
+
     internal void Undo()
     {
       redoActions = Run(undoActions, redoActions);
@@ -111,6 +121,10 @@ namespace torneTec.ZalmeRa.Core.UndoRedo
   {
     private static int ignoreCount;
 
+    private static int recordingCount;
+
+    private UndoRedoCommand recording;
+
     private readonly Stack<UndoRedoCommand> undoStack = new Stack<UndoRedoCommand>();
 
     private readonly Stack<UndoRedoCommand> redoStack = new Stack<UndoRedoCommand>();
@@ -143,7 +157,24 @@ namespace torneTec.ZalmeRa.Core.UndoRedo
     }
 
     /// <summary>
-    /// Records a command; the redo stack is dropped.
+    /// Records the commands added until the returned object is disposed as one undo step (a change
+    /// made of several descriptor changes); nested calls join the outermost.
+    /// </summary>
+    public static IDisposable RecordAsOneStep()
+    {
+      recordingCount++;
+      return new Scope(() =>
+      {
+        if (--recordingCount == 0)
+        {
+          Instance.recording = null;
+        }
+      });
+    }
+
+    /// <summary>
+    /// Records a command; the redo stack is dropped. Inside <see cref="RecordAsOneStep"/> the
+    /// command joins the first one recorded there.
     /// </summary>
     public void AddCommand(UndoRedoCommand command)
     {
@@ -152,8 +183,18 @@ namespace torneTec.ZalmeRa.Core.UndoRedo
         return;
       }
 
+      if (recording != null)
+      {
+        recording.Join(command);
+        return;
+      }
+
       undoStack.Push(command);
       redoStack.Clear();
+      if (recordingCount > 0)
+      {
+        recording = command;
+      }
     }
 
     /// <summary>
@@ -192,6 +233,7 @@ namespace torneTec.ZalmeRa.Core.UndoRedo
     {
       undoStack.Clear();
       redoStack.Clear();
+      recording = null;
     }
 
     private static bool Move(Stack<UndoRedoCommand> from, Stack<UndoRedoCommand> to, Action<UndoRedoCommand> run)

@@ -998,10 +998,14 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         protected BaseElement(BaseElement owner)
         {
             // The owner is set before the id is assigned. Owner descriptor logic therefore runs
-            // while SdId is still Guid.Empty.
-            OwnerDescriptor.Set(owner);
-            sdId = Guid.NewGuid();
-            DoNotify = true;
+            // while SdId is still Guid.Empty. The initial state of a new element is no change to
+            // undo (adding it to its owner is).
+            using (UndoRedoManager.IgnoreUndoRedoTracking())
+            {
+                OwnerDescriptor.Set(owner);
+                sdId = Guid.NewGuid();
+                DoNotify = true;
+            }
         }
 
         /// <summary>
@@ -1020,9 +1024,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             ((IDictionary)copyProtocol)[source] = this;
             // newOwner must be a BaseElement or null; any other IBaseElement throws
             // InvalidCastException.
-            OwnerDescriptor.Set((BaseElement)newOwner);
-            sdId = Guid.NewGuid();
-            DoNotify = true;
+            using (UndoRedoManager.IgnoreUndoRedoTracking())
+            {
+                OwnerDescriptor.Set((BaseElement)newOwner);
+                sdId = Guid.NewGuid();
+                DoNotify = true;
+            }
         }
 
         [OnSerializing]
@@ -1241,6 +1248,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             {
                 return;
             }
+
+            // Removing the element and clearing its values are undone as one step.
+            using var step = UndoRedoManager.RecordAsOneStep();
 
             // Owner must be a BaseElement or null; any other IBaseElement throws
             // InvalidCastException.
@@ -2012,7 +2022,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 
             // The time stamp is stored as UTC. Values that are already UTC stay unchanged.
             time = time.ToUniversalTime();
-            LastModifiedOn.Set(time);
+            // Stamping follows a change and is no change of its own: it is not recorded for undo,
+            // so one edit stays one undo step.
+            using (UndoRedoManager.IgnoreUndoRedoTracking())
+            {
+                LastModifiedOn.Set(time);
+            }
 
             // Propagation stops at the project, which is the only element that keeps its own stamp
             // without passing it further up.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using torneTec.ZalmeRa.Core.UndoRedo;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
@@ -143,7 +144,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         private void CommitDescriptors(IDialogContainer dc)
         {
             // The applying flag stays set for the whole commit, so other code can tell committed
-            // changes apart from user edits.
+            // changes apart from user edits. The changes of the dialog are undone as one step.
+            using (UndoRedoManager.RecordAsOneStep())
             using (ApplyingDialog())
             {
                 foreach (var dialogEvent in dialogEvents)

@@ -238,7 +238,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         {
             // The first copy gets no number (prefix + "_"), later copies get prefix + counter +
             // "_". Counter 1 yields "<part1>_", counter 3 yields "<part1>3_".
-            string prefix = Properties.EntityFoundationProperties.EntityFoundationResources.CopyOfElementNamePrefixPart1;
+            string prefix = Properties.EntityFoundationProperties.EntityFoundationResources.CopyOfElementNamePrefixPart1.TrimEnd('_');
             if (counter == 1)
             {
                 // Returns the prefix "CopyOf", that is, without the number.

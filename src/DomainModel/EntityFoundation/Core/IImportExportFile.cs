@@ -1,5 +1,5 @@
-using System.Collections.Generic;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 {
@@ -11,6 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// <summary>
         /// Gets the packageable elements the file refers to.
         /// </summary>
-        IEnumerable<IPackageableElement> PackageableElementRefs { get; }
+        IORListDescriptor<IPackageableElement> PackageableElementRefs { get; }
     }
 }

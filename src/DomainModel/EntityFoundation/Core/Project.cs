@@ -23,6 +23,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private CreateableListDescriptor<IAutosar, Autosar> autosarRootsDescriptor;
 
+        [GeneratedCode("AR", "")]
+        [DataMember(EmitDefaultValue = false, IsRequired = false)]
+        private CreateableListDescriptor<IImportExportFile, ImportExportFile> importExportFilesDescriptor;
+
         /// <summary>
         /// Creates an empty project and registers it as the open project.
         /// </summary>
@@ -76,8 +80,30 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// </summary>
         public override ElementCheckResult CheckIsAlive() => CheckIsActive();
 
-        /// <inheritdoc/>
-        public IEnumerable<IImportExportFile> ImportExportFiles => QueryElements<IImportExportFile>();
+        [GeneratedCode("AR", "")]
+        public ICreateableListDescriptor<IImportExportFile> ImportExportFiles
+        {
+            get
+            {
+                this.importExportFilesDescriptor = this.importExportFilesDescriptor ?? new CreateableListDescriptor<IImportExportFile, ImportExportFile>();
+                if (!this.importExportFilesDescriptor.IsInitialized)
+                {
+                    this.importExportFilesDescriptor.Initialize(this, ImportExportFilesStatic, () => new ImportExportFile(this), true, 0, 255, false, null, null, null, null);
+                }
+                return this.importExportFilesDescriptor;
+            }
+        }
+
+        [GeneratedCode("AR", "")]
+        public static IListDescriptorStatic ImportExportFilesStatic
+        {
+            get
+            {
+                return ProjectStatic.ImportExportFiles = ProjectStatic.ImportExportFiles ?? new ListDescriptorStatic("ImportExportFiles");
+            }
+        }
+
+        IEnumerable<IImportExportFile> IProject.ImportExportFiles => ImportExportFiles;
 
         /// <inheritdoc/>
         public IEnumerable<T> QueryElements<T>()
@@ -284,5 +310,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// Initializes a property descriptor to access the <see cref="Project.AutosarRoots" />-role.
         /// </summary>
         public static IListDescriptorStatic AutosarRoots;
+
+        /// <summary>
+        /// Initializes a property descriptor to access the <see cref="Project.ImportExportFiles" />-role.
+        /// </summary>
+        public static IListDescriptorStatic ImportExportFiles;
     }
 }

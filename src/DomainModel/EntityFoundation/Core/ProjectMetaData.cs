@@ -26,9 +26,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 
 
         /// <summary>
-        /// The dictionary itself is returned, so callers change the stored hashes directly.
+        /// The dictionary itself is returned, so callers change the stored hashes directly. It is
+        /// created here when missing, since deserialization runs no field initializer.
         /// </summary>
-        public IDictionary<string, string> FileHashs { get { return fileHashs; } }
+        public IDictionary<string, string> FileHashs { get { return fileHashs ??= new Dictionary<string, string>(); } }
 
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private IDictionary<string, string> fileHashs = new Dictionary<string, string>();

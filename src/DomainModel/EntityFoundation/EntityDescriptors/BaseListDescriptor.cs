@@ -741,6 +741,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 return result;
             }
 
+            // Creating, configuring and adding the item are undone as one step.
+            using var step = UndoRedoManager.RecordAsOneStep();
             TCreateType tItem = create();
             item = tItem as TCreateInterface;
             // The item is added before configuration, reference resolution and notification, so

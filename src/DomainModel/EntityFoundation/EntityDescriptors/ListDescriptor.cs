@@ -8,6 +8,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
   using System.Runtime.Serialization;
 
   using torneTec.ZalmeRa.Core;
+  using torneTec.ZalmeRa.Core.UndoRedo;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages;
@@ -37,6 +38,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
       {
         return result;
       }
+
+      using var step = UndoRedoManager.RecordAsOneStep();
 
       // The entries are copied before clearing, because only the copy still holds the children to
       // delete afterwards.
@@ -72,6 +75,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
       {
         return result;
       }
+
+      // Removing and deleting the item are undone as one step.
+      using var step = UndoRedoManager.RecordAsOneStep();
 
       // An item of another runtime type becomes null here and goes to RemoveFromList as null.
       var entity = item as TListItemType;
@@ -228,6 +234,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
           () => EntityFoundationMessages.CannotPerformListOperationMessage(this.PropertyName, "Move", item.ToString()),
           () => new CannotPerformListOperationException(this.PropertyName, "Move", item.ToString()));
       }
+
+      using var step = UndoRedoManager.RecordAsOneStep();
 
       // A move that changes nothing sends no Reset but still returns the passing write check.
       if (item is TListItemType listItem && this.MoveInList(listItem, toIndex))

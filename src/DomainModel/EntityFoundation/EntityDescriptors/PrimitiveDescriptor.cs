@@ -272,6 +272,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             if (object.Equals(GetField(), value))
                 return result;
 
+            // What the change entails (references resolved again by the callback...) is undone with it.
+            using var step = UndoRedoManager.RecordAsOneStep();
             SetField(value);
             // The callback receives the value read back, which during a dialog is the buffered
             // value.

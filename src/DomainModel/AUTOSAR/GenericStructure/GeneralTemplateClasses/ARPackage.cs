@@ -221,7 +221,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         private void ReadSplitCarriers(XElement listNode, ref uint atElement, XmlReadProtocol protocol, ElementsDescriptor elements, Func<XElement, Type> getType)
         {
             var list = elements != null ? (IListDescriptor)elements : ArPackages;
-            ReferrablesDictionary referrablesDictionary = ReferrablesDictionary.InitializeSplittable(list);
+            // Children are keyed by name and variation label, the key ParseReferrableSplitKey reads from a node.
+            var referrablesDictionary = new ReferrablesDictionary();
+            foreach (IReferrable child in list)
+            {
+                referrablesDictionary.Add(Splittables.NameSplitKey(child.ShortName.Value, (child as IPackageableElement)?.VariationPoint.Value), child);
+            }
             int position = 0;
             foreach (XElement childNode in listNode.Elements())
             {
@@ -236,10 +241,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                     continue;
                 }
                 int index;
-                ARObject referrable = referrablesDictionary.TryGetByKey(Splittables.ParseReferrableSplitKey(childNode), out index);
+                string key = Splittables.ParseReferrableSplitKey(childNode);
+                ARObject referrable = referrablesDictionary.TryGetByKey(key, out index);
                 if (referrable != null && referrable.GetType() != type)
                 {
-                    referrablesDictionary.RemoveSplittable((ISplitCarrier)referrable);
+                    referrablesDictionary.Remove(key, referrable);
                     referrable.Delete();
                     referrable = null;
                 }
@@ -247,7 +253,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 {
                     referrable = elements != null ? (ARObject)elements.AddNew(type, false) : (ARObject)ArPackages.AddNew(false);
                     ((IIdentifiable)referrable).Uuid.Set(null);
-                    referrablesDictionary.AddSplittable((ISplitCarrier)referrable);
+                    referrablesDictionary.Add(key, referrable);
                     index = referrablesDictionary.ReferrableCount - 1;
                 }
                 referrable.TouchedByXmlRead = true;
@@ -290,7 +296,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 foreach (IPackageableElement item in elements)
                 {
                     writer.WriteStartElement(AUTOSARMapper.Dest(item.GetType()));
-                    ((IARObject)item).WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
+                    // An element that is no split carrier of its own is written whole in each of its files.
+                    ((IARObject)item).WriteToXml(writer, autosarProjectFile, true, null);
                     writer.WriteEndElement();
                 }
                 writer.WriteEndElement();
@@ -309,11 +316,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             }
         }
 
-        protected override void InternalDeleteNonSplitProperties(HashSet<IBaseDescriptor> splitKeyList)
+        /// <summary>
+        /// Each file holding a split of the package lists the reference bases, which its relative references need.
+        /// </summary>
+        protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
         {
-            base.InternalDeleteNonSplitProperties(splitKeyList);
-            if (!splitKeyList.Contains(ReferenceBases))
-                ReferenceBases.Clear();
+            base.FillSplitKeyList(splitKeyList);
+            splitKeyList.Add(ReferenceBases);
         }
 
         /// <summary>
