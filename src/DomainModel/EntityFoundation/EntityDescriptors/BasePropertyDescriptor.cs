@@ -346,6 +346,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 return result;
             }
 
+            // Replacing the value and deleting the old one are undone as one step.
+            using var step = UndoRedoManager.RecordAsOneStep();
+
             //store old element value
             TPropertyType oldValue = GetField();
 
@@ -440,6 +443,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 return result;
             }
 
+            using var step = UndoRedoManager.RecordAsOneStep();
             SetField(null);
 
             // notify the owner that the property has changed.

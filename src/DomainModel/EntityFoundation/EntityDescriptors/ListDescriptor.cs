@@ -113,6 +113,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     /// </summary>
     public void MoveTo(TListItemInterface item, IListDescriptor<TListItemInterface> target)
     {
+      using var step = UndoRedoManager.RecordAsOneStep();
       var targetDescriptor = target as ListDescriptor<TListItemInterface, TListItemType>;
 
       // Only an item this list holds is removed, so an item with no list can still be placed into
@@ -169,6 +170,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     /// </summary>
     public TListItemInterface AddCopy(TListItemInterface item, ref ICloneProtocol protocol, bool addCopyPrefix)
     {
+      using var step = UndoRedoManager.RecordAsOneStep();
       var itemCopy = ((ICloneableEntity)item).DeepCopy<TListItemInterface>(ref protocol);
       if (itemCopy is BaseElement newElement)
       {

@@ -3,6 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
   using System;
   using System.Collections.Generic;
   using System.Runtime.Serialization;
+  using torneTec.ZalmeRa.Core.UndoRedo;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
@@ -184,6 +185,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     /// <param name="addCopyPostfix">Telling whether to add a "_COPY" postfix</param>
     public TPropertyInterface SetCopy(TPropertyInterface item, ref ICloneProtocol protocol, bool addCopyPostfix)
     {
+      using var step = UndoRedoManager.RecordAsOneStep();
       // The cast throws if the item is not an ICloneableEntity. The copy is made before anything
       // in this descriptor changes.
       TPropertyInterface retValue = ((ICloneableEntity)item).DeepCopy<TPropertyInterface>(ref protocol);

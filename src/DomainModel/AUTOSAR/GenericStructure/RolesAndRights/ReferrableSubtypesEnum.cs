@@ -78,18 +78,38 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
     PREDEFINED_VARIANT,
     /// <summary>REFERRABLE</summary>
     REFERRABLE,
+    /// <summary>SDG-ABSTRACT-FOREIGN-REFERENCE</summary>
+    SDG_ABSTRACT_FOREIGN_REFERENCE,
+    /// <summary>SDG-ABSTRACT-PRIMITIVE-ATTRIBUTE</summary>
+    SDG_ABSTRACT_PRIMITIVE_ATTRIBUTE,
+    /// <summary>SDG-AGGREGATION-WITH-VARIATION</summary>
+    SDG_AGGREGATION_WITH_VARIATION,
+    /// <summary>SDG-ATTRIBUTE</summary>
+    SDG_ATTRIBUTE,
     /// <summary>SDG-CAPTION</summary>
     SDG_CAPTION,
     /// <summary>SDG-CLASS</summary>
     SDG_CLASS,
     /// <summary>SDG-DEF</summary>
     SDG_DEF,
+    /// <summary>SDG-FOREIGN-REFERENCE</summary>
+    SDG_FOREIGN_REFERENCE,
+    /// <summary>SDG-FOREIGN-REFERENCE-WITH-VARIATION</summary>
+    SDG_FOREIGN_REFERENCE_WITH_VARIATION,
+    /// <summary>SDG-PRIMITIVE-ATTRIBUTE</summary>
+    SDG_PRIMITIVE_ATTRIBUTE,
+    /// <summary>SDG-PRIMITIVE-ATTRIBUTE-WITH-VARIATION</summary>
+    SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION,
+    /// <summary>SDG-REFERENCE</summary>
+    SDG_REFERENCE,
     /// <summary>SINGLE-LANGUAGE-REFERRABLE</summary>
     SINGLE_LANGUAGE_REFERRABLE,
     /// <summary>STD</summary>
     STD,
     /// <summary>STRUCTURED-REQ</summary>
     STRUCTURED_REQ,
+    /// <summary>SW-SYSTEMCONST</summary>
+    SW_SYSTEMCONST,
     /// <summary>SW-SYSTEMCONSTANT-VALUE-SET</summary>
     SW_SYSTEMCONSTANT_VALUE_SET,
     /// <summary>TOPIC-1</summary>
