@@ -242,8 +242,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure
           }
           int index;
           ARObject package = referrablesDictionary.TryGetByKey(Splittables.ParseReferrableSplitKey(packageNode), out index);
-          if (package == null)
+          if (package != null)
           {
+            protocol.UpdatedElementTotal++;
+          }
+          else
+          {
+            protocol.AddedElementTotal++;
             package = (ARObject)ArPackages.AddNew(false);
             ((IIdentifiable)package).Uuid.Set(null);
             referrablesDictionary.AddSplittable((ISplitCarrier)package);

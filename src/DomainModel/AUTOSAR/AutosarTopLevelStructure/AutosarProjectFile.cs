@@ -187,6 +187,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure
     /// <returns>True if the document was read.</returns>
     public bool Read()
     {
+      ReadProtocol = null;
       XElement node;
       try
       {
@@ -209,7 +210,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure
       // Elements read before are matched again by their split keys.
       root.ClearTouchedByXmlRead();
       // The first file of a root is imported; further files are read as splits of the same model.
-      var protocol = root.ArPackages.Any() ? new XmlReadProtocol(this, this) : new XmlReadProtocol();
+      var protocol = ReadProtocol = root.ArPackages.Any() ? new XmlReadProtocol(this, this) : new XmlReadProtocol();
       var preferred = root.PreferredAutosarProjectFileRef.Value;
       root.PreferredAutosarProjectFileRef.Set(this);
       try
@@ -228,6 +229,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure
       SplitStructureChanged.Set(false);
       return true;
     }
+
+    /// <summary>
+    /// Gets what the last <see cref="Read"/> counted: added, updated and replaced elements.
+    /// </summary>
+    public XmlReadProtocol ReadProtocol { get; private set; }
 
     /// <summary>
     /// Writes the file to <paramref name="path"/> (default: <see cref="FilePath"/>).

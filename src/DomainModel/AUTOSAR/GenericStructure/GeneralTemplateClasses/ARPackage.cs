@@ -248,6 +248,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                     referrablesDictionary.Remove(key, referrable);
                     referrable.Delete();
                     referrable = null;
+                    protocol.ReplacedElementTotal++;
+                }
+                else if (referrable != null)
+                {
+                    protocol.UpdatedElementTotal++;
+                }
+                else
+                {
+                    protocol.AddedElementTotal++;
                 }
                 if (referrable == null)
                 {
