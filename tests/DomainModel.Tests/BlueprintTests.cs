@@ -71,7 +71,7 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
         Assert.Same(manifest, objects.ObjectRefs.Single());
 
         string written = TestModel.Write(root);
-        Assert.Equal(DocumentationTests.Normalize(TestModel.Arxml(Packages)), DocumentationTests.Normalize(written));
+        Assert.Equal(TestModel.Normalize(TestModel.Arxml(Packages)), TestModel.Normalize(written));
       }
     }
 
@@ -90,12 +90,12 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
       string full = string.Format(ObjectSet, ObjectSetContent), bare = string.Format(ObjectSet, string.Empty);
       using (var project = new Project())
       {
-        IAutosar root = project.Load(TestModel.WriteTemp(TestModel.Arxml(contentFirst ? full : bare)));
+        IAutosar root = TestModel.Load(project, contentFirst ? full : bare);
         IAutosarProjectFile second = project.AddFile(root, TestModel.WriteTemp(TestModel.Arxml(contentFirst ? bare : full)));
 
         Assert.Equal(AclScopeEnum.EXPLICIT, ((IAclObjectSet)root.ArPackages.Single().Elements.Single()).AclScope.Value);
-        Assert.Equal(DocumentationTests.Normalize(TestModel.Arxml(contentFirst ? full : bare)), DocumentationTests.Normalize(TestModel.Write(root.DefaultAutosarProjectFile.Value)));
-        Assert.Equal(DocumentationTests.Normalize(TestModel.Arxml(contentFirst ? bare : full)), DocumentationTests.Normalize(TestModel.Write(second)));
+        Assert.Equal(TestModel.Normalize(TestModel.Arxml(contentFirst ? full : bare)), TestModel.Normalize(TestModel.Write(root.DefaultAutosarProjectFile.Value)));
+        Assert.Equal(TestModel.Normalize(TestModel.Arxml(contentFirst ? bare : full)), TestModel.Normalize(TestModel.Write(second)));
       }
     }
   }

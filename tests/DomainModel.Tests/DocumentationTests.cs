@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
@@ -69,7 +68,7 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
         Assert.Equal("T1", chapter.TopicOrMsrQuery.Value.Topic1.Single().ShortName.Value);
 
         string written = TestModel.Write(root);
-        Assert.Equal(Normalize(TestModel.Arxml(Packages)), Normalize(written));
+        Assert.Equal(TestModel.Normalize(TestModel.Arxml(Packages)), TestModel.Normalize(written));
       }
     }
 
@@ -99,25 +98,10 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
         var manual = (IDocumentation)copy.Elements.Single();
         Assert.Same(manual, manual.DocumentationContent.Value.ChapterContent.Value.P.First().L1.First().Xref.Single().ReferrableRef.Value);
 
-        XElement[] packages = XElement.Parse(Normalize(TestModel.Write(root)), LoadOptions.PreserveWhitespace).Descendants(XName.Get("AR-PACKAGE", TestModel.Namespace)).ToArray();
+        XElement[] packages = XElement.Parse(TestModel.Normalize(TestModel.Write(root)), LoadOptions.PreserveWhitespace).Descendants(XName.Get("AR-PACKAGE", TestModel.Namespace)).ToArray();
         packages[1].DescendantsAndSelf().Attributes("UUID").Remove();
         Assert.Equal(packages[0].ToString(), packages[1].ToString().Replace("CopyOf_Doc", "Doc"));
       }
-    }
-
-    /// <summary>
-    /// Drops the indentation (white-space text in element-only content), keeps mixed content as it is and
-    /// compares DATE as an instant (it is written back in the machine's offset).
-    /// </summary>
-    internal static string Normalize(string xml)
-    {
-      XElement element = XElement.Parse(xml, LoadOptions.PreserveWhitespace);
-      element.DescendantNodes().OfType<XText>()
-        .Where(t => string.IsNullOrWhiteSpace(t.Value) && t.Parent.Nodes().OfType<XText>().All(s => string.IsNullOrWhiteSpace(s.Value)))
-        .ToList().ForEach(t => t.Remove());
-      element.Descendants().Where(e => e.Name.LocalName == "DATE").ToList()
-        .ForEach(e => e.Value = DateTimeOffset.Parse(e.Value).UtcDateTime.ToString("o"));
-      return element.ToString(SaveOptions.DisableFormatting);
     }
   }
 }

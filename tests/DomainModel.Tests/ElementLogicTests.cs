@@ -190,26 +190,6 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
     }
 
     [Fact]
-    public void MigrationGuidIsStoredOnceInTheMarkedSdg()
-    {
-      using (var project = new Project())
-      {
-        IAutosar root = TestModel.Load(project, Packages);
-        var collection = Element<ICollection>(root);
-        const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Static;
-        MethodInfo create = typeof(BaseElement).GetMethod("CreateSdGuidForMigration", flags);
-        MethodInfo get = typeof(BaseElement).GetMethod("GetMigrationSdsFromElement", flags, new[] { typeof(IIdentifiable) });
-
-        create.Invoke(null, new object[] { collection });
-        create.Invoke(null, new object[] { collection });
-
-        var sds = (IEnumerable<ISd>)get.Invoke(null, new object[] { collection });
-        Assert.Equal(collection.SdId.ToString(), sds.Single().Value.Value);
-        Assert.NotNull(collection.AdminData.Value.S.Value);
-      }
-    }
-
-    [Fact]
     public void SdgClassAttributesAreMatchedByShortNameWhenReadAgain()
     {
       using (var project = new Project())

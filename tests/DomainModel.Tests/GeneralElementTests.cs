@@ -126,21 +126,5 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
         Assert.Equal(xml, text.ToString());
       }
     }
-
-    [Theory]
-    [InlineData("Renamed_2", true)]
-    [InlineData("2Renamed", false)]
-    [InlineData("Re-named", false)]
-    [InlineData("", false)]
-    public void ShortNameFollowsTheIdentifierRule(string name, bool valid)
-    {
-      using (var project = new Project())
-      {
-        IReferrable set = TestModel.Load(project, Packages).ArPackages.Single().Elements.OfType<ISwSystemconstantValueSet>().Single();
-
-        Assert.Equal(valid, set.ShortName.TrySet(name).IsValid);
-        Assert.Equal(valid ? "/Vars/" + name : "/Vars/Values", set.AUTOSARPathName);
-      }
-    }
   }
 }

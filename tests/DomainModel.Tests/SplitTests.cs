@@ -37,7 +37,7 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
     /// <summary>Loads the two parts as two files of one root.</summary>
     private static IAutosar LoadTwo(Project project, out IAutosarProjectFile first, out IAutosarProjectFile second)
     {
-      IAutosar root = project.Load(TestModel.WriteTemp(TestModel.Arxml(FirstPart)));
+      IAutosar root = TestModel.Load(project, FirstPart);
       first = root.DefaultAutosarProjectFile.Value;
       second = project.AddFile(root, TestModel.WriteTemp(TestModel.Arxml(SecondPart)));
       Assert.NotNull(second);
@@ -52,7 +52,7 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
     private static void AssertFile(string packages, IAutosarProjectFile file, bool saved = false)
     {
       string written = saved ? File.ReadAllText(file.FilePath.Value) : TestModel.Write(file);
-      Assert.Equal(XElement.Parse(TestModel.Arxml(packages)).ToString(), XElement.Parse(written).ToString());
+      Assert.Equal(TestModel.Normalize(TestModel.Arxml(packages)), TestModel.Normalize(written));
     }
 
     [Fact]
@@ -179,7 +179,7 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
       using (var project = new Project())
       {
         string Manifest(string action) => Package("Demo", "", "<BUILD-ACTION-MANIFEST><SHORT-NAME>M</SHORT-NAME><BUILD-ACTIONS><BUILD-ACTION><SHORT-NAME>" + action + "</SHORT-NAME></BUILD-ACTION></BUILD-ACTIONS></BUILD-ACTION-MANIFEST>");
-        IAutosar root = project.Load(TestModel.WriteTemp(TestModel.Arxml(Manifest("Gen"))));
+        IAutosar root = TestModel.Load(project, Manifest("Gen"));
         IAutosarProjectFile first = root.DefaultAutosarProjectFile.Value;
         IAutosarProjectFile second = project.AddFile(root, TestModel.WriteTemp(TestModel.Arxml(Manifest("Check"))));
         var manifest = (IBuildActionManifest)root.ArPackages.Single().Elements.Single();
@@ -206,7 +206,7 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
       {
         using (var project = new Project())
         {
-          IAutosar root = project.Load(TestModel.WriteTemp(TestModel.Arxml(FirstPart)));
+          IAutosar root = TestModel.Load(project, FirstPart);
           IAutosarProjectFile second = project.AddFile(root, TestModel.WriteTemp(TestModel.Arxml(Package("Demo", secondContent, Const("B")))));
           var demo = root.ArPackages.First();
 
@@ -249,7 +249,7 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
     {
       using (var project = new Project())
       {
-        IAutosar root = project.Load(TestModel.WriteTemp(TestModel.Arxml(FirstPart)));
+        IAutosar root = TestModel.Load(project, FirstPart);
         string path = content == null ? Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".arxml") : TestModel.WriteTemp(content);
 
         Assert.Null(project.AddFile(root, path));
@@ -266,7 +266,7 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
       {
         const string refs = "<ELEMENT-REFS><ELEMENT-REF DEST=\"SW-SYSTEMCONST\">/Demo/A</ELEMENT-REF></ELEMENT-REFS>";
         const string collection = "<COLLECTION><SHORT-NAME>All</SHORT-NAME></COLLECTION>";
-        IAutosar root = project.Load(TestModel.WriteTemp(TestModel.Arxml(Package("Demo", "", Const("A") + collection.Replace("</COLLECTION>", refs + "</COLLECTION>")))));
+        IAutosar root = TestModel.Load(project, Package("Demo", "", Const("A") + collection.Replace("</COLLECTION>", refs + "</COLLECTION>")));
         IAutosarProjectFile first = root.DefaultAutosarProjectFile.Value;
         IAutosarProjectFile second = project.AddFile(root, TestModel.WriteTemp(TestModel.Arxml(Package("Demo", "", collection + Const("B")))));
         ISplitCarrier all = Element(root, "All");
@@ -287,7 +287,7 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
       using (var project = new Project())
       {
         string Variant(string label) => "<COLLECTION><SHORT-NAME>All</SHORT-NAME><VARIATION-POINT><SHORT-LABEL>" + label + "</SHORT-LABEL></VARIATION-POINT></COLLECTION>";
-        IAutosar root = project.Load(TestModel.WriteTemp(TestModel.Arxml(Package("Demo", "", Variant("V1") + Variant("V2")))));
+        IAutosar root = TestModel.Load(project, Package("Demo", "", Variant("V1") + Variant("V2")));
         IAutosarProjectFile first = root.DefaultAutosarProjectFile.Value;
         IAutosarProjectFile second = project.AddFile(root, TestModel.WriteTemp(TestModel.Arxml(Package("Demo", "", Variant("V2")))));
 

@@ -1,7 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Xml;
+using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
@@ -44,7 +46,7 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
     public static string Write(IAutosarProjectFile file)
     {
       var text = new StringBuilder();
-      using (var writer = XmlWriter.Create(text, new XmlWriterSettings { Indent = true }))
+      using (var writer = XmlWriter.Create(text))
       {
         ((AutosarProjectFile)file).WriteTo(writer);
       }
@@ -54,6 +56,21 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
     public static string Write(IAutosar root)
     {
       return Write(root.DefaultAutosarProjectFile.Value);
+    }
+
+    /// <summary>
+    /// Drops the indentation (white-space text in element-only content), keeps mixed content as it is and
+    /// compares DATE as an instant (it is written back in the machine's offset).
+    /// </summary>
+    public static string Normalize(string xml)
+    {
+      XElement element = XElement.Parse(xml, LoadOptions.PreserveWhitespace);
+      element.DescendantNodes().OfType<XText>()
+        .Where(t => string.IsNullOrWhiteSpace(t.Value) && t.Parent.Nodes().OfType<XText>().All(s => string.IsNullOrWhiteSpace(s.Value)))
+        .ToList().ForEach(t => t.Remove());
+      element.Descendants().Where(e => e.Name.LocalName == "DATE").ToList()
+        .ForEach(e => e.Value = DateTimeOffset.Parse(e.Value).UtcDateTime.ToString("o"));
+      return element.ToString(SaveOptions.DisableFormatting);
     }
   }
 }

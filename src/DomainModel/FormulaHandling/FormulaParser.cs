@@ -91,14 +91,9 @@ namespace torneTec.ZalmeRa.DomainModel.FormulaHandling
         public bool Calculate(out double result, IList<RawMessage> errorReport)
         {
             result = 0;
-            Operand value = Evaluate(errorReport);
+            Operand value = EvaluateNumber(errorReport);
             if (value == null)
             {
-                return false;
-            }
-            if (value.Text != null)
-            {
-                Fail(FormulaMessages.InvalidOperandMessage(formula, "\"" + value.Text + "\""));
                 return false;
             }
             result = value.Approximate;
@@ -111,14 +106,9 @@ namespace torneTec.ZalmeRa.DomainModel.FormulaHandling
         public bool Calculate(out decimal result, IList<RawMessage> errorReport)
         {
             result = 0;
-            Operand value = Evaluate(errorReport);
+            Operand value = EvaluateNumber(errorReport);
             if (value == null)
             {
-                return false;
-            }
-            if (value.Text != null)
-            {
-                Fail(FormulaMessages.InvalidOperandMessage(formula, "\"" + value.Text + "\""));
                 return false;
             }
             if (value.Exact.HasValue)
@@ -143,6 +133,15 @@ namespace torneTec.ZalmeRa.DomainModel.FormulaHandling
             }
             report = errorReport;
             return root();
+        }
+
+        /// <summary>
+        /// Calculates the parsed formula; a text result fails with a message.
+        /// </summary>
+        private Operand EvaluateNumber(IList<RawMessage> errorReport)
+        {
+            Operand value = Evaluate(errorReport);
+            return value?.Text != null ? Fail(FormulaMessages.InvalidOperandMessage(formula, "\"" + value.Text + "\"")) : value;
         }
 
         #region Tokens

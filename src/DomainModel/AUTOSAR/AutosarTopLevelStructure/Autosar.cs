@@ -231,38 +231,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure
       XElement listNode;
       if ((listNode = node.Element(node.Name.Namespace + "AR-PACKAGES")) != null)
       {
-        ReferrablesDictionary referrablesDictionary = ReferrablesDictionary.InitializeSplittable(ArPackages);
-        int position = 0;
-        foreach (XElement packageNode in listNode.Elements(listNode.Name.Namespace + "AR-PACKAGE"))
-        {
-          if (packageNode.Element(packageNode.Name.Namespace + "SHORT-NAME") == null)
-          {
-            EntityFoundation.Messages.EntityFoundationMessages.ValueParsingXmlParentMessage("AUTOSAR", "AR-PACKAGE", string.Empty, "SHORT-NAME missing").Submit();
-            continue;
-          }
-          int index;
-          ARObject package = referrablesDictionary.TryGetByKey(Splittables.ParseReferrableSplitKey(packageNode), out index);
-          if (package != null)
-          {
-            protocol.UpdatedElementTotal++;
-          }
-          else
-          {
-            protocol.AddedElementTotal++;
-            package = (ARObject)ArPackages.AddNew(false);
-            ((IIdentifiable)package).Uuid.Set(null);
-            referrablesDictionary.AddSplittable((ISplitCarrier)package);
-            index = referrablesDictionary.ReferrableCount - 1;
-          }
-          package.TouchedByXmlRead = true;
-          package.ReadFromXml(packageNode, ref atElement, protocol);
-          // Splits read from a further file keep the order of the model.
-          if (protocol.ImportMode() && position != index && (bool)ArPackages.TryMove((IARPackage)package, position))
-          {
-            referrablesDictionary.Move(index, position);
-          }
-          position++;
-        }
+        ARPackage.ReadSplitCarriers("AUTOSAR", listNode, ref atElement, protocol, ArPackages, packageNode =>
+          packageNode.Name.LocalName == "AR-PACKAGE" ? typeof(ARPackage) : null);
       }
     }
 
@@ -273,18 +243,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure
     public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
     {
       base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
-      var packages = ArPackages.Where(item => autosarProjectFile == null || item.BelongsToAutosarProjectFile(autosarProjectFile)).ToList();
-      if (packages.Count > 0)
-      {
-        writer.WriteStartElement("AR-PACKAGES");
-        foreach (IARPackage item in packages)
-        {
-          writer.WriteStartElement("AR-PACKAGE");
-          ((IARObject)item).WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
-          writer.WriteEndElement();
-        }
-        writer.WriteEndElement();
-      }
+      ARPackage.WritePackages(writer, ArPackages.Where(item => autosarProjectFile == null || item.BelongsToAutosarProjectFile(autosarProjectFile)).ToList(), autosarProjectFile, writeNonSplits);
     }
   }
 }

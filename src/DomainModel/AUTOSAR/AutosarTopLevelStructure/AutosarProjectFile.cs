@@ -240,7 +240,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure
     /// </summary>
     public void Write(string path = null)
     {
-      var settings = new XmlWriterSettings { Indent = true, Encoding = new UTF8Encoding(false) };
+      // Not indented: an indenting writer puts whitespace before the inline elements of mixed content.
+      var settings = new XmlWriterSettings { Encoding = new UTF8Encoding(false) };
       using (var writer = XmlWriter.Create(path ?? FilePath.Value, settings))
       {
         WriteTo(writer);

@@ -1,8 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Reflection;
-
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 {
     public static partial class AUTOSARMapper

@@ -180,18 +180,15 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             descriptorBuilder.AppendLine(@"protected override System.Collections.Generic.IEnumerable<torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IBaseDescriptor> " + "GetDescriptorsInternal(torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.BaseElement element)");
             descriptorBuilder.AppendLine(@"{");
 
-            if (descriptors.Count > 0 && type.IsVisible)
+            if (descriptors.Count > 0)
             {
                 // The cast is emitted only when there are descriptors, so types without any never
-                // need element to be of that type.
-                descriptorBuilder.AppendFormat(@"global::{0} currentElement = (global::{0})element;", type.FullName.Replace('+', '.'));
-                foreach (var descriptor in descriptors)
+                // need element to be of that type; a type the generated code cannot see is not cast.
+                if (type.IsVisible)
                 {
-                    descriptorBuilder.AppendLine(descriptor);
+                    descriptorBuilder.AppendFormat(@"global::{0} currentElement = (global::{0})element;", type.FullName.Replace('+', '.'));
                 }
-            }
-            else if (descriptors.Count > 0)
-            {
+
                 foreach (var descriptor in descriptors)
                 {
                     descriptorBuilder.AppendLine(descriptor);

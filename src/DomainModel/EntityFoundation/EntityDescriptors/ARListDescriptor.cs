@@ -224,7 +224,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 
       // A single Reset notification replaces one Add per item; listeners must reread the whole
       // list.
-      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
+      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
     }
 
     /// <summary>
@@ -474,7 +474,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         }
       }
 
-      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
+      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
     }
 
     /// <summary>
@@ -571,7 +571,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         return clearCheckResult;
       }
 
-      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
+      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
       if (this.IsMixedContent)
       {
         this.GetMixedContentDescriptor().ClearContent(this.PropertyName);
@@ -615,7 +615,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
       AutosarReference oRef = this.GetRelatedORef(item);
       if (oRef != null && this.MoveInList(oRef, toIndex))
       {
-        this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
+        this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
       }
 
       return writeableResult;
@@ -659,7 +659,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
       AutosarReference oRef = this.GetRelatedORef(state);
       if (oRef != null && this.MoveInList(oRef, toIndex))
       {
-        this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
+        this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
       }
 
       return writeableResult;
@@ -761,8 +761,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
       }
 
       // Both lists get a single Reset notification after the loop instead of one per item.
-      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
-      this.Owner.NotifyCollectionChanged(target, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
+      this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+      this.Owner.NotifyCollectionChanged(target, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
     }
 
     /// <summary>

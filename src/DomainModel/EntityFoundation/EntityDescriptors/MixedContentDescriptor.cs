@@ -221,7 +221,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             {
                 // Reset rather than Move is raised, and only when MoveInList reports an actual
                 // change.
-                Owner.NotifyCollectionChanged(this, NotifyCollectionChangedAction.Reset, null);
+                Owner.NotifyCollectionChanged(this, NotifyCollectionChangedAction.Reset);
             }
 
             return result;
@@ -316,7 +316,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             }
 
             // Reset is raised even when nothing was removed.
-            Owner.NotifyCollectionChanged(this, NotifyCollectionChangedAction.Reset, null);
+            Owner.NotifyCollectionChanged(this, NotifyCollectionChangedAction.Reset);
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// </summary>
         internal override void FireUndefinedEvent()
         {
-            Owner.NotifyCollectionChanged(this, NotifyCollectionChangedAction.Reset, null);
+            Owner.NotifyCollectionChanged(this, NotifyCollectionChangedAction.Reset);
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 // Clearing only this list would leave the source lists out of step, so every
                 // mixed-content source descriptor of the owner is cleared as well.
                 ClearSourceLists();
-                Owner.NotifyCollectionChanged(this, NotifyCollectionChangedAction.Reset, null);
+                Owner.NotifyCollectionChanged(this, NotifyCollectionChangedAction.Reset);
             }
 
             return result;

@@ -159,7 +159,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             }
             Owner.NotifyCollectionChanged(this,
                 // "Reset" a little bit hacky, but "Add" would require an "TListItemInterface" reference
-                System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
+                System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
         }
 
         public ElementCheckResult CheckAdd(TListItemInterface item)
@@ -229,7 +229,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 }
             }
             Owner.NotifyCollectionChanged(this,
-                System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
+                System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
         }
 
         public ElementCheckResult TryRemove(ObjectReferenceState state)
@@ -298,7 +298,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 // notification and without deleting anything.
                 return result;
             }
-            Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
+            Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
             if (IsMixedContent)
             {
                 GetMixedContentDescriptor().ClearContent(PropertyName);
@@ -328,7 +328,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             var oRef = GetRelatedORef(item);
             if (oRef != null && MoveInList(oRef, toIndex))
             {
-                Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
+                Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
             }
             return result;
         }
@@ -402,8 +402,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             }
             // Both Reset notifications are raised through the source Owner, one for each
             // descriptor.
-            Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
-            Owner.NotifyCollectionChanged(target, System.Collections.Specialized.NotifyCollectionChangedAction.Reset, null);
+            Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+            Owner.NotifyCollectionChanged(target, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
         }
 
         public override int GetCount()

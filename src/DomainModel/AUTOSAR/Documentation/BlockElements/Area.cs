@@ -810,12 +810,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       {
         if ((xAttribute.Value == "NOHREF"))
         {
-          this.Nohref.Set(AreaEnumNohrefEnum.Nohref);
+          this.Nohref.Set(AreaEnumNohrefEnum.NOHREF);
         }
       }
       else if (clearNonSplits)
       {
-        this.Nohref.Set(AreaEnumNohrefEnum.Undefined);
+        this.Nohref.Set(AreaEnumNohrefEnum.NONE);
       }
       if (((xAttribute = node.Attribute((XName)"ONBLUR")) != null))
       {
@@ -919,24 +919,24 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
         shapeValue = xAttribute.Value;
         if ((shapeValue == "CIRCLE"))
         {
-          this.Shape.Set(AreaEnumShapeEnum.Circle);
+          this.Shape.Set(AreaEnumShapeEnum.CIRCLE);
         }
         else if ((shapeValue == "DEFAULT"))
         {
-          this.Shape.Set(AreaEnumShapeEnum.Default);
+          this.Shape.Set(AreaEnumShapeEnum.DEFAULT);
         }
         else if ((shapeValue == "POLY"))
         {
-          this.Shape.Set(AreaEnumShapeEnum.Poly);
+          this.Shape.Set(AreaEnumShapeEnum.POLY);
         }
         else if ((shapeValue == "RECT"))
         {
-          this.Shape.Set(AreaEnumShapeEnum.Rect);
+          this.Shape.Set(AreaEnumShapeEnum.RECT);
         }
       }
       else if (clearNonSplits)
       {
-        this.Shape.Set(AreaEnumShapeEnum.Undefined);
+        this.Shape.Set(AreaEnumShapeEnum.NONE);
       }
       if (((xAttribute = node.Attribute((XName)"STYLE")) != null))
       {
@@ -988,7 +988,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       {
         writer.WriteAttributeString("HREF", this.Href.Value);
       }
-      if ((this.Nohref.Value == AreaEnumNohrefEnum.Nohref))
+      if ((this.Nohref.Value == AreaEnumNohrefEnum.NOHREF))
       {
         writer.WriteAttributeString("NOHREF", "NOHREF");
       }
@@ -1042,16 +1042,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       }
       switch (this.Shape.Value)
       {
-        case AreaEnumShapeEnum.Circle:
+        case AreaEnumShapeEnum.CIRCLE:
           writer.WriteAttributeString("SHAPE", "CIRCLE");
           break;
-        case AreaEnumShapeEnum.Default:
+        case AreaEnumShapeEnum.DEFAULT:
           writer.WriteAttributeString("SHAPE", "DEFAULT");
           break;
-        case AreaEnumShapeEnum.Poly:
+        case AreaEnumShapeEnum.POLY:
           writer.WriteAttributeString("SHAPE", "POLY");
           break;
-        case AreaEnumShapeEnum.Rect:
+        case AreaEnumShapeEnum.RECT:
           writer.WriteAttributeString("SHAPE", "RECT");
           break;
       }
@@ -1094,7 +1094,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       }
       if (!splitKeyList.Contains(this.Nohref))
       {
-        this.Nohref.Set(AreaEnumNohrefEnum.Undefined);
+        this.Nohref.Set(AreaEnumNohrefEnum.NONE);
       }
       if (!splitKeyList.Contains(this.Onblur))
       {
@@ -1146,7 +1146,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
       }
       if (!splitKeyList.Contains(this.Shape))
       {
-        this.Shape.Set(AreaEnumShapeEnum.Undefined);
+        this.Shape.Set(AreaEnumShapeEnum.NONE);
       }
       if (!splitKeyList.Contains(this.Style))
       {
@@ -1280,7 +1280,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                           || (this.Href.Value == null)))
               {
                 if ((splitKeyList.Contains(this.Nohref) 
-                            || (this.Nohref.Value == AreaEnumNohrefEnum.Undefined)))
+                            || (this.Nohref.Value == AreaEnumNohrefEnum.NONE)))
                 {
                   if ((splitKeyList.Contains(this.Onblur) 
                               || (this.Onblur.Value == null)))
@@ -1319,7 +1319,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                                                     || (this.Onmouseup.Value == null)))
                                         {
                                           if ((splitKeyList.Contains(this.Shape) 
-                                                      || (this.Shape.Value == AreaEnumShapeEnum.Undefined)))
+                                                      || (this.Shape.Value == AreaEnumShapeEnum.NONE)))
                                           {
                                             if ((splitKeyList.Contains(this.Style) 
                                                         || (this.Style.Value == null)))

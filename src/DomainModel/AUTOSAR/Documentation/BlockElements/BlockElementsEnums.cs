@@ -41,10 +41,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
   public enum AlignEnum
   {
     Undefined = 0,
-    Center,  // CENTER
-    Justify,  // JUSTIFY
-    Left,  // LEFT
-    Right  // RIGHT
+    CENTER,  // CENTER
+    JUSTIFY,  // JUSTIFY
+    LEFT,  // LEFT
+    RIGHT  // RIGHT
   }
 
   /// <summary>
@@ -53,9 +53,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
   public enum ValignEnum
   {
     Undefined = 0,
-    Bottom,  // BOTTOM
-    Middle,  // MIDDLE
-    Top  // TOP
+    BOTTOM,  // BOTTOM
+    MIDDLE,  // MIDDLE
+    TOP  // TOP
   }
 
   /// <summary>
@@ -78,8 +78,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
   public enum FloatEnum
   {
     Undefined = 0,
-    Float,  // FLOAT
-    NoFloat  // NO-FLOAT
+    FLOAT,  // FLOAT
+    NO_FLOAT  // NO-FLOAT
   }
 
   /// <summary>
@@ -93,13 +93,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
   }
 
   /// <summary>
-  /// Values of OrientEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of OrientEnum. <c>__undef__</c> (0) means the attribute is not set.
   /// </summary>
   public enum OrientEnum
   {
-    Undefined = 0,
-    Land,  // LAND
-    Port  // PORT
+    __undef__ = 0,
+    LAND,  // LAND
+    PORT  // PORT
   }
 
   /// <summary>
@@ -108,19 +108,19 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
   public enum ListEnum
   {
     Undefined = 0,
-    Number,  // NUMBER
-    Unnumber  // UNNUMBER
+    NUMBER,  // NUMBER
+    UNNUMBER  // UNNUMBER
   }
 
   /// <summary>
-  /// Values of ItemLabelPosEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of ItemLabelPosEnum. <c>UNDEFINED</c> (0) means the attribute is not set.
   /// </summary>
   public enum ItemLabelPosEnum
   {
-    Undefined = 0,
-    Newline,  // NEWLINE
-    NewlineIfNecessary,  // NEWLINE-IF-NECESSARY
-    NoNewline  // NO-NEWLINE
+    UNDEFINED = 0,
+    NEWLINE,  // NEWLINE
+    NEWLINE_IF_NECESSARY,  // NEWLINE-IF-NECESSARY
+    NO_NEWLINE  // NO-NEWLINE
   }
 
   /// <summary>
@@ -161,23 +161,23 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
   }
 
   /// <summary>
-  /// Values of AreaEnumShapeEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of AreaEnumShapeEnum. <c>NONE</c> (0) means the attribute is not set.
   /// </summary>
   public enum AreaEnumShapeEnum
   {
-    Undefined = 0,
-    Circle,  // CIRCLE
-    Default,  // DEFAULT
-    Poly,  // POLY
-    Rect  // RECT
+    NONE = 0,
+    CIRCLE,  // CIRCLE
+    DEFAULT,  // DEFAULT
+    POLY,  // POLY
+    RECT  // RECT
   }
 
   /// <summary>
-  /// Values of AreaEnumNohrefEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of AreaEnumNohrefEnum. <c>NONE</c> (0) means the attribute is not set.
   /// </summary>
   public enum AreaEnumNohrefEnum
   {
-    Undefined = 0,
-    Nohref  // NOHREF
+    NONE = 0,
+    NOHREF  // NOHREF
   }
 }

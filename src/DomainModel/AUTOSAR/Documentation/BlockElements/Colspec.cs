@@ -252,16 +252,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch (attribute.Value)
                 {
                     case "CENTER":
-                        this.Align.Set(AlignEnum.Center);
+                        this.Align.Set(AlignEnum.CENTER);
                         break;
                     case "JUSTIFY":
-                        this.Align.Set(AlignEnum.Justify);
+                        this.Align.Set(AlignEnum.JUSTIFY);
                         break;
                     case "LEFT":
-                        this.Align.Set(AlignEnum.Left);
+                        this.Align.Set(AlignEnum.LEFT);
                         break;
                     case "RIGHT":
-                        this.Align.Set(AlignEnum.Right);
+                        this.Align.Set(AlignEnum.RIGHT);
                         break;
                 }
             }
@@ -322,16 +322,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             base.WriteAttributesToXml(writer);
             switch (this.Align.Value)
             {
-                case AlignEnum.Center:
+                case AlignEnum.CENTER:
                     writer.WriteAttributeString("ALIGN", "CENTER");
                     break;
-                case AlignEnum.Justify:
+                case AlignEnum.JUSTIFY:
                     writer.WriteAttributeString("ALIGN", "JUSTIFY");
                     break;
-                case AlignEnum.Left:
+                case AlignEnum.LEFT:
                     writer.WriteAttributeString("ALIGN", "LEFT");
                     break;
-                case AlignEnum.Right:
+                case AlignEnum.RIGHT:
                     writer.WriteAttributeString("ALIGN", "RIGHT");
                     break;
             }

@@ -108,7 +108,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!siDescriptor.IsInitialized)
-                    siDescriptor.Initialize(this, SiStatic, true, false, (value) => ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
+                    siDescriptor.Initialize(this, SiStatic, true, false, (value) => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKENS)?"));
                 return siDescriptor;
             }
         }

@@ -464,16 +464,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				switch (attr.Value) 
 				{
 					case "CENTER":
-						Align.Set(AlignEnum.Center);
+						Align.Set(AlignEnum.CENTER);
 					break;
 					case "JUSTIFY":
-						Align.Set(AlignEnum.Justify);
+						Align.Set(AlignEnum.JUSTIFY);
 					break;
 					case "LEFT":
-						Align.Set(AlignEnum.Left);
+						Align.Set(AlignEnum.LEFT);
 					break;
 					case "RIGHT":
-						Align.Set(AlignEnum.Right);
+						Align.Set(AlignEnum.RIGHT);
 					break;
 				}
 			}
@@ -520,13 +520,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				switch (attr.Value) 
 				{
 					case "BOTTOM":
-						Valign.Set(ValignEnum.Bottom);
+						Valign.Set(ValignEnum.BOTTOM);
 					break;
 					case "MIDDLE":
-						Valign.Set(ValignEnum.Middle);
+						Valign.Set(ValignEnum.MIDDLE);
 					break;
 					case "TOP":
-						Valign.Set(ValignEnum.Top);
+						Valign.Set(ValignEnum.TOP);
 					break;
 				}
 			}
@@ -568,16 +568,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			switch (Align.Value) 
 			{
-			case AlignEnum.Center:
+			case AlignEnum.CENTER:
 				writer.WriteAttributeString("ALIGN", "CENTER");
 				break;
-			case AlignEnum.Justify:
+			case AlignEnum.JUSTIFY:
 				writer.WriteAttributeString("ALIGN", "JUSTIFY");
 				break;
-			case AlignEnum.Left:
+			case AlignEnum.LEFT:
 				writer.WriteAttributeString("ALIGN", "LEFT");
 				break;
-			case AlignEnum.Right:
+			case AlignEnum.RIGHT:
 				writer.WriteAttributeString("ALIGN", "RIGHT");
 				break;
 			}
@@ -611,13 +611,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			
 			switch (Valign.Value) 
 			{
-			case ValignEnum.Bottom:
+			case ValignEnum.BOTTOM:
 				writer.WriteAttributeString("VALIGN", "BOTTOM");
 				break;
-			case ValignEnum.Middle:
+			case ValignEnum.MIDDLE:
 				writer.WriteAttributeString("VALIGN", "MIDDLE");
 				break;
-			case ValignEnum.Top:
+			case ValignEnum.TOP:
 				writer.WriteAttributeString("VALIGN", "TOP");
 				break;
 			}

@@ -237,7 +237,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				this.generatorDescriptor = this.generatorDescriptor ?? new PrimitiveDescriptor<string>();
 				if (!this.generatorDescriptor.IsInitialized)
 				{
-					this.generatorDescriptor.Initialize(this, Graphic.GeneratorStatic, true, false, (value) => ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+)?"));
+					this.generatorDescriptor.Initialize(this, Graphic.GeneratorStatic, true, false, (value) => ElementCheckResultHelper.StringConfirmsPattern(value, @"(for NMTOKEN)?"));
 				}
 
 				return this.generatorDescriptor;

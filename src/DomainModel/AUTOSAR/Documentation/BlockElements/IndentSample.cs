@@ -159,13 +159,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch (pItemLabelPosNode.Value)
                 {
                 case "NEWLINE":
-                    this.ItemLabelPos.Set(ItemLabelPosEnum.Newline);
+                    this.ItemLabelPos.Set(ItemLabelPosEnum.NEWLINE);
                     break;
                 case "NEWLINE-IF-NECESSARY":
-                    this.ItemLabelPos.Set(ItemLabelPosEnum.NewlineIfNecessary);
+                    this.ItemLabelPos.Set(ItemLabelPosEnum.NEWLINE_IF_NECESSARY);
                     break;
                 case "NO-NEWLINE":
-                    this.ItemLabelPos.Set(ItemLabelPosEnum.NoNewline);
+                    this.ItemLabelPos.Set(ItemLabelPosEnum.NO_NEWLINE);
                     break;
                 }
             }
@@ -174,7 +174,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 if (clearNonSplits)
                 {
                     // Set to default value
-                    this.ItemLabelPos.Set(ItemLabelPosEnum.Undefined);
+                    this.ItemLabelPos.Set(ItemLabelPosEnum.UNDEFINED);
                 }
             }
 
@@ -231,13 +231,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             // ItemLabelPos
             switch (this.ItemLabelPos.Value)
             {
-            case ItemLabelPosEnum.Newline:
+            case ItemLabelPosEnum.NEWLINE:
                 writer.WriteAttributeString("ITEM-LABEL-POS", "NEWLINE");
                 break;
-            case ItemLabelPosEnum.NewlineIfNecessary:
+            case ItemLabelPosEnum.NEWLINE_IF_NECESSARY:
                 writer.WriteAttributeString("ITEM-LABEL-POS", "NEWLINE-IF-NECESSARY");
                 break;
-            case ItemLabelPosEnum.NoNewline:
+            case ItemLabelPosEnum.NO_NEWLINE:
                 writer.WriteAttributeString("ITEM-LABEL-POS", "NO-NEWLINE");
                 break;
             default:
@@ -254,7 +254,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                                                     
             if (!splitKeyList.Contains(ItemLabelPos))
             {
-                this.ItemLabelPos.Set(ItemLabelPosEnum.Undefined);
+                this.ItemLabelPos.Set(ItemLabelPosEnum.UNDEFINED);
             }
             if (!splitKeyList.Contains(L2))
             {
@@ -289,7 +289,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 return true;
             }
             return
-                !splitKeyList.Contains(ItemLabelPos) && ItemLabelPos.Value != ItemLabelPosEnum.Undefined ||
+                !splitKeyList.Contains(ItemLabelPos) && ItemLabelPos.Value != ItemLabelPosEnum.UNDEFINED ||
                 !splitKeyList.Contains(L2) && L2.Any();
         }
         #endregion // ARMethods

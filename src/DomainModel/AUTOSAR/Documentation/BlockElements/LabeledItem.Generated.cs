@@ -219,7 +219,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 					siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
 					if (!siDescriptor.IsInitialized)
 					{
-						siDescriptor.Initialize(this, SiStatic, true, false, value => value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
+						siDescriptor.Initialize(this, SiStatic, true, false, value => value.StringConfirmsPattern(@"(for NMTOKENS)?"));
 					}
 					return siDescriptor;
 				}

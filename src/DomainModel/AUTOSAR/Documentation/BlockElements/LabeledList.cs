@@ -146,7 +146,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 this.siDescriptor = this.siDescriptor ?? new PrimitiveDescriptor<string>();
                 if(!this.siDescriptor.IsInitialized)
                 {
-                    this.siDescriptor.Initialize(this, LabeledList.SiStatic, true, false, (string value) => ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
+                    this.siDescriptor.Initialize(this, LabeledList.SiStatic, true, false, (string value) => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKENS)?"));
                 }
                 return this.siDescriptor;
             }

@@ -195,7 +195,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!siDescriptor.IsInitialized)
                 {
-                    siDescriptor.Initialize(this, SiStatic, true, false, (string value) => value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
+                    siDescriptor.Initialize(this, SiStatic, true, false, (string value) => value.StringConfirmsPattern("(for NMTOKENS)?"));
                 }
     
                 return siDescriptor;
@@ -414,10 +414,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 switch (attr.Value) {
                     case "NUMBER":
-                        this.Type.Set(ListEnum.Number);
+                        this.Type.Set(ListEnum.NUMBER);
                         break;
                     case "UNNUMBER":
-                        this.Type.Set(ListEnum.Unnumber);
+                        this.Type.Set(ListEnum.UNNUMBER);
                         break;
                 }
             }
@@ -522,10 +522,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
 
             switch (this.Type.Value) {
-                case ListEnum.Number:
+                case ListEnum.NUMBER:
                     writer.WriteAttributeString("TYPE", "NUMBER");
                     break;
-                case ListEnum.Unnumber:
+                case ListEnum.UNNUMBER:
                     writer.WriteAttributeString("TYPE", "UNNUMBER");
                     break;
             }

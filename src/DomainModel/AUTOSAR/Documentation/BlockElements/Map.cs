@@ -144,7 +144,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                     // Name is the only attribute here with a check attached. Each value is run
                     // through ElementCheckResultHelper.StringConfirmsPattern with the given
                     // pattern, and the result is an ElementCheckResult rather than an exception.
-                    this.nameDescriptor.Initialize(this, NameStatic, true, false, ((global::System.Func<string, ElementCheckResult>)((string value) => ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+)?"))));
+                    this.nameDescriptor.Initialize(this, NameStatic, true, false, ((global::System.Func<string, ElementCheckResult>)((string value) => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKEN)?"))));
                 }
                 return this.nameDescriptor;
             }

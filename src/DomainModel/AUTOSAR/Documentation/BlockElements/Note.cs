@@ -195,7 +195,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				this.siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
 				if (!this.siDescriptor.IsInitialized)
 				{
-					this.siDescriptor.Initialize(this, SiStatic, true, false, (value) => DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
+					this.siDescriptor.Initialize(this, SiStatic, true, false, (value) => DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"(for NMTOKENS)?"));
 				}
 				return this.siDescriptor;
 			}

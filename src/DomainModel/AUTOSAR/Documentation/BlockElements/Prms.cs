@@ -89,7 +89,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements {
             get {
                 this.siDescriptor = this.siDescriptor ?? new torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.PrimitiveDescriptor<string>();
                 if ((this.siDescriptor.IsInitialized == false)) {
-                    this.siDescriptor.Initialize(this, SiStatic, true, false, ((string value) => torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?")));
+                    this.siDescriptor.Initialize(this, SiStatic, true, false, ((string value) => torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"(for NMTOKENS)?")));
                 }
                 return this.siDescriptor;
             }

@@ -247,7 +247,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 {
                     this.siDescriptor.Initialize(this, SiStatic, true, false, value =>
                     {
-                        return value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?");
+                        return value.StringConfirmsPattern(@"(for NMTOKENS)?");
                     });
                 }
 
@@ -456,13 +456,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 switch ((string)_xAttribute)
                 {
                     case "BOTTOM":
-                        this.Valign.Set(ValignEnum.Bottom);
+                        this.Valign.Set(ValignEnum.BOTTOM);
                         break;
                     case "MIDDLE":
-                        this.Valign.Set(ValignEnum.Middle);
+                        this.Valign.Set(ValignEnum.MIDDLE);
                         break;
                     case "TOP":
-                        this.Valign.Set(ValignEnum.Top);
+                        this.Valign.Set(ValignEnum.TOP);
                         break;
                     default:
                         break;
@@ -585,13 +585,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             }
             switch (this.Valign.Value)
             {
-                case ValignEnum.Bottom:
+                case ValignEnum.BOTTOM:
                     writer.WriteAttributeString("VALIGN", "BOTTOM");
                     break;
-                case ValignEnum.Middle:
+                case ValignEnum.MIDDLE:
                     writer.WriteAttributeString("VALIGN", "MIDDLE");
                     break;
-                case ValignEnum.Top:
+                case ValignEnum.TOP:
                     writer.WriteAttributeString("VALIGN", "TOP");
                     break;
                 default:

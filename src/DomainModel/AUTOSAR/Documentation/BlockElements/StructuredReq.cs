@@ -870,7 +870,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 						true,
 						false,
 					delegate(String value) {
-						return ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?");
+						return ElementCheckResultHelper.StringConfirmsPattern(value, @"(for NMTOKENS)?");
 						});
 				}
 				return this.siDescriptor;

@@ -287,7 +287,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				pgwideDescriptor = pgwideDescriptor ?? new PrimitiveDescriptor<string>();
 				if (!pgwideDescriptor.IsInitialized)
 				{
-					pgwideDescriptor.Initialize(this, PgwideStatic, true, false, (value) => {return value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+)?");});
+					pgwideDescriptor.Initialize(this, PgwideStatic, true, false, (value) => {return value.StringConfirmsPattern("(for NMTOKEN)?");});
 				}
 				return pgwideDescriptor;
 			}
@@ -357,7 +357,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				tabstyleDescriptor = tabstyleDescriptor ?? new PrimitiveDescriptor<string>();
 				if (!tabstyleDescriptor.IsInitialized)
 				{
-					tabstyleDescriptor.Initialize(this, TabstyleStatic, true, false, (value) => {return value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+)?");});
+					tabstyleDescriptor.Initialize(this, TabstyleStatic, true, false, (value) => {return value.StringConfirmsPattern("(for NMTOKEN)?");});
 				}
 				return tabstyleDescriptor;
 			}
@@ -497,7 +497,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 				siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
 				if (!siDescriptor.IsInitialized)
 				{
-					siDescriptor.Initialize(this, SiStatic, true, false, (value) => {return value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?");});
+					siDescriptor.Initialize(this, SiStatic, true, false, (value) => {return value.StringConfirmsPattern("(for NMTOKENS)?");});
 				}
 				return siDescriptor;
 			}
@@ -719,8 +719,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			{
 				switch (subElement.Value)
 				{
-					case "FLOAT" : Float_.Set(FloatEnum.Float); break;
-					case "NO-FLOAT" : Float_.Set(FloatEnum.NoFloat); break;
+					case "FLOAT" : Float_.Set(FloatEnum.FLOAT); break;
+					case "NO-FLOAT" : Float_.Set(FloatEnum.NO_FLOAT); break;
 				}
 			}
 			else if (clearNonSplits)
@@ -767,13 +767,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			{
 				switch (subElement.Value)
 				{
-					case "LAND" : Orient.Set(OrientEnum.Land); break;
-					case "PORT" : Orient.Set(OrientEnum.Port); break;
+					case "LAND" : Orient.Set(OrientEnum.LAND); break;
+					case "PORT" : Orient.Set(OrientEnum.PORT); break;
 				}
 			}
 			else if (clearNonSplits)
 			{
-				Orient.Set(OrientEnum.Undefined);
+				Orient.Set(OrientEnum.__undef__);
 			}
 			#endregion OrientEnum
 
@@ -956,8 +956,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			#region Float_
 			switch (Float_.Value)
 			{
-				case FloatEnum.Float : writer.WriteAttributeString("FLOAT", "FLOAT"); break;
-				case FloatEnum.NoFloat : writer.WriteAttributeString("FLOAT", "NO-FLOAT"); break;
+				case FloatEnum.FLOAT : writer.WriteAttributeString("FLOAT", "FLOAT"); break;
+				case FloatEnum.NO_FLOAT : writer.WriteAttributeString("FLOAT", "NO-FLOAT"); break;
 			}
 			#endregion Float_
 
@@ -983,8 +983,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			#region Orient
 			switch (Orient.Value)
 			{
-				case OrientEnum.Land : writer.WriteAttributeString("ORIENT", "LAND"); break;
-				case OrientEnum.Port : writer.WriteAttributeString("ORIENT", "PORT"); break;
+				case OrientEnum.LAND : writer.WriteAttributeString("ORIENT", "LAND"); break;
+				case OrientEnum.PORT : writer.WriteAttributeString("ORIENT", "PORT"); break;
 			}
 			#endregion Orient
 
@@ -1073,7 +1073,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			#region Orient
 			if (!splitKeyList.Contains(this.Orient))
 			{
-				Orient.Set(OrientEnum.Undefined);
+				Orient.Set(OrientEnum.__undef__);
 			}
 			#endregion Orient
 
@@ -1298,7 +1298,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			#endregion HelpEntry
 
 			#region Orient
-			if (!splitKeyList.Contains(this.Orient) && Orient.Value != OrientEnum.Undefined)
+			if (!splitKeyList.Contains(this.Orient) && Orient.Value != OrientEnum.__undef__)
 			{
 				return true;
 			}

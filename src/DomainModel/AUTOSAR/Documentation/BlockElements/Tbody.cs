@@ -129,13 +129,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 					switch (attribute.Value)
 					{
 						case "BOTTOM":
-							Valign.Set(ValignEnum.Bottom);
+							Valign.Set(ValignEnum.BOTTOM);
 							break;
 						case "MIDDLE":
-							Valign.Set(ValignEnum.Middle);
+							Valign.Set(ValignEnum.MIDDLE);
 							break;
 						case "TOP":
-							Valign.Set(ValignEnum.Top);
+							Valign.Set(ValignEnum.TOP);
 							break;
 					}
 				}
@@ -187,13 +187,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			base.WriteAttributesToXml(writer);
 			switch (Valign.Value)
 			{
-				case ValignEnum.Bottom:
+				case ValignEnum.BOTTOM:
 					writer.WriteAttributeString("VALIGN", "BOTTOM");
 					break;
-				case ValignEnum.Middle:
+				case ValignEnum.MIDDLE:
 					writer.WriteAttributeString("VALIGN", "MIDDLE");
 					break;
-				case ValignEnum.Top:
+				case ValignEnum.TOP:
 					writer.WriteAttributeString("VALIGN", "TOP");
 					break;
 			}

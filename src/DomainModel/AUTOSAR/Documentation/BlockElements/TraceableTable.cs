@@ -102,7 +102,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
         {
           // Values set through Si are checked against the given pattern by
           // ElementCheckResultHelper.StringConfirmsPattern.
-          siDescriptor.Initialize(this, SiStatic, true, false, (string value) => global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
+          siDescriptor.Initialize(this, SiStatic, true, false, (string value) => global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKENS)?"));
         }
         return siDescriptor;
       }

@@ -129,7 +129,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 siDescriptor = siDescriptor ?? new PrimitiveDescriptor<String>();
                 if (siDescriptor.IsInitialized == false)
                 {
-                    siDescriptor.Initialize(this, SiStatic, true, checkSet: (value) => { return ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"); });
+                    siDescriptor.Initialize(this, SiStatic, true, checkSet: (value) => { return ElementCheckResultHelper.StringConfirmsPattern(value, @"(for NMTOKENS)?"); });
                 }
                 return siDescriptor;
             }

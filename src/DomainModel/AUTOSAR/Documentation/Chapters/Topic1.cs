@@ -154,7 +154,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Chapters
                 siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!siDescriptor.IsInitialized)
                 {
-                    siDescriptor.Initialize(this, SiStatic, checkSet: (string value) => { return ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"); });
+                    siDescriptor.Initialize(this, SiStatic, checkSet: (string value) => { return ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKENS)?"); });
 
                 }
                 return siDescriptor;

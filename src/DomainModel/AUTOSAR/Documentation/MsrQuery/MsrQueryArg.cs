@@ -62,7 +62,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
             siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
             if (!siDescriptor.IsInitialized)
             {
-               siDescriptor.Initialize(this, SiStatic, true, false, (value) => ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+)?"));
+               siDescriptor.Initialize(this, SiStatic, true, false, (value) => ElementCheckResultHelper.StringConfirmsPattern(value, @"(for NMTOKEN)?"));
             }
             return siDescriptor;
          }

@@ -161,7 +161,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
 
         if (!siDescriptor.IsInitialized)
         {
-          siDescriptor.Initialize(this, SiStatic, true, false, (string value) => value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"));
+          siDescriptor.Initialize(this, SiStatic, true, false, (string value) => value.StringConfirmsPattern(@"(for NMTOKENS)?"));
         }
 
         return siDescriptor;

@@ -80,7 +80,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
                 {
                     siDescriptor.Initialize(this, SiStatic, true, false, value =>
                     {
-                        return ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?");
+                        return ElementCheckResultHelper.StringConfirmsPattern(value, @"(for NMTOKENS)?");
                     });
                 }
                 return siDescriptor;

@@ -111,7 +111,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.MsrQuery
                 siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
                 if(!siDescriptor.IsInitialized)
                 {
-                    siDescriptor.Initialize(this, SiStatic, true, false, checkSet: value => {return ElementCheckResultHelper.StringConfirmsPattern(value, @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?");});
+                    siDescriptor.Initialize(this, SiStatic, true, false, checkSet: value => {return ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKENS)?");});
                 }
                 return siDescriptor;
             }

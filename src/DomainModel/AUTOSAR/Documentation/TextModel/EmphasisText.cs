@@ -238,7 +238,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             }
             else if (clearNonSplits)
             {
-                Font.Set(EEnumFontEnum.Undefined);
+                Font.Set(EEnumFontEnum.Unset);
             }
             if ((currentAttribute = node.Attribute("TYPE")) != null)
             {
@@ -260,7 +260,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             }
             else if (clearNonSplits)
             {
-                Type.Set(EEnum.Undefined);
+                Type.Set(EEnum.Unset);
             }
             if (clearNonSplits)
             {
@@ -364,11 +364,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 }
             if(!splitKeyList.Contains(Font))
                 {
-                    Font.Set(EEnumFontEnum.Undefined);
+                    Font.Set(EEnumFontEnum.Unset);
                 }
             if(!splitKeyList.Contains(Type))
                 {
-                    Type.Set(EEnum.Undefined);
+                    Type.Set(EEnum.Unset);
                 }
             if(!splitKeyList.Contains(MixedContent))
                 {
@@ -431,11 +431,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                return true; 
             }
-            if(!splitKeyList.Contains(Font) && Font.Value != EEnumFontEnum.Undefined)
+            if(!splitKeyList.Contains(Font) && Font.Value != EEnumFontEnum.Unset)
             {
                return true; 
             }
-            if(!splitKeyList.Contains(Type) && Type.Value != EEnum.Undefined)
+            if(!splitKeyList.Contains(Type) && Type.Value != EEnum.Unset)
             {
                return true; 
             }

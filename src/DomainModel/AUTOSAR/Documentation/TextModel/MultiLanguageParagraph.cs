@@ -196,7 +196,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 				siDescriptor = siDescriptor ?? new PrimitiveDescriptor<string>();
 				if (!siDescriptor.IsInitialized)
 				{
-					siDescriptor.Initialize(this, SiStatic, true, false, delegate(string value) { return ElementCheckResultHelper.StringConfirmsPattern(value, @"" + @"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?"); });
+					siDescriptor.Initialize(this, SiStatic, true, false, delegate(string value) { return ElementCheckResultHelper.StringConfirmsPattern(value, @"" + "(for NMTOKENS)?"); });
 				}
 				return siDescriptor;
 			}

@@ -42,7 +42,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 {
                     this.allowBreakDescriptor.Initialize(this, AllowBreakStatic, true, false, delegate(string value)
                                {
-                               	return value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+)?");
+                               	return value.StringConfirmsPattern("(for NMTOKEN)?");
                                });
                 }
                 return this.allowBreakDescriptor;
@@ -241,7 +241,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 {
                     this.siDescriptor.Initialize(this, SiStatic, true, false, delegate(string value)
                                {
-                               	return value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+( [\p{L}\p{N}._:-]+)*)?");
+                               	return value.StringConfirmsPattern("(for NMTOKENS)?");
                                });
                 }
                 return this.siDescriptor;
@@ -453,10 +453,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 switch (attribute.Value)
                 {
                     case "FLOAT":
-                        this.Float_.Set(FloatEnum.Float);
+                        this.Float_.Set(FloatEnum.FLOAT);
                         break;
                     case "NO-FLOAT":
-                        this.Float_.Set(FloatEnum.NoFloat);
+                        this.Float_.Set(FloatEnum.NO_FLOAT);
                         break;
                 }
             }
@@ -606,10 +606,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             #region Float_
             switch (this.Float_.Value)
             {
-                case FloatEnum.Float:
+                case FloatEnum.FLOAT:
                     writer.WriteAttributeString("FLOAT", "FLOAT");
                     break;
-                case FloatEnum.NoFloat:
+                case FloatEnum.NO_FLOAT:
                     writer.WriteAttributeString("FLOAT", "NO-FLOAT");
                     break;
             }

@@ -145,11 +145,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
   }
 
   /// <summary>
-  /// Values of EEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of EEnum. <c>Unset</c> (0) means the attribute is not set.
   /// </summary>
   public enum EEnum
   {
-    Undefined = 0,
+    Unset = 0,
     Bold,  // BOLD
     Bolditalic,  // BOLDITALIC
     Italic,  // ITALIC
@@ -157,111 +157,111 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
   }
 
   /// <summary>
-  /// Values of EEnumFontEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of EEnumFontEnum. <c>Unset</c> (0) means the attribute is not set.
   /// </summary>
   public enum EEnumFontEnum
   {
-    Undefined = 0,
+    Unset = 0,
     Default,  // DEFAULT
     Mono  // MONO
   }
 
   /// <summary>
-  /// Values of ResolutionPolicyEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of ResolutionPolicyEnum. <c>NonSplit</c> (0) means the attribute is not set.
   /// </summary>
   public enum ResolutionPolicyEnum
   {
-    Undefined = 0,
+    NonSplit = 0,
     NoSloppy,  // NO-SLOPPY
     Sloppy  // SLOPPY
   }
 
   /// <summary>
-  /// Values of ShowContentEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of ShowContentEnum. <c>NonSplit</c> (0) means the attribute is not set.
   /// </summary>
   public enum ShowContentEnum
   {
-    Undefined = 0,
+    NonSplit = 0,
     NoShowContent,  // NO-SHOW-CONTENT
     ShowContent  // SHOW-CONTENT
   }
 
   /// <summary>
-  /// Values of ShowResourceAliasNameEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of ShowResourceAliasNameEnum. <c>NonSplit</c> (0) means the attribute is not set.
   /// </summary>
   public enum ShowResourceAliasNameEnum
   {
-    Undefined = 0,
+    NonSplit = 0,
     NoShowAliasName,  // NO-SHOW-ALIAS-NAME
     ShowAliasName  // SHOW-ALIAS-NAME
   }
 
   /// <summary>
-  /// Values of ShowResourceCategoryEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of ShowResourceCategoryEnum. <c>NonSplit</c> (0) means the attribute is not set.
   /// </summary>
   public enum ShowResourceCategoryEnum
   {
-    Undefined = 0,
+    NonSplit = 0,
     NoShowCategory,  // NO-SHOW-CATEGORY
     ShowCategory  // SHOW-CATEGORY
   }
 
   /// <summary>
-  /// Values of ShowResourceLongNameEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of ShowResourceLongNameEnum. <c>NonSplit</c> (0) means the attribute is not set.
   /// </summary>
   public enum ShowResourceLongNameEnum
   {
-    Undefined = 0,
+    NonSplit = 0,
     NoShowLongName,  // NO-SHOW-LONG-NAME
     ShowLongName  // SHOW-LONG-NAME
   }
 
   /// <summary>
-  /// Values of ShowResourceNumberEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of ShowResourceNumberEnum. <c>NonSplit</c> (0) means the attribute is not set.
   /// </summary>
   public enum ShowResourceNumberEnum
   {
-    Undefined = 0,
+    NonSplit = 0,
     NoShowNumber,  // NO-SHOW-NUMBER
     ShowNumber  // SHOW-NUMBER
   }
 
   /// <summary>
-  /// Values of ShowResourcePageEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of ShowResourcePageEnum. <c>NonSplit</c> (0) means the attribute is not set.
   /// </summary>
   public enum ShowResourcePageEnum
   {
-    Undefined = 0,
+    NonSplit = 0,
     NoShowPage,  // NO-SHOW-PAGE
     ShowPage  // SHOW-PAGE
   }
 
   /// <summary>
-  /// Values of ShowResourceShortNameEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of ShowResourceShortNameEnum. <c>NonSplit</c> (0) means the attribute is not set.
   /// </summary>
   public enum ShowResourceShortNameEnum
   {
-    Undefined = 0,
+    NonSplit = 0,
     NoShowShortName,  // NO-SHOW-SHORT-NAME
     ShowShortName  // SHOW-SHORT-NAME
   }
 
   /// <summary>
-  /// Values of ShowResourceTypeEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of ShowResourceTypeEnum. <c>NonSplit</c> (0) means the attribute is not set.
   /// </summary>
   public enum ShowResourceTypeEnum
   {
-    Undefined = 0,
+    NonSplit = 0,
     NoShowType,  // NO-SHOW-TYPE
     ShowType  // SHOW-TYPE
   }
 
   /// <summary>
-  /// Values of ShowSeeEnum. <c>Undefined</c> (0) means the attribute is not set.
+  /// Values of ShowSeeEnum. <c>NonSplit</c> (0) means the attribute is not set.
   /// </summary>
   public enum ShowSeeEnum
   {
-    Undefined = 0,
+    NonSplit = 0,
     NoShowSee,  // NO-SHOW-SEE
     ShowSee  // SHOW-SEE
   }

@@ -68,7 +68,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 this.typeDescriptor = this.typeDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!this.typeDescriptor.IsInitialized)
                 {
-                    this.typeDescriptor.Initialize(this, TypeStatic, true, false, value => value.StringConfirmsPattern(@"([\p{L}\p{N}._:-]+)?"));
+                    this.typeDescriptor.Initialize(this, TypeStatic, true, false, value => value.StringConfirmsPattern(@"(for NMTOKEN)?"));
                 }
 
                 return this.typeDescriptor;

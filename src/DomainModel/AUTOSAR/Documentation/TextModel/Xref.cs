@@ -429,7 +429,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ResolutionPolicy.Set(ResolutionPolicyEnum.Undefined);
+                    this.ResolutionPolicy.Set(ResolutionPolicyEnum.NonSplit);
                 }
             }
 
@@ -449,7 +449,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowContent.Set(ShowContentEnum.Undefined);
+                    this.ShowContent.Set(ShowContentEnum.NonSplit);
                 }
             }
 
@@ -469,7 +469,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowResourceAliasName.Set(ShowResourceAliasNameEnum.Undefined);
+                    this.ShowResourceAliasName.Set(ShowResourceAliasNameEnum.NonSplit);
                 }
             }
 
@@ -489,7 +489,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowResourceCategory.Set(ShowResourceCategoryEnum.Undefined);
+                    this.ShowResourceCategory.Set(ShowResourceCategoryEnum.NonSplit);
                 }
             }
 
@@ -509,7 +509,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowResourceLongName.Set(ShowResourceLongNameEnum.Undefined);
+                    this.ShowResourceLongName.Set(ShowResourceLongNameEnum.NonSplit);
                 }
             }
 
@@ -529,7 +529,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowResourceNumber.Set(ShowResourceNumberEnum.Undefined);
+                    this.ShowResourceNumber.Set(ShowResourceNumberEnum.NonSplit);
                 }
             }
 
@@ -549,7 +549,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowResourcePage.Set(ShowResourcePageEnum.Undefined);
+                    this.ShowResourcePage.Set(ShowResourcePageEnum.NonSplit);
                 }
             }
 
@@ -569,7 +569,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowResourceShortName.Set(ShowResourceShortNameEnum.Undefined);
+                    this.ShowResourceShortName.Set(ShowResourceShortNameEnum.NonSplit);
                 }
             }
 
@@ -589,7 +589,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowResourceType.Set(ShowResourceTypeEnum.Undefined);
+                    this.ShowResourceType.Set(ShowResourceTypeEnum.NonSplit);
                 }
             }
 
@@ -609,7 +609,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             {
                 if(clearNonSplits)
                 {
-                    this.ShowSee.Set(ShowSeeEnum.Undefined);
+                    this.ShowSee.Set(ShowSeeEnum.NonSplit);
                 }
             }
 
@@ -781,52 +781,52 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 
             if(!splitKeyList.Contains(this.ResolutionPolicy))
             {
-                this.ResolutionPolicy.Set(ResolutionPolicyEnum.Undefined);
+                this.ResolutionPolicy.Set(ResolutionPolicyEnum.NonSplit);
             }
 
             if(!splitKeyList.Contains(this.ShowContent))
             {
-                this.ShowContent.Set(ShowContentEnum.Undefined);
+                this.ShowContent.Set(ShowContentEnum.NonSplit);
             }
 
             if(!splitKeyList.Contains(this.ShowResourceAliasName))
             {
-                this.ShowResourceAliasName.Set(ShowResourceAliasNameEnum.Undefined);
+                this.ShowResourceAliasName.Set(ShowResourceAliasNameEnum.NonSplit);
             }
 
             if(!splitKeyList.Contains(this.ShowResourceCategory))
             {
-                this.ShowResourceCategory.Set(ShowResourceCategoryEnum.Undefined);
+                this.ShowResourceCategory.Set(ShowResourceCategoryEnum.NonSplit);
             }
 
             if(!splitKeyList.Contains(this.ShowResourceLongName))
             {
-                this.ShowResourceLongName.Set(ShowResourceLongNameEnum.Undefined);
+                this.ShowResourceLongName.Set(ShowResourceLongNameEnum.NonSplit);
             }
 
             if(!splitKeyList.Contains(this.ShowResourceNumber))
             {
-                this.ShowResourceNumber.Set(ShowResourceNumberEnum.Undefined);
+                this.ShowResourceNumber.Set(ShowResourceNumberEnum.NonSplit);
             }
 
             if(!splitKeyList.Contains(this.ShowResourcePage))
             {
-                this.ShowResourcePage.Set(ShowResourcePageEnum.Undefined);
+                this.ShowResourcePage.Set(ShowResourcePageEnum.NonSplit);
             }
 
             if(!splitKeyList.Contains(this.ShowResourceShortName))
             {
-                this.ShowResourceShortName.Set(ShowResourceShortNameEnum.Undefined);
+                this.ShowResourceShortName.Set(ShowResourceShortNameEnum.NonSplit);
             }
 
             if(!splitKeyList.Contains(this.ShowResourceType))
             {
-                this.ShowResourceType.Set(ShowResourceTypeEnum.Undefined);
+                this.ShowResourceType.Set(ShowResourceTypeEnum.NonSplit);
             }
 
             if(!splitKeyList.Contains(this.ShowSee))
             {
-                this.ShowSee.Set(ShowSeeEnum.Undefined);
+                this.ShowSee.Set(ShowSeeEnum.NonSplit);
             }
 
             if(!splitKeyList.Contains(this.Label1))
@@ -904,34 +904,34 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                 return true;
             }
             if (splitKeyList.Contains(this.ResolutionPolicy)
-                    || this.ResolutionPolicy.Value == ResolutionPolicyEnum.Undefined)
+                    || this.ResolutionPolicy.Value == ResolutionPolicyEnum.NonSplit)
             {
                 if (splitKeyList.Contains(this.ShowContent)
-                        || this.ShowContent.Value == ShowContentEnum.Undefined)
+                        || this.ShowContent.Value == ShowContentEnum.NonSplit)
                 {
                     if (splitKeyList.Contains(this.ShowResourceAliasName)
-                            || this.ShowResourceAliasName.Value == ShowResourceAliasNameEnum.Undefined)
+                            || this.ShowResourceAliasName.Value == ShowResourceAliasNameEnum.NonSplit)
                     {
                         if (splitKeyList.Contains(this.ShowResourceCategory)
-                                || this.ShowResourceCategory.Value == ShowResourceCategoryEnum.Undefined)
+                                || this.ShowResourceCategory.Value == ShowResourceCategoryEnum.NonSplit)
                         {
                             if (splitKeyList.Contains(this.ShowResourceLongName)
-                                    || this.ShowResourceLongName.Value == ShowResourceLongNameEnum.Undefined)
+                                    || this.ShowResourceLongName.Value == ShowResourceLongNameEnum.NonSplit)
                             {
                                 if (splitKeyList.Contains(this.ShowResourceNumber)
-                                        || this.ShowResourceNumber.Value == ShowResourceNumberEnum.Undefined)
+                                        || this.ShowResourceNumber.Value == ShowResourceNumberEnum.NonSplit)
                                 {
                                     if (splitKeyList.Contains(this.ShowResourcePage)
-                                            || this.ShowResourcePage.Value == ShowResourcePageEnum.Undefined)
+                                            || this.ShowResourcePage.Value == ShowResourcePageEnum.NonSplit)
                                     {
                                         if (splitKeyList.Contains(this.ShowResourceShortName)
-                                                || this.ShowResourceShortName.Value == ShowResourceShortNameEnum.Undefined)
+                                                || this.ShowResourceShortName.Value == ShowResourceShortNameEnum.NonSplit)
                                         {
                                             if (splitKeyList.Contains(this.ShowResourceType)
-                                                    || this.ShowResourceType.Value == ShowResourceTypeEnum.Undefined)
+                                                    || this.ShowResourceType.Value == ShowResourceTypeEnum.NonSplit)
                                             {
                                                 if (splitKeyList.Contains(this.ShowSee)
-                                                        || this.ShowSee.Value == ShowSeeEnum.Undefined)
+                                                        || this.ShowSee.Value == ShowSeeEnum.NonSplit)
                                                 {
                                                     if (splitKeyList.Contains(this.Label1)
                                                             || this.Label1.Value == null)

@@ -188,7 +188,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             if ((listNode = node.Element(node.Name.Namespace + "ELEMENTS")) != null)
             {
                 var arNameToType = AUTOSARMapper.GetARNameToTypeMapping();
-                ReadSplitCarriers(listNode, ref atElement, protocol, (ElementsDescriptor)Elements, elementNode =>
+                ReadSplitCarriers(AUTOSARPathName, listNode, ref atElement, protocol, Elements, elementNode =>
                     {
                         Type type;
                         if (arNameToType.TryGetValue(elementNode.Name.LocalName, out type) && !type.IsAbstract && typeof(PackageableElement).IsAssignableFrom(type))
@@ -205,7 +205,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             }
             if ((listNode = node.Element(node.Name.Namespace + "AR-PACKAGES")) != null)
             {
-                ReadSplitCarriers(listNode, ref atElement, protocol, (ElementsDescriptor)null, packageNode =>
+                ReadSplitCarriers(AUTOSARPathName, listNode, ref atElement, protocol, ArPackages, packageNode =>
                     packageNode.Name.LocalName == "AR-PACKAGE" ? typeof(ARPackage) : null);
             }
             if (protocol.ImportMode() || !IsSplitable)
@@ -215,12 +215,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         }
 
         /// <summary>
-        /// Reads the children of a list node into <paramref name="elements"/> (or into <see cref="ArPackages"/>
-        /// when it is null): a child with the same split key is read again, a missing one is created.
+        /// Reads the children of a list node into <paramref name="list"/> (the elements or the sub-packages of a
+        /// package, or the packages of the AUTOSAR root): a child with the same split key is read again, a missing
+        /// one is created.
         /// </summary>
-        private void ReadSplitCarriers(XElement listNode, ref uint atElement, XmlReadProtocol protocol, ElementsDescriptor elements, Func<XElement, Type> getType)
+        internal static void ReadSplitCarriers(string parentName, XElement listNode, ref uint atElement, XmlReadProtocol protocol, IListDescriptor list, Func<XElement, Type> getType)
         {
-            var list = elements != null ? (IListDescriptor)elements : ArPackages;
             // Children are keyed by name and variation label, the key ParseReferrableSplitKey reads from a node.
             var referrablesDictionary = new ReferrablesDictionary();
             foreach (IReferrable child in list)
@@ -237,7 +237,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 }
                 if (childNode.Element(childNode.Name.Namespace + "SHORT-NAME") == null)
                 {
-                    EntityFoundationMessages.ValueParsingXmlParentMessage(AUTOSARPathName, childNode.Name.LocalName, string.Empty, "SHORT-NAME missing").Submit();
+                    EntityFoundationMessages.ValueParsingXmlParentMessage(parentName, childNode.Name.LocalName, string.Empty, "SHORT-NAME missing").Submit();
                     continue;
                 }
                 int index;
@@ -260,7 +260,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 }
                 if (referrable == null)
                 {
-                    referrable = elements != null ? (ARObject)elements.AddNew(type, false) : (ARObject)ArPackages.AddNew(false);
+                    referrable = (ARObject)(list is ElementsDescriptor elements ? elements.AddNew(type, false) : ((ICreateableListDescriptor)list).AddNew());
                     ((IIdentifiable)referrable).Uuid.Set(null);
                     referrablesDictionary.Add(key, referrable);
                     index = referrablesDictionary.ReferrableCount - 1;
@@ -268,9 +268,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 referrable.TouchedByXmlRead = true;
                 referrable.ReadFromXml(childNode, ref atElement, protocol);
                 // Splits read from a further file keep the order of the model.
-                if (protocol.ImportMode() && position != index && (elements != null
-                    ? (bool)elements.TryMove((IPackageableElement)referrable, position)
-                    : (bool)ArPackages.TryMove((IARPackage)referrable, position)))
+                if (protocol.ImportMode() && position != index && list.TryMove(referrable, position))
                 {
                     referrablesDictionary.Move(index, position);
                 }
@@ -311,7 +309,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 }
                 writer.WriteEndElement();
             }
-            var packages = ArPackages.Where(item => !IsSplitable || autosarProjectFile == null || item.BelongsToAutosarProjectFile(autosarProjectFile)).ToList();
+            WritePackages(writer, ArPackages.Where(item => !IsSplitable || autosarProjectFile == null || item.BelongsToAutosarProjectFile(autosarProjectFile)).ToList(), autosarProjectFile, writeNonSplits);
+        }
+
+        /// <summary>
+        /// Writes the given packages (of a package or of the AUTOSAR root) as AR-PACKAGES, if there are any.
+        /// </summary>
+        internal static void WritePackages(XmlWriter writer, List<IARPackage> packages, IAutosarProjectFile autosarProjectFile, bool writeNonSplits)
+        {
             if (packages.Count > 0)
             {
                 writer.WriteStartElement("AR-PACKAGES");
