@@ -152,7 +152,7 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
     [InlineData(BindingTimeEnum.PreCompileTime, BindingTimeEnum.PreCompileTime, true)]
     [InlineData(BindingTimeEnum.LinkTime, BindingTimeEnum.PreCompileTime, false)]
     [InlineData(BindingTimeEnum.Unknown, BindingTimeEnum.SystemDesignTime, true)]
-    [InlineData(BindingTimeEnum.LinkTime, BindingTimeEnum.Constant, true)]
+    [InlineData(BindingTimeEnum.LinkTime, BindingTimeEnum.constant, true)]
     public void BindingTimesAreOrdered(BindingTimeEnum bindingTime, BindingTimeEnum limit, bool expected)
     {
       Assert.Equal(expected, BindingData.IsLowerOrEqual(bindingTime, limit));

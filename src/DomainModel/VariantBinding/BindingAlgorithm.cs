@@ -52,7 +52,7 @@ namespace torneTec.ZalmeRa.DomainModel.VariantBinding
                 {
                     // Binding up to code generation time or constant binds every formula; any
                     // other limit binds only formulas whose own binding time is lower or equal.
-                    if(bindingData.BindUpTo == BindingTimeEnum.CodeGenerationTime || bindingData.BindUpTo == BindingTimeEnum.Constant
+                    if(bindingData.BindUpTo == BindingTimeEnum.CodeGenerationTime || bindingData.BindUpTo == BindingTimeEnum.constant
                         || BindingData.IsLowerOrEqual(formula.GetBindingTime(), bindingData.BindUpTo))
                     {
                         FormulaParser fParser = new FormulaParser(formula, (BindingData)bindingData);

@@ -57,7 +57,7 @@ namespace torneTec.ZalmeRa.DomainModel.VariantBinding
         /// </summary>
         public static bool IsLowerOrEqual(BindingTimeEnum bindingTime, BindingTimeEnum limit)
         {
-            return limit == BindingTimeEnum.Constant || Rank(bindingTime) <= Rank(limit);
+            return limit == BindingTimeEnum.constant || Rank(bindingTime) <= Rank(limit);
         }
 
         private static int Rank(BindingTimeEnum bindingTime)

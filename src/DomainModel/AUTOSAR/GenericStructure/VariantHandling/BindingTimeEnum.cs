@@ -20,6 +20,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
     /// <summary>Bound by the variation itself.</summary>
     DefinedForVariation,
     /// <summary>Constant: a limit that binds every formula.</summary>
-    Constant,
+    constant,
   }
 }
