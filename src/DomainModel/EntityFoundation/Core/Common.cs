@@ -164,4 +164,33 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// <returns>Created copy of this <see cref="BaseElement"/>.</returns>
         T DeepCopyElement<T>(global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.IBaseElement newOwner, global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ICopyProtocol copyProtocol);
     }
+
+    /// <summary>
+    /// Read-only view of a name-keyed collection. GenerateValidNameWithPrefix yields a name that
+    /// does not clash with the existing keys.
+    /// </summary>
+    public interface IReadOnlyOwnedMembersDictionary<TKey, TValue>
+    {
+        string GenerateValidNameWithPrefix(string Prefix);
+        int Count { get; }
+        bool ContainsKey(TKey key);
+        bool ContainsValue(TValue value);
+        TValue this[TKey index] { get; }
+    }
+
+    public interface IStorePlainImportData
+    {
+        string PlainImportData { get; set; }
+    }
+}
+
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
+{
+    /// <summary>
+    /// When false, the element may not be the target of an object reference.
+    /// </summary>
+    public interface IPossibleORefTarget
+    {
+        bool ORefTargetAllowed { get; }
+    }
 }

@@ -330,7 +330,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 
       // The destination type must be one of those mapped for this owner type and property;
       // otherwise a wrong-destination result is returned even though the path itself was valid.
-      if (retVal && !AUTOSARMapper.GetORAttributeDests(this.Owner.GetType(), this.PropertyName).Contains(dest))
+      // An empty list (no class of this part is a possible target) requires nothing.
+      if (retVal && AUTOSARMapper.GetORAttributeDests(this.Owner.GetType(), this.PropertyName) is { Length: > 0 } dests && !dests.Contains(dest))
       {
         return new ElementCheckResult(
           () => EntityFoundationMessages.WrongDestinationForDescriptorMessage(dest, AUTOSARMapper.Dest(this.Owner.GetType()), this.PropertyName),

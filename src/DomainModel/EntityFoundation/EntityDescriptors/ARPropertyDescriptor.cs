@@ -354,8 +354,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             ElementCheckResult result = AutosarReference.CheckAUTOSARPath(autosarPath, dest, baseName);
 
             // Dest must be one of the dests the mapper lists for this owner type and property; a
-            // path that is otherwise valid is still rejected with a wrong-destination result.
-            if (result && !System.Linq.Enumerable.Contains(AUTOSARMapper.GetORAttributeDests(this.Owner.GetType(), this.PropertyName), dest))
+            // path that is otherwise valid is still rejected with a wrong-destination result. An
+            // empty list (no class of this part is a possible target) requires nothing.
+            if (result && AUTOSARMapper.GetORAttributeDests(this.Owner.GetType(), this.PropertyName) is { Length: > 0 } dests && !System.Linq.Enumerable.Contains(dests, dest))
             {
                 return new ElementCheckResult(
                         () => { return EntityFoundationMessages.WrongDestinationForDescriptorMessage(dest, AUTOSARMapper.Dest(this.Owner.GetType()), this.PropertyName); },

@@ -26,6 +26,16 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     }
 
     /// <summary>
+    /// The same as above, for object references. RemoveORef reports whether anything was removed.
+    /// </summary>
+    internal interface IInternalORefDescriptor
+    {
+        IEnumerable<ObjectReference> GetORefChildren();
+        bool ContainsORef(ObjectReference oref);
+        bool RemoveORef(ObjectReference element);
+    }
+
+    /// <summary>
     /// Interface that reference description get to find children for cloning.
     /// </summary>
     internal interface IInternalReferenceDescriptor : IInternalBaseDescriptor, IBaseDescriptor

@@ -1,6 +1,6 @@
 using System;
 
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core {
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core {
     /// <summary>
     /// Marks a field that is left out when resynchronizing.
     /// </summary>

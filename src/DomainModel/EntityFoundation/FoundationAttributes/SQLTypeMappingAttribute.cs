@@ -1,6 +1,6 @@
 using System;
 
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes {
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes {
     /// <summary>
     /// Fixes the SQL type and length of a field's database column.
     /// </summary>

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using torneTec.ZalmeRa.Core;
 
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 {
    /// <summary>
    /// Field accessors passed around with the element they act on, so one delegate can serve many

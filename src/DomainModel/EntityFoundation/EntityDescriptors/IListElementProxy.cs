@@ -1,6 +1,6 @@
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 {
    //! Interface used by the layer abstraction. Do not implement for your own domain model types!
    public interface IListElementProxy

@@ -1,15 +1,13 @@
 using System;
 using System.Runtime.InteropServices;
-using Telerik.OpenAccess;
 
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 {
 	/// <summary>
 	/// Stores the four Version parts as integers. Version uses -1 for a missing build or revision,
 	/// and all zeros stand for no version.
 	/// </summary>
 	[Serializable]
-	[PersistentAttribute()]
 	[StructLayout(LayoutKind.Auto)]
 	internal struct ORVersion
 	{

@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes {
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes {
     /// <summary>
     /// May appear several times on one property, one per source whose change is passed on to it.
     /// </summary>

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 {
     /// <summary>
     /// Accepts every undo and redo call and records nothing, so callers can use it wherever a

@@ -1,4 +1,4 @@
-namespace torneTec.ZalmeRa.Entities.Properties.EntityFoundationProperties {
+namespace torneTec.ZalmeRa.DomainModel.Properties.EntityFoundationProperties {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>

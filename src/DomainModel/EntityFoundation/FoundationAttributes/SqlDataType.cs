@@ -1,4 +1,4 @@
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes
 {
    /// <summary>
    /// Values are explicit and have gaps, as at 5, 26 and 27. Keep existing numbers unchanged, since

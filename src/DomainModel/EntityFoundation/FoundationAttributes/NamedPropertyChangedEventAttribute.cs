@@ -1,6 +1,6 @@
 using System;
 
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes {
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes {
     /// <summary>
     /// An attribute to define that a specific property change event (like AscetIdChanged) should be sent.
     /// </summary>

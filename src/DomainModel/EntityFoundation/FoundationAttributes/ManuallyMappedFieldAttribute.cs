@@ -1,6 +1,6 @@
 using System;
 
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes {
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes {
     /// <summary>
     /// Marks a field whose mapping is set up by hand instead of automatically.
     /// </summary>

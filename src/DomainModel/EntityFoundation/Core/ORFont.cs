@@ -2,16 +2,14 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.Runtime.InteropServices;
-using Telerik.OpenAccess;
 
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 {
 	/// <summary>
 	/// Persists a font as its family name, size and style. Other settings of a Font, such as the
 	/// unit, are not stored.
 	/// </summary>
 	[Serializable]
-	[PersistentAttribute()]
 	[StructLayout(LayoutKind.Auto)]
 	internal struct ORFont
 	{

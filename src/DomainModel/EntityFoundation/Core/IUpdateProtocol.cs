@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 {
    /// <summary>
    /// DeepUpdateStarted and DeepUpdateEnded must be paired so that notifications come back on.

@@ -1,4 +1,4 @@
-namespace torneTec.ZalmeRa.Entities.EntityFoundation
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
 {
    /// <summary>
    /// Hooks that let a pool act on a base element without reaching its protected members.

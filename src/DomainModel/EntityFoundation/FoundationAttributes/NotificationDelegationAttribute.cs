@@ -1,6 +1,6 @@
 using System;
 
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes {
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes {
     /// <summary>
     /// One instance per source and destination pair.
     /// </summary>

@@ -1,16 +1,14 @@
 using System;
 using System.Drawing;
 using System.Runtime.InteropServices;
-using Telerik.OpenAccess;
 
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 {
 	/// <summary>
 	/// Stores a color as a single packed ARGB integer so it persists as one primitive column. Empty
 	/// and default hold 0, which is fully transparent black.
 	/// </summary>
 	[Serializable]
-	[PersistentAttribute()]
 	[StructLayout(LayoutKind.Auto)]
 	internal struct ORColor
 	{

@@ -1,6 +1,6 @@
 using System;
 
-namespace torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes {
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes {
 
     /// <summary>
     /// Defines an attribute for the name of standard Icons.
