@@ -61,6 +61,38 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
       }
     }
 
+    [Fact]
+    public void CriterionReferencesResolveAndReferencesToClassesOutsideThisPartStayUnresolvedAndAreWrittenBack()
+    {
+      // COMPU-METHOD, SW-COMPONENT-PROTOTYPE and VARIABLE-DATA-PROTOTYPE are no classes of this part.
+      const string packages = "<AR-PACKAGE><SHORT-NAME>P</SHORT-NAME><ELEMENTS>" +
+        "<POST-BUILD-VARIANT-CRITERION><SHORT-NAME>Mode</SHORT-NAME><COMPU-METHOD-REF DEST=\"COMPU-METHOD\">/P/Modes</COMPU-METHOD-REF></POST-BUILD-VARIANT-CRITERION>" +
+        "<POST-BUILD-VARIANT-CRITERION-VALUE-SET><SHORT-NAME>Values</SHORT-NAME><POST-BUILD-VARIANT-CRITERION-VALUES><POST-BUILD-VARIANT-CRITERION-VALUE>" +
+        "<VARIANT-CRITERION-REF DEST=\"POST-BUILD-VARIANT-CRITERION\">/P/Mode</VARIANT-CRITERION-REF><VALUE>1</VALUE>" +
+        "</POST-BUILD-VARIANT-CRITERION-VALUE></POST-BUILD-VARIANT-CRITERION-VALUES></POST-BUILD-VARIANT-CRITERION-VALUE-SET>" +
+        "<COLLECTION><SHORT-NAME>All</SHORT-NAME><VARIATION-POINT><SHORT-LABEL>Late</SHORT-LABEL><POST-BUILD-VARIANT-CONDITIONS><POST-BUILD-VARIANT-CONDITION>" +
+        "<MATCHING-CRITERION-REF DEST=\"POST-BUILD-VARIANT-CRITERION\">/P/Mode</MATCHING-CRITERION-REF><VALUE>1</VALUE>" +
+        "</POST-BUILD-VARIANT-CONDITION></POST-BUILD-VARIANT-CONDITIONS></VARIATION-POINT>" +
+        "<SOURCE-INSTANCE-IREFS><SOURCE-INSTANCE-IREF><CONTEXT-ELEMENT-REF DEST=\"SW-COMPONENT-PROTOTYPE\">/P/Swc</CONTEXT-ELEMENT-REF>" +
+        "<TARGET-REF DEST=\"VARIABLE-DATA-PROTOTYPE\">/P/Data</TARGET-REF></SOURCE-INSTANCE-IREF></SOURCE-INSTANCE-IREFS></COLLECTION>" +
+        "</ELEMENTS></AR-PACKAGE>";
+      using (var project = new Project())
+      {
+        IAutosar root = TestModel.Load(project, packages);
+
+        IARPackage package = root.ArPackages.Single();
+        var criterion = package.Elements.OfType<IPostBuildVariantCriterion>().Single();
+        var collection = package.Elements.OfType<ICollection>().Single();
+        Assert.Same(criterion, package.Elements.OfType<IPostBuildVariantCriterionValueSet>().Single().PostBuildVariantCriterionValues.Single().VariantCriterionRef.Value);
+        Assert.Same(criterion, collection.VariationPoint.Value.PostBuildVariantConditions.Single().MatchingCriterionRef.Value);
+        IAnyInstanceRef iref = collection.SourceInstanceIrefs.Single();
+        var outside = new[] { criterion.CompuMethodRef.AUTOSARReference, iref.ContextElementRef.AUTOSARReferences.Single(), iref.TargetRef.AUTOSARReference };
+        Assert.All(outside, state => Assert.Null(state.GetTarget<IReferrable>()));
+        Assert.Equal(new[] { (1106, "/P/Modes"), (1106, "/P/Swc"), (1106, "/P/Data") }, outside.Select(state => (state.Message.Id, state.Message.Parameters[0].Text)));
+        Assert.Equal(TestModel.Normalize(TestModel.Arxml(packages)), TestModel.Normalize(TestModel.Write(root)));
+      }
+    }
+
     [Theory]
     [InlineData("<AR-PACKAGE><SHORT-NAME>Demo</SHORT-NAME><ELEMENTS><NO-SUCH-ELEMENT><SHORT-NAME>X</SHORT-NAME></NO-SUCH-ELEMENT></ELEMENTS></AR-PACKAGE>", true)]
     [InlineData("<AR-PACKAGE><SHORT-NAME>Demo</SHORT-NAME>", false)]

@@ -128,6 +128,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             { "AUTOSAR.GenericStructure.GeneralTemplateClasses.PackageableElement", "PACKAGEABLE-ELEMENT" },
             { "AUTOSAR.GenericStructure.VariantHandling.PositiveIntegerValueVariationPoint", "POSITIVE-INTEGER-VALUE-VARIATION-POINT" },
             { "AUTOSAR.GenericStructure.VariantHandling.PostBuildVariantCondition", "POST-BUILD-VARIANT-CONDITION" },
+            { "AUTOSAR.GenericStructure.VariantHandling.PostBuildVariantCriterion", "POST-BUILD-VARIANT-CRITERION" },
             { "AUTOSAR.GenericStructure.VariantHandling.PostBuildVariantCriterionValue", "POST-BUILD-VARIANT-CRITERION-VALUE" },
             { "AUTOSAR.GenericStructure.VariantHandling.PostBuildVariantCriterionValueSet", "POST-BUILD-VARIANT-CRITERION-VALUE-SET" },
             { "AUTOSAR.Documentation.Chapters.PredefinedChapter", "PREDEFINED-CHAPTER" },
