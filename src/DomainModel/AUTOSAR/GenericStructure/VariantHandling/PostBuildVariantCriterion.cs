@@ -237,15 +237,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
         }
 
         /// <summary>
-        /// The method is used internally to delete all non-splitable properties of specific properties.
-        /// </summary>
-        protected override void DeleteNonSplitPropertiesSpecialHandling()
-        {
-            base.DeleteNonSplitPropertiesSpecialHandling();
-            ((ARObject)this.VariationPoint.Value)?.DeleteNonSplitProperties();
-        }
-
-        /// <summary>
         /// The method is used internally to get all descriptors depending on key read notification.
         /// </summary>
         protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
