@@ -120,5 +120,30 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
         RawMessage.Submitted -= collect;
       }
     }
+
+    [Fact]
+    public void RefusedContentGivesNullWithAMessageAndAnEmptyShortNameBeforeANamedSiblingLoads()
+    {
+      var messages = new List<RawMessage>();
+      EventHandler<RawMessage> collect = (sender, message) => messages.Add(message);
+      RawMessage.Submitted += collect;
+      try
+      {
+        using (var project = new Project())
+        {
+          Assert.Null(project.Load(TestModel.WriteTemp(TestModel.Arxml("<AR-PACKAGE><SHORT-NAME>P</SHORT-NAME><ELEMENTS><COLLECTION><SHORT-NAME>All</SHORT-NAME>" +
+            "<ELEMENT-REFS><ELEMENT-REF DEST=\"NO-SUCH-THING\">/P/X</ELEMENT-REF></ELEMENT-REFS></COLLECTION></ELEMENTS></AR-PACKAGE>"))));
+          Assert.Contains(messages, message => message.ToString().Contains("NO-SUCH-THING"));
+
+          IAutosar root = TestModel.Load(project, "<AR-PACKAGE><SHORT-NAME>P</SHORT-NAME><ELEMENTS>" +
+            "<SW-SYSTEMCONST><SHORT-NAME></SHORT-NAME></SW-SYSTEMCONST><SW-SYSTEMCONST><SHORT-NAME>Ok</SHORT-NAME></SW-SYSTEMCONST></ELEMENTS></AR-PACKAGE>");
+          Assert.Equal(new string[] { null, "Ok" }, root.ArPackages.Single().Elements.Select(element => element.ShortName.Value));
+        }
+      }
+      finally
+      {
+        RawMessage.Submitted -= collect;
+      }
+    }
   }
 }

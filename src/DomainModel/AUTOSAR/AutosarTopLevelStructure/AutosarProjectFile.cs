@@ -13,6 +13,7 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messages;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
+using torneTec.ZalmeRa.DomainModel.Exceptions;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure
 {
@@ -182,7 +183,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure
 
     /// <summary>
     /// Reads the whole document at <see cref="FilePath"/> into the AUTOSAR root, then resolves the references.
-    /// A file that cannot be read is reported by a message.
+    /// A file that cannot be read, or whose content the element readers refuse, is reported by a message.
     /// </summary>
     /// <returns>True if the document was read.</returns>
     public bool Read()
@@ -221,6 +222,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure
           uint atElement = 0;
           root.ReadFromXml(node, ref atElement, protocol, false);
         }
+      }
+      catch (Exception e) when (e is ArgumentException || e is FormatException || e is ArPathEmptyException || e is WrongDestinationForDescriptorException)
+      {
+        EntityFoundationMessages.ValueParsingXmlParentMessage(FilePath.Value, "AUTOSAR", string.Empty, e.Message).Submit();
+        return false;
       }
       finally
       {

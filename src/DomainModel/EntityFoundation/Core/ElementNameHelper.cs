@@ -48,7 +48,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             {
                 foreach (IReferrable item in containingList)
                 {
-                    if (item != null)
+                    if (item?.ShortName.Value != null)
                     {
                         // The proposal counts as taken only on an exact, case-sensitive match with
                         // an existing short name.
