@@ -421,11 +421,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
         }
       }
 
-      if ((this.Date.Value.HasValue) && (writeNonSplits))
+      if ((this.Date.Value.HasValue) && (writeNonSplits || splitKeyList != null && splitKeyList.Contains(this.Date)))
       {
 
-        // DATE is written only when writeNonSplits is true; unlike the other members, a split key
-        // list holding Date never causes it to be written. The format keeps the offset, e.g.
+        // DATE is written when writeNonSplits is true or when the split key list holds Date, like
+        // the other members. The format keeps the offset, e.g.
         // 2024-03-05T14:30:00+01:00, which ReadCustomDateTime must accept on the way back in.
         writer.WriteElementString("DATE", this.Date.Value.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz"));
       }
