@@ -207,9 +207,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 
                 foreach (var pair in dictFromCache)
                 {
-                    // Type.GetType returns null for a name it cannot resolve instead of throwing,
-                    // so such an entry stays in classNames.
-                    classNames.Add(pair.Key, Type.GetType(pair.Value));
+                    // Type.GetType throws for a name it cannot resolve, so such an entry leads to
+                    // a rebuild.
+                    classNames.Add(pair.Key, Type.GetType(pair.Value, true));
                 }
             }
             catch (Exception ex)
