@@ -230,14 +230,17 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         internal static DomainClassInfo GetDomainClass(Type type)
         {
             DomainClassInfo info;
-            if (!DomainInfos.TryGetValue(type, out info))
+            lock (DomainInfos)
             {
-                var options = new DomainClassCreationOptions();
-                options.Assemblies = new [] { type.Assembly };
-                options.UseCache = false;
-                CreateDomainClasses(options);
-                // Throws KeyNotFoundException if generation produced no entry for this type.
-                info = DomainInfos[type];
+                if (!DomainInfos.TryGetValue(type, out info))
+                {
+                    var options = new DomainClassCreationOptions();
+                    options.Assemblies = new [] { type.Assembly };
+                    options.UseCache = false;
+                    CreateDomainClasses(options);
+                    // Throws KeyNotFoundException if generation produced no entry for this type.
+                    info = DomainInfos[type];
+                }
             }
             return info;
         }
@@ -245,17 +248,16 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 
         public static void CreateDomainClasses(DomainClassCreationOptions options)
         {
-            // Passes the existing map so the generator can see which types already have info
-            // classes.
-            options.ExistingDomainClassInfos = DomainInfos;
-
-            var newDomainClassInfos = DomainClassGenerator.GenerateDomainClasses(options).ToList();
-
-
-            // Generation runs outside the lock; only the registration and the static
-            // initialization are serialized.
+            // Generation, registration and the static initialization run under one lock, so the
+            // map the generator checks cannot change before the new classes are added.
             lock (DomainInfos)
             {
+                // Passes the existing map so the generator can see which types already have info
+                // classes.
+                options.ExistingDomainClassInfos = DomainInfos;
+
+                var newDomainClassInfos = DomainClassGenerator.GenerateDomainClasses(options).ToList();
+
                 foreach (var newClass in newDomainClassInfos)
                 {
                     // Add throws on a duplicate key, so a type already registered must not come
