@@ -9,6 +9,8 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using Xunit;
@@ -129,6 +131,25 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
         Assert.Equal(new[] { selector, selector, selector }, all.ElementRefs);
         // The shortest path of each goes through the reference base of the package.
         Assert.All(all.ElementRefs.AUTOSARReferences, s => Assert.Equal(("Missing", "sub", "SW-SYSTEMCONST"), (s.ExportInformation.Path, s.ExportInformation.Base, s.ExportInformation.Dest)));
+      }
+    }
+
+    [Fact]
+    public void RemovingSeveralReferencesAtOnceDeletesThemAsSingleRemovalDoes()
+    {
+      using (var project = new Project())
+      {
+        IAutosar root = TestModel.Load(project, Packages);
+        ICollection all = Collection(Demo(root), "All");
+        IAutosarProjectFile file = root.DefaultAutosarProjectFile.Value;
+        all.AutosarProjectFileRefs.Add(file);
+        ObjectReference[] references = ((IInternalReferenceDescriptor)all.ElementRefs).GetReferenceChildren().Concat(((IInternalReferenceDescriptor)all.AutosarProjectFileRefs).GetReferenceChildren()).ToArray();
+
+        ((ARListDescriptor<IElementRefs>)all.ElementRefs).Remove(all.ElementRefs.Cast<IElementRefs>().ToArray());
+        ((ORListDescriptor<IAutosarProjectFile>)all.AutosarProjectFileRefs).Remove(new[] { file });
+
+        Assert.Equal(2, references.Length);
+        Assert.All(references, r => Assert.True(r.IsDeleted));
       }
     }
 

@@ -464,8 +464,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
       BaseElement.EvaluateResultForException(this.CheckRemove(elements.FirstOrDefault()));
 
       // Items that have no resolved reference in this list are skipped. The removed references are
-      // not deleted here, unlike in the single-item removal.
-      foreach (AutosarReference oRef in this.GetRelatedORefs(elements))
+      // deleted after the notification, as in the single-item removal.
+      IList<AutosarReference> toDelete = this.GetRelatedORefs(elements);
+      foreach (AutosarReference oRef in toDelete)
       {
         this.RemoveFromList(oRef);
 
@@ -476,6 +477,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
       }
 
       this.Owner.NotifyCollectionChanged(this, System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+
+      foreach (AutosarReference oRef in toDelete)
+      {
+        oRef.Delete();
+      }
     }
 
     /// <summary>

@@ -230,6 +230,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             }
             Owner.NotifyCollectionChanged(this,
                 System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
+            foreach (var oRef in oRefs)
+            {
+                oRef.Delete();
+            }
         }
 
         public ElementCheckResult TryRemove(ObjectReferenceState state)
