@@ -351,6 +351,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             UserTransactionManager.CheckRead();
             BaseElement.EvaluateResultForException(this.Owner.CheckIsActive());
             
+            ElementCheckResult ctRes = this.Owner.CheckIsWriteable();
+            if (!ctRes)
+            {
+                return ctRes;
+            }
+
             ElementCheckResult result = AutosarReference.CheckAUTOSARPath(autosarPath, dest, baseName);
 
             // Dest must be one of the dests the mapper lists for this owner type and property; a
