@@ -98,6 +98,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 return result;
             }
 
+            UserTransactionManager.CheckWrite();
+
             // Notifications are switched off while the add action runs, so the list is not
             // recalculated halfway. The finally turns them back on even if the action throws.
             try
@@ -215,6 +217,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             {
                 return Tuple.Create(result, false);
             }
+
+            UserTransactionManager.CheckWrite();
 
             Tuple<ElementCheckResult, bool> r;
             try

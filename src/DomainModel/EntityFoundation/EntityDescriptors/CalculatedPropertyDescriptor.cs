@@ -168,6 +168,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 return result;
             }
 
+            UserTransactionManager.CheckWrite();
             try
             {
                 // Notifications are suppressed while the set delegate runs, so changes it makes to
