@@ -83,8 +83,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData
 					PrimitiveDescriptor<string> descriptor = new PrimitiveDescriptor<string>(
 						"Gid", 
 						this, 
-						owner => ((Sdg)owner).gid, 
-						(owner, value) => ((Sdg)owner).gid = value, 
+						owner => OpenAccessEnhancedGetgid((Sdg)owner), 
+						(owner, value) => OpenAccessEnhancedSetgid((Sdg)owner, value), 
 						checks, 
 						isXmlAttribute: true);
 
