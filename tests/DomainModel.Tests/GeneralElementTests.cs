@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Xml;
@@ -58,6 +59,28 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
 
         XElement written = XElement.Parse(TestModel.Write(root));
         Assert.Equal(XElement.Parse(TestModel.Arxml(Packages)).ToString(SaveOptions.DisableFormatting), written.ToString(SaveOptions.DisableFormatting));
+      }
+    }
+
+    [Fact]
+    public void TimestampsAreWrittenInTheInterchangeFormatWhateverTheCulture()
+    {
+      string packages = Packages.Replace("<DOC-REVISION>", "<DOC-REVISION T=\"2024-03-05T14:30:00Z\">").Replace("<ISSUED-BY>QA</ISSUED-BY>", "<ISSUED-BY>QA</ISSUED-BY><DATE>2024-03-05T14:30:00Z</DATE>");
+      CultureInfo culture = CultureInfo.CurrentCulture;
+      CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+      try
+      {
+        using (var project = new Project())
+        {
+          XElement revision = XElement.Parse(TestModel.Write(TestModel.Load(project, packages))).Descendants().Single(e => e.Name.LocalName == "DOC-REVISION");
+          var time = new DateTimeOffset(2024, 3, 5, 14, 30, 0, TimeSpan.Zero);
+          Assert.Equal(time, DateTimeOffset.Parse((string)revision.Attribute("T"), CultureInfo.InvariantCulture));
+          Assert.Equal(time, DateTimeOffset.Parse((string)revision.Elements().Single(e => e.Name.LocalName == "DATE"), CultureInfo.InvariantCulture));
+        }
+      }
+      finally
+      {
+        CultureInfo.CurrentCulture = culture;
       }
     }
 

@@ -346,7 +346,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData {
                 }
             }
             if ((this.Date.Value.HasValue && writeNonSplits)) {
-                writer.WriteElementString("DATE", this.Date.Value.Value.ToString("yyyy-MM-dd\'T\'HH:mm:sszzz"));
+                writer.WriteElementString("DATE", this.Date.Value.Value.ToString("yyyy-MM-dd\'T\'HH:mm:sszzz", System.Globalization.CultureInfo.InvariantCulture));
             }
             if (((this.Modifications.Count > 0) && writeNonSplits)) {
                 writer.WriteStartElement("MODIFICATIONS");

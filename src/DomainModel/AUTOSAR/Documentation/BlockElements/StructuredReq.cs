@@ -1443,7 +1443,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			if(this.Date.Value.HasValue && writeNonSplits)
 			{
-				writer.WriteElementString("DATE", this.Date.Value.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz"));
+				writer.WriteElementString("DATE", this.Date.Value.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz", System.Globalization.CultureInfo.InvariantCulture));
 			}
 
 			if(!string.IsNullOrEmpty(this.IssuedBy.Value))

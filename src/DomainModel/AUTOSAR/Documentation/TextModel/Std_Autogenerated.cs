@@ -427,7 +427,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
         // DATE is written when writeNonSplits is true or when the split key list holds Date, like
         // the other members. The format keeps the offset, e.g.
         // 2024-03-05T14:30:00+01:00, which ReadCustomDateTime must accept on the way back in.
-        writer.WriteElementString("DATE", this.Date.Value.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz"));
+        writer.WriteElementString("DATE", this.Date.Value.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz", System.Globalization.CultureInfo.InvariantCulture));
       }
 
       if (this.Url.Value != null)

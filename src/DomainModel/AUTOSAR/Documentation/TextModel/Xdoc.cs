@@ -324,7 +324,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             }
             if (Date.Value.HasValue & writeNonSplits)
             {
-                writer.WriteElementString("DATE", Date.Value.Value.ToString("yyyy-MM-dd\'T\'HH:mm:sszzz"));
+                writer.WriteElementString("DATE", Date.Value.Value.ToString("yyyy-MM-dd\'T\'HH:mm:sszzz", System.Globalization.CultureInfo.InvariantCulture));
             }
             if (string.IsNullOrEmpty(Publisher.Value) == false)
             {

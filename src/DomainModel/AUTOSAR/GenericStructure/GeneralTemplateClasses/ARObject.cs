@@ -530,7 +530,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
 
       if (T.Value.HasValue)
       {
-        writer.WriteAttributeString("T", T.Value.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz"));
+        writer.WriteAttributeString("T", T.Value.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz", System.Globalization.CultureInfo.InvariantCulture));
       }
     }
 

@@ -181,7 +181,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles
             //[eaAttributeElement + MultiplicityIsOne + type DateTime]
             if (this.Date.Value.HasValue && writeNonSplits)
             {
-                writer.WriteElementString("DATE", this.Date.Value.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz"));
+                writer.WriteElementString("DATE", this.Date.Value.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz", System.Globalization.CultureInfo.InvariantCulture));
             }
 
             //[eaAttributeElement + MultiplicityIsOne + type String]

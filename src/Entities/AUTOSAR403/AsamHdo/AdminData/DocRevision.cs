@@ -444,7 +444,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.AdminData
 			{
 				// Writes the local date with its UTC offset and no fractional seconds, for example
 				// 2014-03-05T14:07:09+01:00, so sub-second precision is lost on a round trip.
-				writer.WriteElementString("DATE", this.Date.Get().Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz"));
+				writer.WriteElementString("DATE", this.Date.Get().Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz", System.Globalization.CultureInfo.InvariantCulture));
 			}
 			// MODIFICATIONS is written only when there is at least one entry, matching the reader,
 			// which treats a missing element as an empty list.

@@ -963,7 +963,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.BlockElements
                 // The date is written with the local offset, for example
                 // 2020-03-05T14:07:09+01:00, and ReadElementContentAsDateTime reads this form
                 // back.
-                writer.WriteElementString("DATE", this.date.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz"));
+                writer.WriteElementString("DATE", this.date.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz", System.Globalization.CultureInfo.InvariantCulture));
             }
             // An empty string is not written, so an empty IssuedBy reads back as null rather than
             // as an empty string.

@@ -228,7 +228,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel
             if (!string.IsNullOrEmpty(State.Value))
                 writer.WriteElementString("STATE", State.Value);
             if (Date.Value.HasValue)
-                writer.WriteElementString("DATE", Date.Value.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz"));
+                writer.WriteElementString("DATE", Date.Value.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz", System.Globalization.CultureInfo.InvariantCulture));
             if (Url.Value != null)
             {
                 writer.WriteStartElement("URL");

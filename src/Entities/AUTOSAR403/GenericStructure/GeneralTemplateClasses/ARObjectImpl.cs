@@ -220,7 +220,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateC
 			{
 				// Writes a second-precision timestamp with offset, e.g. 2020-01-02T03:04:05+01:00;
 				// fractional seconds are dropped.
-				writer.WriteAttributeString("T", this.t.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz"));
+				writer.WriteAttributeString("T", this.t.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz", System.Globalization.CultureInfo.InvariantCulture));
 			}
 
 
