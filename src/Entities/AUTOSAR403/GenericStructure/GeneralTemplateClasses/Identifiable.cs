@@ -597,7 +597,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateC
             {
                 // The stored text is compared with the URI's original string, so a removal must
                 // pass the same spelling that was added.
-                var sd = customFileAttributeSds.FirstOrDefault((item) => item.Gid.Value.Equals(customFileAttribute.Name, StringComparison.InvariantCulture) && item.Value.Value.Equals(customFileAttribute.FileAttributeValue.OriginalString));
+                var sd = customFileAttributeSds.FirstOrDefault((item) => string.Equals(item.Gid.Value, customFileAttribute.Name, StringComparison.InvariantCulture) && customFileAttribute.FileAttributeValue != null && string.Equals(item.Value.Value, customFileAttribute.FileAttributeValue.OriginalString));
 
                 if (sd != null)
                 {
