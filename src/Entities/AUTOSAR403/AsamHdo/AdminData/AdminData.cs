@@ -701,7 +701,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.AdminData
             DocRevisions.Clear();
             if(reader.IsStartElement("DOC-REVISIONS", reader.NamespaceURI))
             {
-                if (!reader.IsEmptyElement || reader.HasAttributes)
+                if (!reader.IsEmptyElement)
                 {
                     // Reader moves from the list's start tag to its first child; MoveToContent
                     // skips whitespace and comments so that the loop test sees a real element or
@@ -733,7 +733,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.AdminData
             Sdgs.Clear();
             if(reader.IsStartElement("SDGS", reader.NamespaceURI))
             {
-                if (!reader.IsEmptyElement || reader.HasAttributes)
+                if (!reader.IsEmptyElement)
                 {
                     // Same layout as DOC-REVISIONS: step inside, read one Sdg for each child
                     // element, then leave the SDGS element.

@@ -304,9 +304,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.DocumentationOnM
             // The child name is matched in whatever namespace the reader is currently in.
             if (reader.IsStartElement("CONTEXTS", reader.NamespaceURI))
             {
-                // An empty CONTEXTS element with no attributes means no contexts. It is skipped,
+                // An empty CONTEXTS element means no contexts. It is skipped,
                 // and DeleteUntouched below then removes every context that was not read.
-                if ((reader.IsEmptyElement && (reader.HasAttributes == false)))
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }

@@ -189,7 +189,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateC
          RevisionLabels.Clear();
          if( reader.IsStartElement( "REVISION-LABELS", reader.NamespaceURI ) )
          {
-            if( reader.IsEmptyElement && !reader.HasAttributes ) // shortcut for empty element
+            if( reader.IsEmptyElement ) // shortcut for empty element
             {
                XmlReaderHelper.SkipOutToNext(reader);
             }

@@ -222,10 +222,10 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling
 			((IListDescriptor<IAnnotation>)Annotations).Clear();
 			if (reader.IsStartElement("ANNOTATIONS", reader.NamespaceURI))
 			{ 
-				// An empty ANNOTATIONS element with no attributes means there are no annotations.
+				// An empty ANNOTATIONS element means there are no annotations.
 				// The method returns here, and this is safe only because ANNOTATIONS is the last
 				// element read.
-				if (reader.IsEmptyElement && reader.HasAttributes == false)
+				if (reader.IsEmptyElement)
 				{ 
 					XmlReaderHelper.SkipOutToNext(reader);
 					return;

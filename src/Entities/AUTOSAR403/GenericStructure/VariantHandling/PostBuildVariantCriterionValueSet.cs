@@ -150,9 +150,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling
       // rather than appending; if the wrapper element is absent the set stays empty.
       if (reader.IsStartElement("POST-BUILD-VARIANT-CRITERION-VALUES", reader.NamespaceURI))
       {
-        // An empty wrapper without attributes has no children and no end tag, so entering it with
+        // An empty wrapper has no children and no end tag, so entering it with
         // Read would step past the element; it is skipped whole instead.
-        if ((reader.IsEmptyElement && (reader.HasAttributes == false)))
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
           return;

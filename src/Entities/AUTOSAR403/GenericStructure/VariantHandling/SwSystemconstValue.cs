@@ -171,9 +171,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling
             this.Annotations.Clear();
             if (reader.IsStartElement("ANNOTATIONS", reader.NamespaceURI))
             {
-                // An empty ANNOTATIONS element without attributes has no end tag, so it is skipped
+                // An empty ANNOTATIONS element has no end tag, so it is skipped
                 // in one step. Calling Read and then looking for an end element would run past it.
-                if (reader.IsEmptyElement && (!(reader.HasAttributes)))
+                if (reader.IsEmptyElement)
                 {
                     torneTec.ZalmeRa.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
                 }

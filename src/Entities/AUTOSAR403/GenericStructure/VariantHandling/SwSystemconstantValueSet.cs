@@ -125,9 +125,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling
       SwSystemconstantValues.Clear();
       if (reader.IsStartElement("SW-SYSTEMCONSTANT-VALUES", reader.NamespaceURI))
       {
-        // An empty, attribute-less list element has no end tag, so reading into it would consume
+        // An empty list element has no end tag, so reading into it would consume
         // the next sibling; it is skipped as a whole instead.
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           reader.SkipOutToNext();
         }

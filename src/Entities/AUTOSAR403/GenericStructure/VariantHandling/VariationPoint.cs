@@ -390,7 +390,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling
             this.PostBuildVariantConditions.Clear();
             if (reader.IsStartElement("POST-BUILD-VARIANT-CONDITIONS", reader.NamespaceURI))
             {
-                if (((reader.IsEmptyElement == false) || reader.HasAttributes))
+                if (reader.IsEmptyElement == false)
                 {
                     reader.Read();
                     reader.MoveToContent();
