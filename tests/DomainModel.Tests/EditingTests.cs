@@ -155,6 +155,7 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
 
     [Theory]
     [InlineData("Selector", "nobase", "SW-SYSTEMCONST")]
+    [InlineData("Selector", "nopackage", "SW-SYSTEMCONST")]
     [InlineData("/Demo/Sub/Selector", null, "COLLECTION")]
     [InlineData("/Demo/Sub/Twin", null, "SW-SYSTEMCONST")]
     public void ReferencesWithoutOneFittingTargetStayUnresolvedAndKeepTheirPath(string path, string baseName, string dest)
@@ -164,6 +165,8 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
         IAutosar root = TestModel.Load(project, Packages);
         ((ARPackage)Sub(root)).AddNewElement(typeof(SwSystemconst)).ShortName.Set("Twin");
         ((ARPackage)Sub(root)).AddNewElement(typeof(SwSystemconst)).ShortName.Set("Twin");
+        // A reference base that names no package gives no absolute path.
+        Demo(root).ReferenceBases.AddNew().ShortLabel.Set("nopackage");
         ICollection all = Collection(Demo(root), "All");
 
         all.ElementRefs.Add(path, dest, baseName);

@@ -358,9 +358,14 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         return [];
       }
 
-      // If the base path cannot be worked out the merge gives null, and the absolute-path check in
-      // FindTargetByAbsolutePath then reports it.
-      return FindTargetByAbsolutePath(owner, MergeToAbsolutePath(referenceBase, autosarPath));
+      // If the base path cannot be worked out the merge gives null, and the result is empty.
+      string absolutePath = MergeToAbsolutePath(referenceBase, autosarPath);
+      if (absolutePath == null)
+      {
+        return [];
+      }
+
+      return FindTargetByAbsolutePath(owner, absolutePath);
     }
 
     /// <summary>

@@ -401,8 +401,13 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
             }
 
             // If the base cannot be turned into an absolute path, MergeToAbsolutePath returns null
-            // and FindTargetByAbsolutePath then throws ArgumentException.
-            return FindTargetByAbsolutePath(MergeToAbsolutePath(bases, autosarPath), flush);
+            // and the result is empty.
+            string absolutePath = MergeToAbsolutePath(bases, autosarPath);
+            if (null == absolutePath)
+            {
+                return Enumerable.Empty<IReferrable>();
+            }
+            return FindTargetByAbsolutePath(absolutePath, flush);
         }
 
 
