@@ -767,7 +767,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
                     }
 
                     // delete directly within a dialog, a deep update or for untracked elements
-                    if (Pool.IsDialogOpen() || IsDeepUpdateRunning || !Pool.IsObjectTracked(this))
+                    if (Pool.IsDialogOpen() || IsDeepUpdateRunning || !Pool.IsObjectTracked(element))
                     {
                         element.InternalDelete();
                     }
@@ -1762,6 +1762,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
                 if (child != null && child.Owner != null)
                 {
                     BaseElement owner = child.Owner;
+                    information.Element = owner;
                     information.ElementID = owner.SdId;
 
                     // Object references and child elements are told apart by type. Each returns as
@@ -1899,10 +1900,9 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
                         // entries.
                         if (eventsById.TryGetValue(information.ElementID, out existing))
                         {
-                            // Add and remove entries carry only the owner's id and no Element, so
-                            // an entry first made by a child change takes its Element from a later
-                            // dirty change of the owner. An owner that was never dirty itself
-                            // keeps a null Element, and Dispose skips it.
+                            // Add and remove entries carry the owner's id and the owner as Element.
+                            // An entry that still has no Element takes it from a later change of
+                            // the same element.
                             if (existing.Element == null)
                             {
                                 existing.Element = information.Element;
