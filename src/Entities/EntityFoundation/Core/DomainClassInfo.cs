@@ -299,12 +299,15 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
 			DomainClassInfo result;
 			// On a cache miss, this generates info for every not-yet-registered concrete
 			// BaseElement type in the whole assembly of the type, not just this type.
-			if (!domainInfos.TryGetValue(type, out result))
+			lock (domainInfos)
 			{
-				CreateDomainClasses(new Assembly[] { type.Assembly });
-				// This throws KeyNotFoundException if the type is abstract or not a BaseElement,
-				// since no info is generated for such types.
-				result = domainInfos[type];
+				if (!domainInfos.TryGetValue(type, out result))
+				{
+					CreateDomainClasses(new Assembly[] { type.Assembly });
+					// This throws KeyNotFoundException if the type is abstract or not a BaseElement,
+					// since no info is generated for such types.
+					result = domainInfos[type];
+				}
 			}
 			return result;
 		}
@@ -700,7 +703,10 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
 				{
 					// The descriptors are yielded in the order in which reflection returned the
 					// properties.
-					propertieRetrievalSource.Add(String.Format("yield return currentElement.{0};", property.Name));
+					if (property.GetGetMethod() != null)
+						propertieRetrievalSource.Add(String.Format("yield return currentElement.{0};", property.Name));
+					else
+						propertieRetrievalSource.Add(String.Format("yield return (torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors.IBaseDescriptor)typeof({1}).GetProperty(\"{0}\", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(currentElement, null);", property.Name, property.DeclaringType.FullName.Replace('+', '.')));
 				}
 				StringBuilder source = new StringBuilder();
 				source.AppendLine("protected override System.Collections.Generic.IEnumerable<torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors.IBaseDescriptor> GetDescriptorsInternal(torneTec.ZalmeRa.Entities.EntityFoundation.Core.BaseElement element)");
@@ -709,7 +715,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
 				{
 					// The element is cast to the concrete type. Passing an element of a different
 					// type throws InvalidCastException in the generated code.
-					source.AppendFormat("{0} currentElement = ({0})element;", type.FullName);
+					source.AppendFormat("{0} currentElement = ({0})element;", type.FullName.Replace('+', '.'));
 					foreach (string propertySource in propertieRetrievalSource)
 					{
 						source.AppendLine(propertySource);
