@@ -17,9 +17,9 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
         public static ElementCheckResult IsValueNotNegative<DataType>(DataType value) where DataType : System.IComparable
         {
             // Zero counts as valid, so only values strictly below zero fail. The comparison is
-            // against a boxed int zero, and the result is true when the value sorts at or above
+            // against the zero (default) value of the same type, and the result is true when the value sorts at or above
             // it.
-            return new ElementCheckResult(value.CompareTo(0) >= 0000,
+            return new ElementCheckResult(value.CompareTo(default(DataType)) >= 0000,
                 () => DomainModelMessage.InvalidFloatingPointValueMessage(),
                 () => new InvalidFloatingPointValueException());
         }
