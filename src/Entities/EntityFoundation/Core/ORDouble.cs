@@ -275,9 +275,11 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
         public void OpenAccessEnhancedInitobj() {
 
-			// Resetting the struct clears the state manager reference along with the fields, so it
-			// is saved first and put back afterwards.
+			// Resetting the struct clears the state manager reference, flags and slot offset along
+			// with the fields, so they are saved first and put back afterwards.
 			var saveMgr = OpenAccessEnhancedStateManager;
+			var saveFlags = OpenAccessEnhancedFlags;
+			var saveOffset = OpenAccessEnhancedSlotOffset;
 			if (OpenAccessEnhancedFlags != 0)
 			{
 				// if this struct is part of a dirty object, make sure to mark the whole object dirty, so the user implementation
@@ -285,10 +287,12 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
 				OpenAccessEnhancedMakeDirty(null); 
 			}              
 
-			// After this reset the flags and the slot offset are zero, so later accessor calls
-			// read the local fields directly.
+			// After this reset the fields hold their defaults, while the state manager, flags and
+			// slot offset keep their earlier values.
 			this = default(ORDouble);
 			OpenAccessEnhancedStateManager = saveMgr;
+			OpenAccessEnhancedFlags = saveFlags;
+			OpenAccessEnhancedSlotOffset = saveOffset;
 
         }
 
