@@ -258,17 +258,21 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void OpenAccessEnhancedInitobj()
         {
-            // The state manager is saved before the whole struct is overwritten and then put back.
-            // This keeps the value attached to its owner after the reset.
+            // The state manager, flags and slot offset are saved before the whole struct is
+            // overwritten and then put back. This keeps the value attached to its owner after the reset.
             StateManager stateManager = OpenAccessEnhancedStateManager;
+            short flags = OpenAccessEnhancedFlags;
+            int slotOffset = OpenAccessEnhancedSlotOffset;
             // While tracked, the owner is marked dirty before the reset, so the cleared value is
             // written on the next flush.
             if (OpenAccessEnhancedFlags != 0)
                 OpenAccessEnhancedMakeDirty(null);
-            // This resets dValue to 0 and status to isNULL, along with the flags and the slot
-            // offset.
+            // This resets dValue to 0 and status to isNULL; the state manager, the flags and the
+            // slot offset are put back below.
             this = default(ORFloat);
             OpenAccessEnhancedStateManager = stateManager;
+            OpenAccessEnhancedFlags = flags;
+            OpenAccessEnhancedSlotOffset = slotOffset;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
