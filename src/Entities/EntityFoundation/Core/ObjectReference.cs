@@ -422,7 +422,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
 
 				var possibleTargets = AUTOSARPathHelper.FindTarget (Owner, OriginalArReference, BasePackageName, flush && !BaseElement.Pool.IsDialogOpen ());
 
-				var referrables = possibleTargets as IList<IReferrable> ?? possibleTargets.ToList ();
+				var referrables = possibleTargets as IList<IReferrable> ?? (possibleTargets != null ? possibleTargets.ToList () : null);
 				if (possibleTargets != null && referrables.Any ()) {
 					// More than one match is recorded as ambiguous, and no target is chosen.
 					if (referrables.Count () > 1) {
