@@ -83,9 +83,9 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
 
             if (vt != null)
             {
-                // Boxed value types are compared by reference here, so only the same boxed
-                // instance that was stored matches.
-                value = Content.First(item => item.ValueElement == vt).ArAttribute;
+                // Boxed value types are compared by value equality, so an equal value in a
+                // different box matches.
+                value = Content.First(item => Equals(item.ValueElement, vt)).ArAttribute;
             }
             else
             {
