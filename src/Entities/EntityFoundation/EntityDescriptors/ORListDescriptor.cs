@@ -286,9 +286,14 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
             {
                 return TryRemove(target);
             }
+            ElementCheckResult elementCheckResult = base.Owner.CheckIsWriteable();
+            if (!elementCheckResult)
+            {
+                return elementCheckResult;
+            }
             ARPathExportInformation info = state.ExportInformation;
-            // Otherwise the first entry whose original path matches is removed; this path skips
-            // CheckRemove and always returns Empty.
+            // Otherwise the first entry whose original path matches is removed; this path checks
+            // only writeability and then returns Empty.
             ObjectReference objectReference = List.FirstOrDefault((ObjectReference item) => !string.IsNullOrEmpty(item.OriginalArReference) && item.OriginalArReference.Equals(info.Path));
             if (objectReference != null && List.Remove(objectReference))
             {
