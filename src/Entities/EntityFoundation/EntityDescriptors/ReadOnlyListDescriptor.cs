@@ -61,6 +61,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
             // or remove delegates run.
             DoNotify = true;
             NotificationDescriptors = notificationDescriptors;
+            UpdateNotificationDescriptors();
         }
 
         /// <summary>
@@ -190,8 +191,8 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
             this.notificationDescriptorSet.Clear();
 
             // The notification function is evaluated again against the owner on each rebuild.
-            // Unlike the property descriptor, this constructor never calls this method, so nothing
-            // is tracked until a handler or a subclass triggers a rebuild.
+            // Like the property descriptor, the constructor calls this method once, so tracking
+            // starts as soon as the descriptor is built.
             foreach (var notificationDescriptor in NotificationDescriptors(Owner))
             {
                 var collectionChangedDescriptor = notificationDescriptor as INotifyCollectionChanged;

@@ -56,7 +56,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
             this.NotificationDescriptors = notificationDescriptors;
             this.DoNotify = true;
 
-            // Unlike the list descriptor, this constructor subscribes to the tracked descriptors
+            // Like the list descriptor, this constructor subscribes to the tracked descriptors
             // right away, so DoNotify must be set before this call.
             this.UpdateNotificationDescriptors();
         }
