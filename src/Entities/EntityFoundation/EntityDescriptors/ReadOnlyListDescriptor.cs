@@ -186,8 +186,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
             }
 
             // The HashSet removes duplicate descriptors, so a duplicate returned by the
-            // notification function is added only once. A handler attached twice to the same
-            // duplicate is still removed only once on the next rebuild.
+            // notification function is subscribed and added only once.
             this.notificationDescriptorSet.Clear();
 
             // The notification function is evaluated again against the owner on each rebuild.
@@ -195,6 +194,9 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
             // starts as soon as the descriptor is built.
             foreach (var notificationDescriptor in NotificationDescriptors(Owner))
             {
+                if (this.notificationDescriptorSet.Contains(notificationDescriptor))
+                    continue;
+
                 var collectionChangedDescriptor = notificationDescriptor as INotifyCollectionChanged;
 
                 if (collectionChangedDescriptor != null)

@@ -175,6 +175,9 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
             // HashSet removes duplicate descriptors.
             foreach (var notificationDescriptor in this.NotificationDescriptors(this.Owner))
             {
+                if (!this.notificationDescriptorSet.Add(notificationDescriptor))
+                    continue;
+
                 var collectionChangedDescriptor = notificationDescriptor as INotifyCollectionChanged;
 
                 if (collectionChangedDescriptor != null)
