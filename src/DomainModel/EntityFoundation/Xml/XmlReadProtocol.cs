@@ -165,22 +165,22 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         public void HandleAutosarReference(XElement node, IARSplittableDescriptor descriptor)
         {
             // In import mode references are set directly without tracking which file holds them.
-            var content = XmlReaderHelper.ReadObjectReferenceContent(node, out string orTarget, out string base1, out uint? index, out string key);
+            var content = XmlReaderHelper.ReadObjectReferenceContent(node, out string dest, out string baseName, out uint? index, out string blueprintValue);
 
             if (ImportMode())                              // if we are not in a session => we import => just set the references
             {
                 if (descriptor is IARSplittableListDescriptor splittableList)   // ordered list => just add 
                 {
-                    splittableList.Add(content, orTarget, base1, index, key);
+                    splittableList.Add(content, dest, baseName, index, blueprintValue);
                 }
                 else
                 {
-                    ((IARSplittablePropertyDescriptor)descriptor).TrySet(content, orTarget, base1, index, key);
+                    ((IARSplittablePropertyDescriptor)descriptor).TrySet(content, dest, baseName, index, blueprintValue);
                 }
                 return;
             }
-            // compute the absolute path (which is the correct key) from the orTarget attribute 
-            string absolutePath = AUTOSARPathHelper.GetAbsoluteAUTOSARPath(descriptor.OwningElement, content ,base1);
+            // compute the absolute path (which is the correct key) from the path and the base attribute 
+            string absolutePath = AUTOSARPathHelper.GetAbsoluteAUTOSARPath(descriptor.OwningElement, content ,baseName);
 
             // Check for invalid reference with no target and without proper base
             if (string.IsNullOrEmpty(absolutePath))
@@ -196,11 +196,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
                 Guid orId;
                 if (descriptor is IARSplittableListDescriptor splittableList) // ordered list => just add
                 {
-                    orId = splittableList.Add(content, orTarget, base1, index, key);
+                    orId = splittableList.Add(content, dest, baseName, index, blueprintValue);
                 }
                 else
                 {
-                    ((IARSplittablePropertyDescriptor)descriptor).TrySet(content, orTarget, base1, index, key);
+                    ((IARSplittablePropertyDescriptor)descriptor).TrySet(content, dest, baseName, index, blueprintValue);
                     // A single-valued property holds one reference, so the first entry is the one
                     // just set.
                     descriptor.AddSplitToAutosarProjectFile(descriptor.SplittableAutosarReferences.First(), Partner);
@@ -217,9 +217,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
 
                     // Same path read before in this pass: update only if the attributes differ,
                     // otherwise just record the additional file.
-                    if (state.NotEqualTo(orTarget, base1, index, key))   //we are not exact the same, we just have the same path
+                    if (state.NotEqualTo(dest, baseName, index, blueprintValue))   //we are not exact the same, we just have the same path
                     {
-                        descriptor.BareInternalUpdateAndAddSplit(state, content, orTarget, base1, index, key, Partner);  //update the input
+                        descriptor.BareInternalUpdateAndAddSplit(state, content, dest, baseName, index, blueprintValue, Partner);  //update the input
                     }
                     else
                     {
@@ -231,7 +231,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
                 {
                     // A reference from an earlier state with the same path is overwritten by the
                     // read values and bound to the partner file.
-                    descriptor.BareInternalUpdateAndAddSplit(state, content, orTarget, base1, index, key, Partner);  //update the input
+                    descriptor.BareInternalUpdateAndAddSplit(state, content, dest, baseName, index, blueprintValue, Partner);  //update the input
                 }
             }
         }

@@ -230,7 +230,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData {
                 
                 switch (childElement.Name.LocalName) {
                     case "SDX-REF":
-                        SdxRef.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out string SdxRef_AttributeKey, out string SdxRef_DestType, out uint? SdxRef_AttributeTypeId, out string SdxRef_AttributeSplitKey), SdxRef_AttributeKey, SdxRef_DestType, SdxRef_AttributeTypeId, SdxRef_AttributeSplitKey);
+                        SdxRef.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out string dest, out string baseName, out uint? index, out string blueprintValue), dest, baseName, index, blueprintValue);
                         break;
                     case "SDXF":
                         ((ARObject)this.Sdxf.AddNew(false)).ReadFromXml(childElement, ref atElement, protocol);

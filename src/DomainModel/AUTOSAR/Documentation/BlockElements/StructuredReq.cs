@@ -1299,11 +1299,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 			{
 				foreach(XElement listItemElement in childElement.Elements(childElement.Name.Namespace + "TESTED-ITEM-REF"))
 				{
-					string targetName;
-					string targetPath;
-					uint? targetIndex;
-					string targetTypeName;
-					this.TestedItemRefs.Add(listItemElement.ReadObjectReferenceContent(out targetName, out targetPath, out targetIndex, out targetTypeName), targetName, targetPath, targetIndex, targetTypeName);
+					string dest;
+					string baseName;
+					uint? index;
+					string blueprintValue;
+					this.TestedItemRefs.Add(listItemElement.ReadObjectReferenceContent(out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
 				}
 			}
 

@@ -116,11 +116,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
             {
                 foreach (var xmlPropertyTargetSubElement in xmlPropertyTargetElement.Elements(xmlPropertyTargetElement.Name.Namespace + "TRACE-REF"))
                 {
-                    string referenceType;
-                    string referenceBase;
-                    uint? referenceId;
-                    string referencePath;
-                    TraceRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(xmlPropertyTargetSubElement, out referenceType, out referenceBase, out referenceId, out referencePath), referenceType, referenceBase, referenceId, referencePath);
+                    string dest;
+                    string baseName;
+                    uint? index;
+                    string blueprintValue;
+                    TraceRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(xmlPropertyTargetSubElement, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
                 }
             }
         }

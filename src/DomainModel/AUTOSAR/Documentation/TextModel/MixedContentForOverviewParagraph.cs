@@ -635,11 +635,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                     ((ARObject)this.Ft.AddNew(false)).ReadFromXml(childElement, ref atElement, protocol);
                 break;
                 case "TRACE-REF": 
-                    string tmpRefType_2;
-                    string tmpDest_2;
-                    uint? tmpAtElement_2;
-                    string tmpRefBase_2;
-                    this.TraceRef.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out tmpRefType_2, out tmpDest_2, out tmpAtElement_2, out tmpRefBase_2), tmpRefType_2, tmpDest_2, tmpAtElement_2, tmpRefBase_2);
+                    string dest;
+                    string baseName;
+                    uint? index;
+                    string blueprintValue;
+                    this.TraceRef.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
                 break;
                 case "TT": 
                     ((ARObject)this.Tt.AddNew(false)).ReadFromXml(childElement, ref atElement, protocol);

@@ -345,11 +345,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
                         ((ARObject)Ft.AddNew(false)).ReadFromXml(childElement, ref atElement, protocol);
                         break;
                     case "TRACE-REF":
-                        string refType;
                         string dest;
-                        uint? refAtElement;
-                        string refBase;
-                        TraceRef.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out refType, out dest, out refAtElement, out refBase), refType, dest, refAtElement, refBase);
+                        string baseName;
+                        uint? index;
+                        string blueprintValue;
+                        TraceRef.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
                         break;
                     case "TT":
                         ((ARObject)Tt.AddNew(false)).ReadFromXml(childElement, ref atElement, protocol);

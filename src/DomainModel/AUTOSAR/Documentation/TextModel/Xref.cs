@@ -628,11 +628,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             }
             if((element = node.Element(node.Name.Namespace + "REFERRABLE-REF")) != null)
             {
-                string url;
-                string localID;
-                uint? line;
-                string docUrl;
-                this.ReferrableRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out url, out localID, out line, out docUrl), url, localID, line, docUrl);
+                string dest;
+                string baseName;
+                uint? index;
+                string blueprintValue;
+                this.ReferrableRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
             }
             else if(clearNonSplits && (this.ReferrableRef.Value != null))
             {

@@ -498,12 +498,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
             {
                 foreach (var element in predecessorActionRefsElement.Elements(predecessorActionRefsElement.Name.Namespace + "PREDECESSOR-ACTION-REF"))
                 {
-                    string baseType;
-                    string type;
-                    uint? atId;
-                    string xPath;
+                    string dest;
+                    string baseName;
+                    uint? index;
+                    string blueprintValue;
                     
-                    this.PredecessorActionRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(element, out baseType, out type, out atId, out xPath), baseType, type, atId, xPath);
+                    this.PredecessorActionRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(element, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
                 }
             }
 
@@ -522,12 +522,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
             {
                 foreach (var element in followUpActionRefsElement.Elements(followUpActionRefsElement.Name.Namespace + "FOLLOW-UP-ACTION-REF"))
                 {
-                    string baseType;
-                    string type;
-                    uint? atId;
-                    string xPath;
+                    string dest;
+                    string baseName;
+                    uint? index;
+                    string blueprintValue;
                     
-                    this.FollowUpActionRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(element, out baseType, out type, out atId, out xPath), baseType, type, atId, xPath);
+                    this.FollowUpActionRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(element, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
                 }
             }
 
@@ -629,12 +629,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
             var requiredEnvironmentRefElement = node.Element(node.Name.Namespace + "REQUIRED-ENVIRONMENT-REF");
             if (requiredEnvironmentRefElement != null)
             {
-                string baseType;
-                string type;
-                uint? atId;
-                string xPath;
+                string dest;
+                string baseName;
+                uint? index;
+                string blueprintValue;
                 
-                this.RequiredEnvironmentRef.Set(XmlReaderHelper.ReadObjectReferenceContent(requiredEnvironmentRefElement, out baseType, out type, out atId, out xPath), baseType, type, atId, xPath);
+                this.RequiredEnvironmentRef.Set(XmlReaderHelper.ReadObjectReferenceContent(requiredEnvironmentRefElement, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
             }
             else if (clearNonSplits && this.RequiredEnvironmentRef.Value != null)
             {

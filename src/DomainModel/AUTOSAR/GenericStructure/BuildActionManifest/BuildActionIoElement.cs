@@ -336,7 +336,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
             xElement = node.Element(node.Name.Namespace + "ECUC-DEFINITION-REF");
             if (xElement != null)
             {
-                EcucDefinitionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xElement, out var clazz, out var targetReference, out var index, out var contextReference), clazz, targetReference, index, contextReference);
+                EcucDefinitionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xElement, out var dest, out var baseName, out var index, out var blueprintValue), dest, baseName, index, blueprintValue);
             }
             else if (clearNonSplits && EcucDefinitionRef.Value != null)
             {

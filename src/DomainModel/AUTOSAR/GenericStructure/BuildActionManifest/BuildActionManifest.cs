@@ -479,11 +479,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
       {
         foreach (XElement objectNode in listNode.Elements(listNode.Name.Namespace + "START-ACTION-REF"))
         {
-          string path;
-          string autosarRef;
-          uint? position;
-          string semantics;
-          StartActionRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(objectNode, out path, out autosarRef, out position, out semantics), path, autosarRef, position, semantics);
+          string dest;
+          string baseName;
+          uint? index;
+          string blueprintValue;
+          StartActionRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(objectNode, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
         }
       }
       #endregion START-ACTION-REFS
@@ -496,11 +496,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
       {
         foreach (XElement objectNode in listNode.Elements(listNode.Name.Namespace + "TEAR-DOWN-ACTION-REF"))
         {
-          string path;
-          string autosarRef;
-          uint? position;
-          string semantics;
-          TearDownActionRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(objectNode, out path, out autosarRef, out position, out semantics), path, autosarRef, position, semantics);
+          string dest;
+          string baseName;
+          uint? index;
+          string blueprintValue;
+          TearDownActionRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(objectNode, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
         }
       }
       #endregion TEAR-DOWN-ACTION-REFS
@@ -577,11 +577,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
       {
         foreach (XElement objectNode in listNode.Elements(listNode.Name.Namespace + "DYNAMIC-ACTION-REF"))
         {
-          string path;
-          string autosarRef;
-          uint? position;
-          string semantics;
-          DynamicActionRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(objectNode, out path, out autosarRef, out position, out semantics), path, autosarRef, position, semantics);
+          string dest;
+          string baseName;
+          uint? index;
+          string blueprintValue;
+          DynamicActionRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(objectNode, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
         }
       }
       #endregion DYNAMIC-ACTION-REFS

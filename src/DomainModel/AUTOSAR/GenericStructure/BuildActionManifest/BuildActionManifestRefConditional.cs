@@ -100,11 +100,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             XElement element;
             if ((element = node.Element(node.Name.Namespace + "BUILD-ACTION-MANIFEST-REF")) != null) {
-                string alias;
-                string referenceName;
-                UInt32? line;
-                string xmlPath;
-                this.BuildActionManifestRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out alias, out referenceName, out line, out xmlPath), alias, referenceName, line, xmlPath);
+                string dest;
+                string baseName;
+                UInt32? index;
+                string blueprintValue;
+                this.BuildActionManifestRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
             }
             else if (clearNonSplits && this.BuildActionManifestRef.Value != null) {
                 this.BuildActionManifestRef.Clear();

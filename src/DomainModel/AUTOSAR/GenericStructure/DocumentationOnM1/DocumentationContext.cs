@@ -109,14 +109,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM
                 IdentifiableRef.Set(
                     XmlReaderHelper.ReadObjectReferenceContent(
                         subNode,
-                        out var identifier,
-                        out var baseElementShortName,
-                        out var atPosition,
-                        out var baseElementPath),
-                    identifier, 
-                    baseElementShortName, 
-                    atPosition, 
-                    baseElementPath);
+                        out var dest,
+                        out var baseName,
+                        out var index,
+                        out var blueprintValue),
+                    dest, 
+                    baseName, 
+                    index, 
+                    blueprintValue);
                         
             }
             else if (clearNonSplits && ((IPropertyDescriptor<DocumentationContextSubtypes.IIdentifiableRef>)IdentifiableRef).Value != null)

@@ -490,15 +490,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         return null;
 
       string referencePath;
-      string elementType;
-      string baseOfReference;
-      uint? dest;
-      string id;
+      string dest;
+      string baseName;
+      uint? index;
+      string blueprintValue;
 
-      referencePath = XmlReaderHelper.ReadObjectReferenceContent(node, out elementType,
-        out baseOfReference, out dest, out id);
+      referencePath = XmlReaderHelper.ReadObjectReferenceContent(node, out dest,
+        out baseName, out index, out blueprintValue);
 
-      var resolvedPath = AUTOSARPathHelper.GetAbsoluteAUTOSARPath(this, referencePath, baseOfReference);
+      var resolvedPath = AUTOSARPathHelper.GetAbsoluteAUTOSARPath(this, referencePath, baseName);
 
       if (string.IsNullOrEmpty(resolvedPath))
       {

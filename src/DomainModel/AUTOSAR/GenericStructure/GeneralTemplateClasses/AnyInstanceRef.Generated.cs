@@ -81,17 +81,17 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             XElement localMemberNode;
             foreach ( XElement objectNode in node.Elements( node.Name.Namespace + "CONTEXT-ELEMENT-REF" ) )
             {
-                string space, tag;
+                string dest, baseName;
                 uint? index;
-                string semantics;
-                ContextElementRef.Add(XmlReaderHelper.ReadObjectReferenceContent(objectNode, out space, out tag, out index, out semantics), space, tag, index, semantics);
+                string blueprintValue;
+                ContextElementRef.Add(XmlReaderHelper.ReadObjectReferenceContent(objectNode, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
             }
             if ( ( localMemberNode = node.Element( node.Name.Namespace + "TARGET-REF" ) ) != null )
             {
-                string space, tag;
+                string dest, baseName;
                 uint? index;
-                string semantics;
-                TargetRef.Set(XmlReaderHelper.ReadObjectReferenceContent(localMemberNode, out space, out tag, out index, out semantics), space, tag, index, semantics);
+                string blueprintValue;
+                TargetRef.Set(XmlReaderHelper.ReadObjectReferenceContent(localMemberNode, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
             }
             else if ( clearNonSplits && TargetRef.Value != null ) { TargetRef.Clear( ); }
             if ( ( localMemberNode = node.Element( node.Name.Namespace + "VARIATION-POINT" ) ) != null )

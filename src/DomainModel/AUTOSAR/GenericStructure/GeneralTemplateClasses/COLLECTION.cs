@@ -402,10 +402,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             {
                 foreach (XElement src in element.Elements(element.Name.Namespace + "ELEMENT-REF"))
                 {
-                    string path, id;
-                    uint? line;
-                    string text;
-                    this.ElementRefs.Add(src.ReadObjectReferenceContent(out path, out id, out line, out text), path, id, line, text);
+                    string dest, baseName;
+                    uint? index;
+                    string blueprintValue;
+                    this.ElementRefs.Add(src.ReadObjectReferenceContent(out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
                 }
             }
             if (clearNonSplits)
@@ -414,10 +414,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             {
                 foreach (XElement src in element.Elements(element.Name.Namespace + "SOURCE-ELEMENT-REF"))
                 {
-                    string path, id;
-                    uint? line;
-                    string text;
-                    this.SourceElementRefs.Add(src.ReadObjectReferenceContent(out path, out id, out line, out text), path, id, line, text);
+                    string dest, baseName;
+                    uint? index;
+                    string blueprintValue;
+                    this.SourceElementRefs.Add(src.ReadObjectReferenceContent(out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
                 }
             }
             int count = 0;

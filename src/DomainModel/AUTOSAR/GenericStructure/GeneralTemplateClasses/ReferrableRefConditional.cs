@@ -140,7 +140,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             // survives. It is cleared only when one is set.
             if ((element = node.Element(node.Name.Namespace + "REFERRABLE-REF")) is object)
             {
-                ReferrableRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out string referenceDest, out string referenceBase, out uint? referenceIndex, out string referenceTail), referenceDest, referenceBase, referenceIndex, referenceTail);
+                ReferrableRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out string dest, out string baseName, out uint? index, out string blueprintValue), dest, baseName, index, blueprintValue);
             }
             else if (clearNonSplits && ReferrableRef.Value is object)
             {

@@ -134,11 +134,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
 			XElement subNode;
 			if ((subNode = node.Element(node.Name.Namespace + "IT-REF")) != null)
 			{
-				String referenceString;
-				String autosarFileUrl;
-				uint? atIndex;
-				string explicitGroup;
-				ItRef.Set(XmlReaderHelper.ReadObjectReferenceContent(subNode, out referenceString, out autosarFileUrl, out atIndex, out explicitGroup), referenceString, autosarFileUrl, atIndex, explicitGroup);
+				String dest;
+				String baseName;
+				uint? index;
+				string blueprintValue;
+				ItRef.Set(XmlReaderHelper.ReadObjectReferenceContent(subNode, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
 			}
 			else if (clearNonSplits && ((IPropertyDescriptor<IImpositionTime>)ItRef).Value != null)
 			{
@@ -164,20 +164,20 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
 			{
 				foreach (var entityNode in subNode.Elements(subNode.Name.Namespace + "STD-REF"))
 				{
-					String referenceString;
-					String autosarFileUrl;
-					uint? atIndex;
-					string explicitGroup;
-					StdRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(entityNode, out referenceString, out autosarFileUrl, out atIndex, out explicitGroup), referenceString, autosarFileUrl, atIndex, explicitGroup);
+					String dest;
+					String baseName;
+					uint? index;
+					string blueprintValue;
+					StdRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(entityNode, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
 				}
 			}
 			if ((subNode = node.Element(node.Name.Namespace + "TRACE-REF")) != null)
 			{
-				String referenceString;
-				String autosarFileUrl;
-				uint? atIndex;
-				string explicitGroup;
-				TraceRef.Set(XmlReaderHelper.ReadObjectReferenceContent(subNode, out referenceString, out autosarFileUrl, out atIndex, out explicitGroup), referenceString, autosarFileUrl, atIndex, explicitGroup);
+				String dest;
+				String baseName;
+				uint? index;
+				string blueprintValue;
+				TraceRef.Set(XmlReaderHelper.ReadObjectReferenceContent(subNode, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
 			}
 			else if (clearNonSplits && ((IPropertyDescriptor<ApplicabilityInfoSubtypes.ITraceRef>)TraceRef).Value != null)
 			{

@@ -283,12 +283,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
             }
             if (((node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"USED-IMPOSITION-TIME-DEFINITION-GROUP-REF")) != null))
             {
-                string roleTmp;
-                string uriTmp;
-                System.Nullable<uint> indexTmp;
-                string typeRefTmp;
-                string UsedImpositionTimeDefinitionGroupRefValue = Xml.XmlReaderHelper.ReadObjectReferenceContent(node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"USED-IMPOSITION-TIME-DEFINITION-GROUP-REF"), out roleTmp, out uriTmp, out indexTmp, out typeRefTmp);
-                UsedImpositionTimeDefinitionGroupRef.Set(UsedImpositionTimeDefinitionGroupRefValue, roleTmp, uriTmp, indexTmp, typeRefTmp);
+                string dest;
+                string baseName;
+                System.Nullable<uint> index;
+                string blueprintValue;
+                string UsedImpositionTimeDefinitionGroupRefValue = Xml.XmlReaderHelper.ReadObjectReferenceContent(node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"USED-IMPOSITION-TIME-DEFINITION-GROUP-REF"), out dest, out baseName, out index, out blueprintValue);
+                UsedImpositionTimeDefinitionGroupRef.Set(UsedImpositionTimeDefinitionGroupRefValue, dest, baseName, index, blueprintValue);
             }
             else
             {

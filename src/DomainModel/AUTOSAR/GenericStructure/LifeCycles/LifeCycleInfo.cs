@@ -254,11 +254,11 @@ using System.Xml;
             XElement element;
             if (((element = node.Element(node.Name.Namespace + "LC-OBJECT-REF")) != null))
             {
-                string path;
-                string propertyName;
-                uint? elementIndex;
-                string elementName;
-                this.LcObjectRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out path, out propertyName, out elementIndex, out elementName), path, propertyName, elementIndex, elementName);
+                string dest;
+                string baseName;
+                uint? index;
+                string blueprintValue;
+                this.LcObjectRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
             }
             else if ((clearNonSplits && (this.LcObjectRef.Value != null)))
             {
@@ -266,11 +266,11 @@ using System.Xml;
             }
             if (((element = node.Element(node.Name.Namespace + "LC-STATE-REF")) != null))
             {
-                string path1;
-                string propertyName1;
-                uint? elementIndex1;
-                string elementName1;
-                this.LcStateRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out path1, out propertyName1, out elementIndex1, out elementName1), path1, propertyName1, elementIndex1, elementName1);
+                string dest;
+                string baseName;
+                uint? index;
+                string blueprintValue;
+                this.LcStateRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
             }
             else if ((clearNonSplits && (this.LcStateRef.Value != null)))
             {
@@ -320,11 +320,11 @@ using System.Xml;
             {
                 foreach (XElement refsElement in element.Elements((element.Name.Namespace + "USE-INSTEAD-REF")))
                 {
-                    string path2;
-                    string propertyName2;
-                    uint? elementIndex2;
-                    string elementName2;
-                    this.UseInsteadRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(refsElement, out path2, out propertyName2, out elementIndex2, out elementName2), path2, propertyName2, elementIndex2, elementName2);
+                    string dest;
+                    string baseName;
+                    uint? index;
+                    string blueprintValue;
+                    this.UseInsteadRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(refsElement, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
                 }
             }
         }

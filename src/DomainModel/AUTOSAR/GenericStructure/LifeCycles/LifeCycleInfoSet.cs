@@ -281,8 +281,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles
       if (childNode1 != null)
       {
         DefaultLcStateRef.Set(
-          torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(childNode1, out string basePackageRef, out string targetClassPackageSignature, out uint? contextClassIdOfTarget, out string positionPath),
-          basePackageRef, targetClassPackageSignature, contextClassIdOfTarget, positionPath);
+          torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(childNode1, out string dest, out string baseName, out uint? index, out string blueprintValue),
+          dest, baseName, index, blueprintValue);
       }
       else if (clearNonSplits && DefaultLcStateRef.Value != null)
       {
@@ -348,8 +348,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles
       if (childNode6 != null)
       {
         UsedLifeCycleStateDefinitionGroupRef.Set(
-          torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(childNode6, out string basePackageRef, out string targetClassPackageSignature, out uint? contextClassIdOfTarget, out string positionPath),
-          basePackageRef, targetClassPackageSignature, contextClassIdOfTarget, positionPath);
+          torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(childNode6, out string dest, out string baseName, out uint? index, out string blueprintValue),
+          dest, baseName, index, blueprintValue);
       }
       else if (clearNonSplits && UsedLifeCycleStateDefinitionGroupRef.Value != null)
       {

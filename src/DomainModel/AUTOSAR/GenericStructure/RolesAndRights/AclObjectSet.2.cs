@@ -263,7 +263,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
 			}
 			if ((childElement = node.Element(node.Name.Namespace + "COLLECTION-REF")) != null)
 			{
-				CollectionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childElement, out var dest, out var @base, out var index, out var blueprintValue), dest, @base, index, blueprintValue);
+				CollectionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childElement, out var dest, out var baseName, out var index, out var blueprintValue), dest, baseName, index, blueprintValue);
 			}
 			else if (clearNonSplits && CollectionRef.Value != null)
 			{
@@ -303,7 +303,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
 			{
 				foreach (XElement childNode in listNode.Elements(listNode.Name.Namespace + itemName))
 				{
-					references.Add(XmlReaderHelper.ReadObjectReferenceContent(childNode, out var dest, out var @base, out var index, out var blueprintValue), dest, @base, index, blueprintValue);
+					references.Add(XmlReaderHelper.ReadObjectReferenceContent(childNode, out var dest, out var baseName, out var index, out var blueprintValue), dest, baseName, index, blueprintValue);
 				}
 			}
 		}

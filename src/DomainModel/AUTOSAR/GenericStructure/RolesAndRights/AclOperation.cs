@@ -257,7 +257,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
                 IEnumerable<XElement> _values = absoluteChildNode.Elements(absoluteChildNode.Name.Namespace + "IMPLIED-OPERATION-REF" );
                 foreach( XElement childElement in _values)
                 {
-                    ImpliedOperationRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out var path, out var name, out uint? index, out string baseAttr), path, name, index, baseAttr);
+                    ImpliedOperationRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out var dest, out var baseName, out uint? index, out string blueprintValue), dest, baseName, index, blueprintValue);
                 }
              }
         }

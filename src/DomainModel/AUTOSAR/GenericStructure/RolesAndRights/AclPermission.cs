@@ -497,13 +497,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
             {
                 foreach(XElement subNode in aclObjectRefsValue.Elements(aclObjectRefsValue.Name.Namespace+"ACL-OBJECT-REF") )
                 {
-                    String internalPath;
-                    String refBase;
-                    UInt32? targetMajorVersion;
-                    string targetMinorVersion;
+                    String dest;
+                    String baseName;
+                    UInt32? index;
+                    string blueprintValue;
 
-                    AclObjectRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out internalPath, out refBase, out targetMajorVersion, out targetMinorVersion), 
-                        internalPath, refBase, targetMajorVersion, targetMinorVersion);
+                    AclObjectRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out dest, out baseName, out index, out blueprintValue), 
+                        dest, baseName, index, blueprintValue);
                 }
             }
             if(clearNonSplits)
@@ -513,13 +513,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
             {
                 foreach(XElement subNode in aclOperationRefsValue.Elements(aclOperationRefsValue.Name.Namespace+"ACL-OPERATION-REF") )
                 {
-                    String internalPath;
-                    String refBase;
-                    UInt32? targetMajorVersion;
-                    string targetMinorVersion;
+                    String dest;
+                    String baseName;
+                    UInt32? index;
+                    string blueprintValue;
 
-                    AclOperationRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out internalPath, out refBase, out targetMajorVersion, out targetMinorVersion), 
-                        internalPath, refBase, targetMajorVersion, targetMinorVersion);
+                    AclOperationRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out dest, out baseName, out index, out blueprintValue), 
+                        dest, baseName, index, blueprintValue);
                 }
             }
             if(clearNonSplits)
@@ -529,13 +529,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
             {
                 foreach(XElement subNode in aclRoleRefsValue.Elements(aclRoleRefsValue.Name.Namespace+"ACL-ROLE-REF") )
                 {
-                    String internalPath;
-                    String refBase;
-                    UInt32? targetMajorVersion;
-                    string targetMinorVersion;
+                    String dest;
+                    String baseName;
+                    UInt32? index;
+                    string blueprintValue;
 
-                    AclRoleRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out internalPath, out refBase, out targetMajorVersion, out targetMinorVersion), 
-                        internalPath, refBase, targetMajorVersion, targetMinorVersion);
+                    AclRoleRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out dest, out baseName, out index, out blueprintValue), 
+                        dest, baseName, index, blueprintValue);
                 }
             }
             var aclScopeNode = node.Element(node.Name.Namespace + "ACL-SCOPE");

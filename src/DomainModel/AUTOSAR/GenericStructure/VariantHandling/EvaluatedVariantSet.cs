@@ -220,7 +220,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
 			{
 				foreach (XElement childNode in valueElement.Elements(valueElement.Name.Namespace + "EVALUATED-ELEMENT-REF"))
 				{
-					EvaluatedElementRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childNode, out string fragment, out string targetPath, out uint? targetOccurenceIndex, out string exportScope), fragment, targetPath, targetOccurenceIndex, exportScope);
+					EvaluatedElementRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childNode, out string dest, out string baseName, out uint? index, out string blueprintValue), dest, baseName, index, blueprintValue);
 				}
 			}
 
@@ -233,7 +233,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
 			{
 				foreach (XElement childNode in valueElement.Elements(valueElement.Name.Namespace + "EVALUATED-VARIANT-REF"))
 				{
-					EvaluatedVariantRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childNode, out string fragment, out string targetPath, out uint? targetOccurenceIndex, out string exportScope), fragment, targetPath, targetOccurenceIndex, exportScope);
+					EvaluatedVariantRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childNode, out string dest, out string baseName, out uint? index, out string blueprintValue), dest, baseName, index, blueprintValue);
 				}
 			}
 		}

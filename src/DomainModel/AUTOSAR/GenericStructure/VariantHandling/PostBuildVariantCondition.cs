@@ -144,8 +144,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
             XElement xmlElement;
             if ((xmlElement = node.Element(node.Name.Namespace + "MATCHING-CRITERION-REF")) != null)
             {
-                string refBase, refPath; UInt32? refLine; string refCategory;
-                this.MatchingCriterionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xmlElement, out refBase, out refPath, out refLine, out refCategory), refBase, refPath, refLine, refCategory);
+                string dest, baseName; UInt32? index; string blueprintValue;
+                this.MatchingCriterionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xmlElement, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
             }
             else if (clearNonSplits && this.MatchingCriterionRef.Value != null)
             {

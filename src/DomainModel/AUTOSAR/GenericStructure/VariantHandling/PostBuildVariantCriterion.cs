@@ -121,7 +121,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
             XElement compuMethodRefNode;
             if ((compuMethodRefNode = node.Element(node.Name.Namespace + "COMPU-METHOD-REF")) != null)
             {
-                CompuMethodRef.Set(XmlReaderHelper.ReadObjectReferenceContent(compuMethodRefNode, out var basePackageRef, out var dest, out var contextId, out var positionPath), basePackageRef, dest, contextId, positionPath);
+                CompuMethodRef.Set(XmlReaderHelper.ReadObjectReferenceContent(compuMethodRefNode, out var dest, out var baseName, out var index, out var blueprintValue), dest, baseName, index, blueprintValue);
             }
             else if (clearNonSplits && CompuMethodRef.Value != null)
             {

@@ -163,7 +163,7 @@ public class PostBuildVariantCriterionValue : ARObject, IPostBuildVariantCriteri
 		System.Xml.Linq.XElement xElement;
 		if ((xElement = node.Element(node.Name.Namespace + "VARIANT-CRITERION-REF")) != null)
 		{
-			VariantCriterionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xElement, out var base2, out var itemPath, out var elementId, out var itemPathPresentationString), base2, itemPath, elementId, itemPathPresentationString);
+			VariantCriterionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xElement, out var dest, out var baseName, out var index, out var blueprintValue), dest, baseName, index, blueprintValue);
 		}
 		else if (clearNonSplits && ((IPropertyDescriptor<IPostBuildVariantCriterion>)(object)VariantCriterionRef).Value != null)
 		{

@@ -176,17 +176,17 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
       XElement element;
       if (null != (element = node.Element(node.Name.Namespace + "INCLUDED-VARIANT-REFS")))
         foreach (XElement childElement in element.Elements(element.Name.Namespace + "INCLUDED-VARIANT-REF"))
-          IncludedVariantRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out string location, out string path, out uint? pathId, out string exportId), location, path, pathId, exportId);
+          IncludedVariantRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out string dest, out string baseName, out uint? index, out string blueprintValue), dest, baseName, index, blueprintValue);
       if (clearNonSplits)
         PostBuildVariantCriterionValueSetRefs.Clear();
       if (null != (element = node.Element(node.Name.Namespace + "POST-BUILD-VARIANT-CRITERION-VALUE-SET-REFS")))
         foreach (XElement childElement in element.Elements(element.Name.Namespace + "POST-BUILD-VARIANT-CRITERION-VALUE-SET-REF"))
-          PostBuildVariantCriterionValueSetRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out string location, out string path, out uint? pathId, out string exportId), location, path, pathId, exportId);
+          PostBuildVariantCriterionValueSetRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out string dest, out string baseName, out uint? index, out string blueprintValue), dest, baseName, index, blueprintValue);
       if (clearNonSplits)
         SwSystemconstantValueSetRefs.Clear();
       if (null != (element = node.Element(node.Name.Namespace + "SW-SYSTEMCONSTANT-VALUE-SET-REFS")))
         foreach (XElement childElement in element.Elements(element.Name.Namespace + "SW-SYSTEMCONSTANT-VALUE-SET-REF"))
-          SwSystemconstantValueSetRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out string location, out string path, out uint? pathId, out string exportId), location, path, pathId, exportId);
+          SwSystemconstantValueSetRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out string dest, out string baseName, out uint? index, out string blueprintValue), dest, baseName, index, blueprintValue);
     }
 
     [GeneratedCode("ARXML", "")]

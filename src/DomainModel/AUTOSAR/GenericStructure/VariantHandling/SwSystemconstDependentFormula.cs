@@ -261,9 +261,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
             // Only the literal text is dropped here; references still held by the lists stay in
             // place.
             this.MixedContent.ClearStringContent();
-            string destination;
-            string referenceBase;
-            string identifier;
+            string dest;
+            string baseName;
+            string blueprintValue;
             uint? index;
             // Text nodes and reference elements are read in document order, which rebuilds the
             // interleaving that CreateTextForFormulaParser relies on; any other element name is
@@ -279,10 +279,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
                     switch (element.Name.LocalName)
                     {
                         case "SYSC-STRING-REF":
-                            this.SyscStringRef.Add(XmlReaderHelper.ReadObjectReferenceContent(element, out destination, out referenceBase, out index, out identifier), destination, referenceBase, index, identifier);
+                            this.SyscStringRef.Add(XmlReaderHelper.ReadObjectReferenceContent(element, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
                             break;
                         case "SYSC-REF":
-                            this.SyscRef.Add(XmlReaderHelper.ReadObjectReferenceContent(element, out destination, out referenceBase, out index, out identifier), destination, referenceBase, index, identifier);
+                            this.SyscRef.Add(XmlReaderHelper.ReadObjectReferenceContent(element, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
                             break;
                     }
                 }

@@ -237,11 +237,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
       XElement element;
       if ((element = node.Element(node.Name.Namespace + "SW-SYSTEMCONST-REF")) != null)
       {
-        string uri;
-        string path;
-        uint? id;
-        string targetType;
-        SwSystemconstRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out uri, out path, out id, out targetType), uri, path, id, targetType);
+        string dest;
+        string baseName;
+        uint? referenceIndex;
+        string blueprintValue;
+        SwSystemconstRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out dest, out baseName, out referenceIndex, out blueprintValue), dest, baseName, referenceIndex, blueprintValue);
       }
       else if (clearNonSplits && SwSystemconstRef.Value != null)
       {

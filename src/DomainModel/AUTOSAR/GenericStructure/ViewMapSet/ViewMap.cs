@@ -309,11 +309,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet
       {
         foreach (XElement listItemNode in roleNode.Elements(roleNode.Name.Namespace + "FIRST-ELEMENT-REF"))
         {
-          string targetPath;
-          string targetIdent;
-          uint? lineNumber;
-          string uuid;
-          FirstElementRefs.Add( XmlReaderHelper.ReadObjectReferenceContent(listItemNode, out targetPath, out targetIdent, out lineNumber, out uuid), targetPath, targetIdent, lineNumber, uuid );
+          string dest;
+          string baseName;
+          uint? index;
+          string blueprintValue;
+          FirstElementRefs.Add( XmlReaderHelper.ReadObjectReferenceContent(listItemNode, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue );
         }		
       }
       if (clearNonSplits)
@@ -324,11 +324,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet
       {
         foreach (XElement listItemNode in roleNode.Elements(roleNode.Name.Namespace + "SECOND-ELEMENT-REF"))
         {
-          string targetPath;
-          string targetIdent;
-          uint? lineNumber;
-          string uuid;
-          SecondElementRefs.Add( XmlReaderHelper.ReadObjectReferenceContent(listItemNode, out targetPath, out targetIdent, out lineNumber, out uuid), targetPath, targetIdent, lineNumber, uuid );
+          string dest;
+          string baseName;
+          uint? index;
+          string blueprintValue;
+          SecondElementRefs.Add( XmlReaderHelper.ReadObjectReferenceContent(listItemNode, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue );
         }		
       }
       if ((roleNode = node.Element(node.Name.Namespace + "FIRST-ELEMENT-INSTANCE-IREFS")) != null)

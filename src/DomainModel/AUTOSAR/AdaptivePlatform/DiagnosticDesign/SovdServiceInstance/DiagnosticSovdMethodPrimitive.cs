@@ -142,13 +142,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.DiagnosticDesign
             // depends on clearNonSplits below.
             if ((null != node.Element(node.Name.Namespace + "ACCESS-PERMISSION-REF")))
             {
-                string refType;
-                string objectIdRef;
-                global::System.UInt32? refBase;
-                string source;
-                // Reads the reference's target text plus its type, id, base and source attributes
+                string dest;
+                string baseName;
+                global::System.UInt32? index;
+                string blueprintValue;
+                // Reads the reference's target text plus its dest, base, index and blueprint value attributes
                 // in one call, and stores them all together.
-                this.AccessPermissionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(node.Element(node.Name.Namespace + "ACCESS-PERMISSION-REF"), out refType, out objectIdRef, out refBase, out source), refType, objectIdRef, refBase, source);
+                this.AccessPermissionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(node.Element(node.Name.Namespace + "ACCESS-PERMISSION-REF"), out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
             }
             else
             {

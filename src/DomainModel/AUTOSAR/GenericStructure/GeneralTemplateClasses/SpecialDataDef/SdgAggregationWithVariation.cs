@@ -411,11 +411,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             // Read SUB-SDG-REF property
             if ((child = node.Element(node.Name.Namespace + "SUB-SDG-REF")) != null)
             {
-                string path;
-                string xmlPackageFile;
-                uint? lineNumber;
-                string trackingDescription;
-                SubSdgRef.Set(XmlReaderHelper.ReadObjectReferenceContent(child, out path, out xmlPackageFile, out lineNumber, out trackingDescription), path, xmlPackageFile, lineNumber, trackingDescription);
+                string dest;
+                string baseName;
+                uint? index;
+                string blueprintValue;
+                SubSdgRef.Set(XmlReaderHelper.ReadObjectReferenceContent(child, out dest, out baseName, out index, out blueprintValue), dest, baseName, index, blueprintValue);
             }
             else
             {

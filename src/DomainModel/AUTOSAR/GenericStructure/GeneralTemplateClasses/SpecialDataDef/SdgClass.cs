@@ -406,12 +406,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             }
             if (null != (elem = node.Element(node.Name.Namespace + "SDG-CONSTRAINT-REFS"))) {
                 foreach (XElement childElem in elem.Elements((elem.Name.Namespace + "SDG-CONSTRAINT-REF"))) {
-                    string path;
-                    string view;
-                    uint? position;
-                    string legacyRef;
-                    string uuid = XmlReaderHelper.ReadObjectReferenceContent(childElem, out path, out view, out position, out legacyRef);
-                    this.SdgConstraintRefs.Add(uuid, path, view, position, legacyRef);
+                    string dest;
+                    string baseName;
+                    uint? index;
+                    string blueprintValue;
+                    string referencePath = XmlReaderHelper.ReadObjectReferenceContent(childElem, out dest, out baseName, out index, out blueprintValue);
+                    this.SdgConstraintRefs.Add(referencePath, dest, baseName, index, blueprintValue);
                 }
             }
         }

@@ -275,11 +275,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             if (itemXml != null)
             {
                 DestSdgRef.Set(XmlReaderHelper.ReadObjectReferenceContent(itemXml
-                    ,out string packagePath
-                    ,out string localPath
+                    ,out string dest
+                    ,out string baseName
                     ,out uint? index
-                    ,out string basePath)
-                    ,packagePath, localPath, index, basePath);
+                    ,out string blueprintValue)
+                    ,dest, baseName, index, blueprintValue);
             }
             else if (clearNonSplits)
             {
