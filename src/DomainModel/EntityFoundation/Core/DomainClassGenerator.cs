@@ -32,10 +32,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             string fileNameBase = "torneTec.ZalmeRa.DomainClassInfo";
             // Version and build are part of the file name, so another build never picks up these
             // cache files.
-            string version = DetermineFileName(fileNameBase) + "_" + DetermineAssembliesKey(options.Assemblies);
+            string cacheFileStem = DetermineFileName(fileNameBase) + "_" + DetermineAssembliesKey(options.Assemblies);
             string subDirectory = DetermineDirectory();
-            var cachePathAssembly = System.IO.Path.Combine(subDirectory, version + ".dll");
-            var cachePathDictionary = System.IO.Path.Combine(subDirectory, version + ".dict");
+            var cachePathAssembly = System.IO.Path.Combine(subDirectory, cacheFileStem + ".dll");
+            var cachePathDictionary = System.IO.Path.Combine(subDirectory, cacheFileStem + ".dict");
 
             if (CanLoadExisting(options, cachePathAssembly, cachePathDictionary))
             {
@@ -161,8 +161,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         static string DetermineDirectory()
         {
             var environmentManager = ServiceProvider.TryGetService<IEnvironmentManager>();
-            var aa = environmentManager.ApplicationProgramData;
-            return aa;
+            return environmentManager.ApplicationProgramData;
         }
 
         /// <summary>
@@ -328,13 +327,13 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             assemblies.Add(typeof(System.Drawing.Image).Assembly);
             assemblies.Add(typeof(System.Windows.UIElement).Assembly);
             assemblies.Add(typeof(System.Windows.Controls.Image).Assembly);
-            Dictionary<string, string> assNamToPath = new Dictionary<string, string>();
+            Dictionary<string, string> assemblyNameToPath = new Dictionary<string, string>();
             foreach (var assembly in assemblies)
             {
                 // add top assembly
-                if (!assNamToPath.ContainsKey(assembly.GetName().Name) && !string.IsNullOrEmpty(assembly.Location))
+                if (!assemblyNameToPath.ContainsKey(assembly.GetName().Name) && !string.IsNullOrEmpty(assembly.Location))
                 {
-                    assNamToPath.Add(assembly.GetName().Name, assembly.Location);
+                    assemblyNameToPath.Add(assembly.GetName().Name, assembly.Location);
                 }
 
                 // add all referenced assemblies
@@ -352,16 +351,15 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                         continue;
                     }
 
-                    if (!assNamToPath.ContainsKey(asm.GetName().Name) && !string.IsNullOrEmpty(asm.Location))
+                    if (!assemblyNameToPath.ContainsKey(asm.GetName().Name) && !string.IsNullOrEmpty(asm.Location))
                     {
-                        assNamToPath.Add(asm.GetName().Name, asm.Location);
+                        assemblyNameToPath.Add(asm.GetName().Name, asm.Location);
                     }
                 }
             }
 
 
-            var toAdd = assNamToPath.Values.ToArray();
-            return toAdd;
+            return assemblyNameToPath.Values.ToArray();
         }
     }
 }

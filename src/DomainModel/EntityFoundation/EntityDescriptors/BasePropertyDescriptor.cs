@@ -139,11 +139,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 // True when the committed value is the same instance as the value before the
                 // dialog; the delayed property-changed notification is only queued when a
                 // different instance was committed.
-                bool changed1 = ReferenceEquals(value, Ddc.OriginalElement);
+                bool unchanged = ReferenceEquals(value, Ddc.OriginalElement);
                 // This goes through SetField, so it re-checks write access, updates the
                 // dictionaries and records undo like any other set.
                 SetField(value);
-                if (!changed1 && !Owner.IsDeleted)
+                if (!unchanged && !Owner.IsDeleted)
                 {
                     dc.AddDelayedEvent(new KeyValuePair<IBaseElement, Action>(Owner, delegate
                     {

@@ -639,7 +639,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 		public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
 		{
-			XAttribute subElement;
+			XAttribute attribute;
 
 			base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
 
@@ -647,9 +647,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			#region SI
 			// attribute "SI"
-			if ((subElement = node.Attribute("SI")) != null)
+			if ((attribute = node.Attribute("SI")) != null)
 			{
-				Si.Set((string)subElement);
+				Si.Set((string)attribute);
 			}
 			else if (clearNonSplits)
 			{
@@ -659,9 +659,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			#region VIEW
 			// attribute "VIEW"
-			if ((subElement = node.Attribute("VIEW")) != null)
+			if ((attribute = node.Attribute("VIEW")) != null)
 			{
-				View.Set((string)subElement);
+				View.Set((string)attribute);
 			}
 			else if (clearNonSplits)
 			{
@@ -671,9 +671,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			#region CHAPTER_ENUM_BREAK
 			// attribute "BREAK"
-			if ((subElement = node.Attribute("BREAK")) != null)
+			if ((attribute = node.Attribute("BREAK")) != null)
 			{
-				switch (subElement.Value)
+				switch (attribute.Value)
 				{
 					case "BREAK" : Break_.Set(ChapterEnumBreakEnum.Break); break;
 					case "NO-BREAK" : Break_.Set(ChapterEnumBreakEnum.NoBreak); break;
@@ -687,9 +687,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			#region KEEP_WITH_PREVIOUS_ENUM_
 			// attribute "KEEP-WITH-PREVIOUS"
-			if ((subElement = node.Attribute("KEEP-WITH-PREVIOUS")) != null)
+			if ((attribute = node.Attribute("KEEP-WITH-PREVIOUS")) != null)
 			{
-				switch (subElement.Value)
+				switch (attribute.Value)
 				{
 					case "KEEP" : KeepWithPrevious.Set(KeepWithPreviousEnum.Keep); break;
 					case "NO-KEEP" : KeepWithPrevious.Set(KeepWithPreviousEnum.NoKeep); break;
@@ -703,9 +703,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			#region ColSep
 			// attribute "COLSEP"
-			if ((subElement = node.Attribute("COLSEP")) != null)
+			if ((attribute = node.Attribute("COLSEP")) != null)
 			{
-				Colsep.Set((string)subElement);
+				Colsep.Set((string)attribute);
 			}
 			else if (clearNonSplits)
 			{
@@ -715,9 +715,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			#region FloatEnum
 			// attribute "FLOAT"
-			if ((subElement = node.Attribute("FLOAT")) != null)
+			if ((attribute = node.Attribute("FLOAT")) != null)
 			{
-				switch (subElement.Value)
+				switch (attribute.Value)
 				{
 					case "FLOAT" : Float_.Set(FloatEnum.FLOAT); break;
 					case "NO-FLOAT" : Float_.Set(FloatEnum.NO_FLOAT); break;
@@ -731,9 +731,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			#region FrameEnum
 			// attribute "FRAME"
-			if ((subElement = node.Attribute("FRAME")) != null)
+			if ((attribute = node.Attribute("FRAME")) != null)
 			{
-				switch (subElement.Value)
+				switch (attribute.Value)
 				{
 					case "ALL" : Frame.Set(FrameEnum.All); break;
 					case "BOTTOM" : Frame.Set(FrameEnum.Bottom); break;
@@ -751,9 +751,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			#region HelpEntry
 			// attribute "HELP-ENTRY"
-			if ((subElement = node.Attribute("HELP-ENTRY")) != null)
+			if ((attribute = node.Attribute("HELP-ENTRY")) != null)
 			{
-				HelpEntry.Set((string)subElement);
+				HelpEntry.Set((string)attribute);
 			}
 			else if (clearNonSplits)
 			{
@@ -763,9 +763,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			#region OrientEnum
 			// attribute "ORIENT"
-			if ((subElement = node.Attribute("ORIENT")) != null)
+			if ((attribute = node.Attribute("ORIENT")) != null)
 			{
-				switch (subElement.Value)
+				switch (attribute.Value)
 				{
 					case "LAND" : Orient.Set(OrientEnum.LAND); break;
 					case "PORT" : Orient.Set(OrientEnum.PORT); break;
@@ -779,9 +779,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			#region Pgwide
 			// attribute "PGWIDE"
-			if ((subElement = node.Attribute("PGWIDE")) != null)
+			if ((attribute = node.Attribute("PGWIDE")) != null)
 			{
-				Pgwide.Set((string)subElement);
+				Pgwide.Set((string)attribute);
 			}
 			else if (clearNonSplits)
 			{
@@ -791,9 +791,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			#region RowSep
 			// attribute "ROWSEP"
-			if ((subElement = node.Attribute("ROWSEP")) != null)
+			if ((attribute = node.Attribute("ROWSEP")) != null)
 			{
-				Rowsep.Set((string)subElement);
+				Rowsep.Set((string)attribute);
 			}
 			else if (clearNonSplits)
 			{
@@ -803,9 +803,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
 
 			#region Tabstyle
 			// attribute "TABSTYLE"
-			if ((subElement = node.Attribute("TABSTYLE")) != null)
+			if ((attribute = node.Attribute("TABSTYLE")) != null)
 			{
-				Tabstyle.Set((string)subElement);
+				Tabstyle.Set((string)attribute);
 			}
 			else if (clearNonSplits)
 			{

@@ -153,7 +153,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         {
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
 
-            int g = 0;
+            int fragmentIndex = 0;
             if (node.Attribute("BLUEPRINT-VALUE") is XAttribute attr)
             {
                 ShortNameBlueprintValue.Set((string)attr);
@@ -161,50 +161,50 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             {
             	ShortNameBlueprintValue.Set((string)null);
             }
-            if (node.Attribute("NAME-PATTERN") is XAttribute attr7)
+            if (node.Attribute("NAME-PATTERN") is XAttribute namePatternAttribute)
             {
-                ShortNameNamePattern.Set((string)attr7);
+                ShortNameNamePattern.Set((string)namePatternAttribute);
             } else if (clearNonSplits)
             {
             	ShortNameNamePattern.Set((string)null);
             }
-            if (node.Element(node.Name.Namespace + "SHORT-NAME") is XElement proto)
+            if (node.Element(node.Name.Namespace + "SHORT-NAME") is XElement shortNameNode)
             {
-                if (proto.Attribute("BLUEPRINT-VALUE") is XAttribute attr34)
+                if (shortNameNode.Attribute("BLUEPRINT-VALUE") is XAttribute blueprintValueAttribute)
                 {
-                    ShortNameBlueprintValue.Set((string)attr34);
+                    ShortNameBlueprintValue.Set((string)blueprintValueAttribute);
                 } else if (clearNonSplits)
                 {
                 	ShortNameBlueprintValue.Set((string)null);
                 }
-                if (proto.Attribute("NAME-PATTERN") is XAttribute attr53)
+                if (shortNameNode.Attribute("NAME-PATTERN") is XAttribute shortNameNamePatternAttribute)
                 {
-                    ShortNameNamePattern.Set((string)attr53);
+                    ShortNameNamePattern.Set((string)shortNameNamePatternAttribute);
                 } else if (clearNonSplits)
                 {
                 	ShortNameNamePattern.Set((string)null);
                 }
-                ShortName.Set((proto.Value == string.Empty)?(null):(proto.Value));
+                ShortName.Set((shortNameNode.Value == string.Empty)?(null):(shortNameNode.Value));
             } else if (clearNonSplits)
             {
             	ShortName.Set((string)null);
             }
-            if (node.Element(node.Name.Namespace + "SHORT-NAME-FRAGMENTS") is XElement subNode0)
+            if (node.Element(node.Name.Namespace + "SHORT-NAME-FRAGMENTS") is XElement fragmentsNode)
             {
-                g = clearNonSplits ? 0 : ShortNameFragments.Count;
-			    foreach (var element in subNode0.Elements(subNode0.Name.Namespace + "SHORT-NAME-FRAGMENT"))
+                fragmentIndex = clearNonSplits ? 0 : ShortNameFragments.Count;
+			    foreach (var element in fragmentsNode.Elements(fragmentsNode.Name.Namespace + "SHORT-NAME-FRAGMENT"))
                 {
-                    if (g == ShortNameFragments.Count)
+                    if (fragmentIndex == ShortNameFragments.Count)
                     {
                     	((ARObject)ShortNameFragments.AddNew(false)).ReadFromXml(element, ref atElement, protocol, true);
                     } else {
-                        ((ARObject)ShortNameFragments.ElementAt(g)).ReadFromXml(element, ref atElement, protocol, true);
+                        ((ARObject)ShortNameFragments.ElementAt(fragmentIndex)).ReadFromXml(element, ref atElement, protocol, true);
                     }
-                    g++;
+                    fragmentIndex++;
                 }
                 
             }
-            while ((clearNonSplits && (ShortNameFragments.Count > g)))
+            while ((clearNonSplits && (ShortNameFragments.Count > fragmentIndex)))
             {
                 ShortNameFragments.Last().Delete();
             }
@@ -269,10 +269,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                         {
                             if (!splitKeyList.Contains("SHORT-NAME-FRAGMENTS"))
                             {
-                                XElement proto34;
-                                if ((proto34 = node.Element(node.Name.Namespace + "SHORT-NAME-FRAGMENTS")) != null)
+                                XElement fragmentsNode;
+                                if ((fragmentsNode = node.Element(node.Name.Namespace + "SHORT-NAME-FRAGMENTS")) != null)
                                 {
-                                    return !proto34.IsEmpty;
+                                    return !fragmentsNode.IsEmpty;
                                 }
                             }
 							 return false;
@@ -369,7 +369,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 shortNameDescriptor = shortNameDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!shortNameDescriptor.IsInitialized)
                 {
-                    shortNameDescriptor.Initialize(this, ShortNameStatic, true, true, (value => ElementCheckResultHelper.StringConfirmsPattern(value, "[a-zA-Z][a-zA-Z0-9_]*") & ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 128)));
+                    shortNameDescriptor.Initialize(this, ShortNameStatic, true, true, (value => ElementCheckResultHelper.StringConfirmsPattern(value, "[a-zA-Z][a-zA-Z0-9_]*") & ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, ElementNameHelper.cIdentifierMaximumLength)));
                     
                     ShortNameCustomDescriptor(shortNameDescriptor);
                 }

@@ -178,9 +178,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles
                     int atItem = 0;                    
                     foreach (XElement element in childNode.Elements(childNode.Name.Namespace + "LIFE-CYCLE-STATE"))
                     {
-                        int unused;
+                        int oldIndex;
                         string key = element.Element(element.Name.Namespace + "SHORT-NAME")?.Value;
-                        ARObject subElement = (ARObject) referrables.TryGetByKey(key, out unused); 
+                        ARObject subElement = (ARObject) referrables.TryGetByKey(key, out oldIndex); 
 
                         if (subElement == null)
                         {
@@ -192,11 +192,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles
                         subElement.TouchedByXmlRead = true;
                         subElement.ReadFromXml(element,  ref atElement, protocol);
 
-                        if (!this.LcStates.IsDefaultSorting && (atItem != unused))
+                        if (!this.LcStates.IsDefaultSorting && (atItem != oldIndex))
                         {
                             if ((bool) this.LcStates.TryMove(subElement as LifeCycleState, atItem))
                             {
-                                referrables.Move(unused, atItem);
+                                referrables.Move(oldIndex, atItem);
                             }
                         }
 

@@ -385,30 +385,30 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
         public static string ParseSplitKey(ARObject owner, XElement node )
         {
             string splitKey = string.Empty;
-            string shortNameNode = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;   // Value is null if element not available
-            if(!String.IsNullOrEmpty(shortNameNode))
+            string shortName = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;   // Value is null if element not available
+            if(!String.IsNullOrEmpty(shortName))
             {
-                splitKey = shortNameNode;
+                splitKey = shortName;
             }
-            string variationPointNode = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;   // Value is null if element not available
-            if(!String.IsNullOrEmpty(variationPointNode))
+            string shortLabel = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;   // Value is null if element not available
+            if(!String.IsNullOrEmpty(shortLabel))
             {
-                splitKey = splitKey +  "," + variationPointNode;
+                splitKey = splitKey +  "," + shortLabel;
             }
             return splitKey;
         }
         public override string SplitKey()
         {
             string splitKey = string.Empty;
-            string shortNameNode =  ShortName.Value;
-            if(!String.IsNullOrEmpty(shortNameNode))
+            string shortName =  ShortName.Value;
+            if(!String.IsNullOrEmpty(shortName))
             {
-                splitKey = shortNameNode;
+                splitKey = shortName;
             }
-            string variationPointNode =  VariationPoint.Value?.ShortLabel.Value;
-            if(!String.IsNullOrEmpty(variationPointNode))
+            string shortLabel =  VariationPoint.Value?.ShortLabel.Value;
+            if(!String.IsNullOrEmpty(shortLabel))
             {
-                splitKey = splitKey +  "," + variationPointNode;
+                splitKey = splitKey +  "," + shortLabel;
             }
             return splitKey;
         }

@@ -181,10 +181,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
 
       if (!string.IsNullOrEmpty(sp_Name_value))
         sp_key = sp_Name_value;
-      string decpSpKeyValue1 = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
+      string shortLabel = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
 
-      if (!string.IsNullOrEmpty(decpSpKeyValue1))
-        sp_key += "," + decpSpKeyValue1;
+      if (!string.IsNullOrEmpty(shortLabel))
+        sp_key += "," + shortLabel;
       return sp_key;
     }
 
@@ -194,10 +194,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
 
       if (!string.IsNullOrEmpty((ShortName.Value)))
         sp_key = ShortName.Value;
-      string decpSpKeyValue1 = VariationPoint.Value?.ShortLabel.Value;
+      string shortLabel = VariationPoint.Value?.ShortLabel.Value;
 
-      if (!string.IsNullOrEmpty(decpSpKeyValue1))
-        sp_key += "," + decpSpKeyValue1;
+      if (!string.IsNullOrEmpty(shortLabel))
+        sp_key += "," + shortLabel;
       return sp_key;
     }
 
