@@ -178,7 +178,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements
                 }
             }
 
-            lastElementReadIndex = clearNonSplits ? 0 : (int)this.L2.Count;
+            lastElementReadIndex = clearNonSplits ? 0 : this.L2.Count;
             foreach (var node2 in node.Elements(node.Name.Namespace + "L-2"))
             {
                 if (this.L2.Count == (uint)lastElementReadIndex)

@@ -134,7 +134,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
 				XAttribute attr;
 				if((attr = node.Attribute("L")) != null)
 				{
-					string val = (string)attr.Value;
+					string val = attr.Value;
 					switch(val)
 					{
 						case "AA":

@@ -496,7 +496,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel
             }
             #endregion
             #region L5
-            var i = clearNonSplits ? 0 : (int) this.L5.Count;
+            var i = clearNonSplits ? 0 : this.L5.Count;
             foreach (XElement childNode in node.Elements(node.Name.Namespace + "L-5"))
             {
                 if (this.L5.Count == i)

@@ -228,11 +228,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             // parse all element sets
             int ApplicabilityInfosCount = 0;
-            System.Xml.Linq.XElement ApplicabilityInfosNode = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"APPLICABILITY-INFOS");
+            System.Xml.Linq.XElement ApplicabilityInfosNode = node.Element(node.Name.Namespace+"APPLICABILITY-INFOS");
             if ((ApplicabilityInfosNode != null))
             {
                 ApplicabilityInfosCount = (clearNonSplits ? 0 : ApplicabilityInfos.Count);
-                foreach (System.Xml.Linq.XElement childNode in ApplicabilityInfosNode.Elements(((System.Xml.Linq.XNamespace)(ApplicabilityInfosNode.Name.Namespace))+"APPLICABILITY-INFO"))
+                foreach (System.Xml.Linq.XElement childNode in ApplicabilityInfosNode.Elements(ApplicabilityInfosNode.Name.Namespace+"APPLICABILITY-INFO"))
                 {
                     if ((ApplicabilityInfos.Count == ApplicabilityInfosCount))
                     {
@@ -249,15 +249,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
             {
                 ((IBaseElement)(ApplicabilityInfos.Last())).Delete();
             }
-            if (((node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"APPLIED-STANDARDS")) != null))
+            if (((node.Element(node.Name.Namespace+"APPLIED-STANDARDS")) != null))
             {
                 Xml.ReferrablesDictionary AppliedStandardsDict;
                 AppliedStandardsDict = Xml.ReferrablesDictionary.InitializeReferrable(AppliedStandards);
                 int index = 0;
                 int AppliedStandardsChildIdx;
-                foreach (System.Xml.Linq.XElement childNode in node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"APPLIED-STANDARDS").Elements(((System.Xml.Linq.XNamespace)(node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"APPLIED-STANDARDS").Name.Namespace))+"APPLIED-STANDARD"))
+                foreach (System.Xml.Linq.XElement childNode in node.Element(node.Name.Namespace+"APPLIED-STANDARDS").Elements(node.Element(node.Name.Namespace+"APPLIED-STANDARDS").Name.Namespace+"APPLIED-STANDARD"))
                 {
-                    ARObject AppliedStandardsChild = AppliedStandardsDict.TryGetByKey(childNode.Element(((System.Xml.Linq.XNamespace)(childNode.Name.Namespace))+"SHORT-NAME")?.Value, out AppliedStandardsChildIdx);
+                    ARObject AppliedStandardsChild = AppliedStandardsDict.TryGetByKey(childNode.Element(childNode.Name.Namespace+"SHORT-NAME")?.Value, out AppliedStandardsChildIdx);
                     if ((AppliedStandardsChild == null))
                     {
                         AppliedStandardsChild = ((ARObject)(AppliedStandards.AddNew(false)));
@@ -281,13 +281,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
             {
                 Xml.XmlReaderHelper.DeleteUntouched(AppliedStandards, true);
             }
-            if (((node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"USED-IMPOSITION-TIME-DEFINITION-GROUP-REF")) != null))
+            if (((node.Element(node.Name.Namespace+"USED-IMPOSITION-TIME-DEFINITION-GROUP-REF")) != null))
             {
                 string dest;
                 string baseName;
                 System.Nullable<uint> index;
                 string blueprintValue;
-                string UsedImpositionTimeDefinitionGroupRefValue = Xml.XmlReaderHelper.ReadObjectReferenceContent(node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"USED-IMPOSITION-TIME-DEFINITION-GROUP-REF"), out dest, out baseName, out index, out blueprintValue);
+                string UsedImpositionTimeDefinitionGroupRefValue = Xml.XmlReaderHelper.ReadObjectReferenceContent(node.Element(node.Name.Namespace+"USED-IMPOSITION-TIME-DEFINITION-GROUP-REF"), out dest, out baseName, out index, out blueprintValue);
                 UsedImpositionTimeDefinitionGroupRef.Set(UsedImpositionTimeDefinitionGroupRefValue, dest, baseName, index, blueprintValue);
             }
             else
@@ -387,19 +387,19 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
                 return true;
             }
             if (((splitKeyList.Contains("APPLICABILITY-INFOS") == false) 
-                        && ((node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"APPLICABILITY-INFOS") != null) 
-                        && (node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"APPLICABILITY-INFOS").IsEmpty == false))))
+                        && ((node.Element(node.Name.Namespace+"APPLICABILITY-INFOS") != null) 
+                        && (node.Element(node.Name.Namespace+"APPLICABILITY-INFOS").IsEmpty == false))))
             {
                 return true;
             }
             if (((splitKeyList.Contains("APPLIED-STANDARDS") == false) 
-                        && ((node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"APPLIED-STANDARDS") != null) 
-                        && (node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"APPLIED-STANDARDS").IsEmpty == false))))
+                        && ((node.Element(node.Name.Namespace+"APPLIED-STANDARDS") != null) 
+                        && (node.Element(node.Name.Namespace+"APPLIED-STANDARDS").IsEmpty == false))))
             {
                 return true;
             }
             if (((splitKeyList.Contains("USED-IMPOSITION-TIME-DEFINITION-GROUP-REF") == false) 
-                        && (node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"USED-IMPOSITION-TIME-DEFINITION-GROUP-REF") != null)))
+                        && (node.Element(node.Name.Namespace+"USED-IMPOSITION-TIME-DEFINITION-GROUP-REF") != null)))
             {
                 return true;
             }
@@ -434,12 +434,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
         {
             string splitKeyString = string.Empty;
             string splitKeyTmp;
-            splitKeyTmp = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"SHORT-NAME")?.Value?.ToString();
+            splitKeyTmp = node.Element(node.Name.Namespace+"SHORT-NAME")?.Value;
             if ((string.IsNullOrEmpty(splitKeyTmp) == false))
             {
                 splitKeyString = splitKeyTmp;
             }
-            splitKeyTmp = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"VARIATION-POINT")?.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace))+"SHORT-LABEL")?.Value?.ToString();
+            splitKeyTmp = node.Element(node.Name.Namespace+"VARIATION-POINT")?.Element(node.Name.Namespace+"SHORT-LABEL")?.Value;
             if ((string.IsNullOrEmpty(splitKeyTmp) == false))
             {
                 splitKeyString = (splitKeyString + ("," + splitKeyTmp));
@@ -454,12 +454,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes
         {
             string splitKeyString = string.Empty;
             string splitKeyTmp;
-            splitKeyTmp = ShortName.Value?.ToString();
+            splitKeyTmp = ShortName.Value;
             if ((string.IsNullOrEmpty(splitKeyTmp) == false))
             {
                 splitKeyString = splitKeyTmp;
             }
-            splitKeyTmp = VariationPoint.Value?.ShortLabel.Value?.ToString();
+            splitKeyTmp = VariationPoint.Value?.ShortLabel.Value;
             if ((string.IsNullOrEmpty(splitKeyTmp) == false))
             {
                 splitKeyString = (splitKeyString + ("," + splitKeyTmp));

@@ -764,15 +764,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights
         {
             string splitKey = string.Empty;
             {
-                var _shortNameString = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
-                var _shortName = _shortNameString;
-                if (!string.IsNullOrEmpty(_shortNameString))
+                var _shortName = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
+                if (!string.IsNullOrEmpty(_shortName))
                     splitKey = _shortName;
             }
             {
-                var _shortLabelString = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
-                var _shortLabel = _shortLabelString;
-                if (!string.IsNullOrEmpty(_shortLabelString))
+                var _shortLabel = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
+                if (!string.IsNullOrEmpty(_shortLabel))
                     splitKey = splitKey + "," + _shortLabel;
             }
             return splitKey;
