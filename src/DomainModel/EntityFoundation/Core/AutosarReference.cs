@@ -176,7 +176,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             // segments separated by '/', each a letter followed by up to 127 letters, digits or
             // underscores, with an optional leading '/'. For example "/Pkg/Swc_1" passes and
             // "Pkg//X" fails.
-            BaseElement.EvaluateResultForException(ElementCheckResultHelper.IsStringShorterThanSpecificLimit(autosarPath, 4000));
+            BaseElement.EvaluateResultForException(ElementCheckResultHelper.IsStringShorterThanSpecificLimit(autosarPath, BaseElement.DBColumnSizeNormal));
             BaseElement.EvaluateResultForException(ElementCheckResultHelper.StringConfirmsPattern(autosarPath, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"));
 
             if (id == Guid.Empty)

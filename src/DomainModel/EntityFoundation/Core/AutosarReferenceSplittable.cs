@@ -196,7 +196,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             // The path is limited in length and must match slash-separated identifiers: each
             // segment starts with a letter and has at most 128 characters, for example
             // "/Pkg/Comp_1".
-            BaseElement.EvaluateResultForException(ElementCheckResultHelper.IsStringShorterThanSpecificLimit(autosarPath, 4000));
+            BaseElement.EvaluateResultForException(ElementCheckResultHelper.IsStringShorterThanSpecificLimit(autosarPath, BaseElement.DBColumnSizeNormal));
             BaseElement.EvaluateResultForException(ElementCheckResultHelper.StringConfirmsPattern(autosarPath, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"));
 
             if (id == Guid.Empty)

@@ -235,7 +235,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
                 this.shortLabelDescriptor = this.shortLabelDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!this.shortLabelDescriptor.IsInitialized)
                 {
-                    this.shortLabelDescriptor.Initialize(this, ValueSpecification.ShortLabelStatic, true, false, value => ElementCheckResultHelper.StringConfirmsPattern(value, "([a-zA-Z][a-zA-Z0-9_]*)?") & ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 128));
+                    this.shortLabelDescriptor.Initialize(this, ValueSpecification.ShortLabelStatic, true, false, value => ElementCheckResultHelper.StringConfirmsPattern(value, "([a-zA-Z][a-zA-Z0-9_]*)?") & ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, ElementNameHelper.cIdentifierMaximumLength));
                 }
                 
                 return this.shortLabelDescriptor;

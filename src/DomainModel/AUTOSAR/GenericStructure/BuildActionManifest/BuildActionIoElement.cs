@@ -273,7 +273,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
                 roleDescriptor = roleDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!roleDescriptor.IsInitialized)
                 {
-                    roleDescriptor.Initialize(this, RoleStatic, true, false, value => ElementCheckResultHelper.StringConfirmsPattern(value, "([a-zA-Z][a-zA-Z0-9_]*)?") && ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 128));
+                    roleDescriptor.Initialize(this, RoleStatic, true, false, value => ElementCheckResultHelper.StringConfirmsPattern(value, "([a-zA-Z][a-zA-Z0-9_]*)?") && ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, ElementNameHelper.cIdentifierMaximumLength));
                 }
 
                 return roleDescriptor;

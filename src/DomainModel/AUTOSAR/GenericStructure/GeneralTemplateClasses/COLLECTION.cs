@@ -206,7 +206,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 {
                     this.elementRoleDescriptor.Initialize(this, ElementRoleStatic, true, false, new Func<string, ElementCheckResult>(value => 
                         {
-                            return ElementCheckResultHelper.StringConfirmsPattern(value, "([a-zA-Z][a-zA-Z0-9_]*)?") & ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 128);
+                            return ElementCheckResultHelper.StringConfirmsPattern(value, "([a-zA-Z][a-zA-Z0-9_]*)?") & ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, ElementNameHelper.cIdentifierMaximumLength);
                         }));
                 }
                 return this.elementRoleDescriptor;

@@ -268,7 +268,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         private ElementCheckResult AddCustomStringAttributeCheck(CustomStringAttribute customStringAttribute)
         {
             DoAssert.IfArgumentNull(customStringAttribute, "customStringAttribute");
-            ElementCheckResult result = ElementCheckResultHelper.IsStringShorterThanSpecificLimit(customStringAttribute.Name, 4000);
+            ElementCheckResult result = ElementCheckResultHelper.IsStringShorterThanSpecificLimit(customStringAttribute.Name, DBColumnSizeNormal);
             if (!(bool)result)
             {
                 return result;
@@ -380,7 +380,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         private ElementCheckResult AddCustomFileAttributeCheck(CustomFileAttribute customFileAttribute)
         {
             DoAssert.IfArgumentNull(customFileAttribute, "customFileAttribute");
-            ElementCheckResult result = ElementCheckResultHelper.IsStringShorterThanSpecificLimit(customFileAttribute.Name, 4000);
+            ElementCheckResult result = ElementCheckResultHelper.IsStringShorterThanSpecificLimit(customFileAttribute.Name, DBColumnSizeNormal);
             if (!(bool)result)
             {
                 return result;
@@ -504,7 +504,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         public ElementCheckResult IsValidNameForCustomAttribute(string value)
         {
             ElementCheckResult result = ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKEN)?");
-            return result && ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 4000);
+            return result && ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, DBColumnSizeNormal);
         }
 
         protected override void InitializeAfterDeepCopy(ICopyProtocol copyProtocol)

@@ -60,7 +60,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 {
                     this.shortLabelDescriptor.Initialize(this, ShortLabelStatic, true, true, new Func<string, ElementCheckResult>(value =>
                         {
-                            return ElementCheckResultHelper.StringConfirmsPattern(value, "[a-zA-Z]([a-zA-Z0-9]|_[a-zA-Z0-9])*_?") & ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 128);
+                            return ElementCheckResultHelper.StringConfirmsPattern(value, "[a-zA-Z]([a-zA-Z0-9]|_[a-zA-Z0-9])*_?") & ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, ElementNameHelper.cIdentifierMaximumLength);
                         }));
                 }
                 return this.shortLabelDescriptor;

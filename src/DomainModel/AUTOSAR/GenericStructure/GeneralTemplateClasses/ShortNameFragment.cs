@@ -152,7 +152,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                     // Fragment values are validated against an identifier pattern whose whole
                     // group is optional, so an empty value matches. The value is also checked
                     // against a length limit of 128.
-                    fragmentDescriptor.Initialize(this, FragmentStatic, true, true, value => ElementCheckResultHelper.StringConfirmsPattern(value, "([a-zA-Z][a-zA-Z0-9_]*)?") && ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 128));
+                    fragmentDescriptor.Initialize(this, FragmentStatic, true, true, value => ElementCheckResultHelper.StringConfirmsPattern(value, "([a-zA-Z][a-zA-Z0-9_]*)?") && ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, ElementNameHelper.cIdentifierMaximumLength));
                 }
                 return fragmentDescriptor;
             }            

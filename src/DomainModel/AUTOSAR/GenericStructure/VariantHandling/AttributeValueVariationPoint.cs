@@ -138,7 +138,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
                 {
                     shortLabelDescriptor.Initialize(this, ShortLabelStatic, true, false,
                         (string value) => torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, "([a-zA-Z]([a-zA-Z0-9]|_[a-zA-Z0-9])*_?)?") 
-                        & torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 128));
+                        & torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementNameHelper.cIdentifierMaximumLength));
                 }
                 return shortLabelDescriptor;
             }

@@ -124,7 +124,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
                         return result;
                      }
 
-                     return result & ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 128);
+                     return result & ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, ElementNameHelper.cIdentifierMaximumLength);
                   });
             }
             return shortLabelDescriptor;

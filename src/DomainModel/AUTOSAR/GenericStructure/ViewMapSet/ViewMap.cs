@@ -144,7 +144,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet
         {
           roleDescriptor.Initialize(this, RoleStatic, checkSet: 
             value => (ElementCheckResultHelper.StringConfirmsPattern(value, @"([a-zA-Z][a-zA-Z0-9_]*)?") && 
-                ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 128))
+                ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, ElementNameHelper.cIdentifierMaximumLength))
           );
         }
 

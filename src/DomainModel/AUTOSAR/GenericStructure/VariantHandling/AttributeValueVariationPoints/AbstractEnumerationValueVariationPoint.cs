@@ -60,7 +60,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.
             return ElementCheckResultHelper.StringConfirmsPattern
               (value, "([a-zA-Z][a-zA-Z0-9_]*)?") &
             ElementCheckResultHelper.IsStringShorterThanSpecificLimit
-              (value, 128);
+              (value, ElementNameHelper.cIdentifierMaximumLength);
           }/*keep*/);
         }
         return this.base_Descriptor;
