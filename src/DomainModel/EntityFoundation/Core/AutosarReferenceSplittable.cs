@@ -175,7 +175,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// <param name="index">The optional index of the array element within the encapsulating object</param>
         /// <param name="blueprintValue">Blueprint value for the reference</param>
         /// <param name="neverResolve">Define if the reference shall never be resolved even if the target exists</param>
-        /// <param name="forceResolve">Define if the reference shall become resolved even if this is not permitted by dest</param>
+        /// <param name="forceResolve">if set to <c>true</c> resolve will not be delayed.</param>
         /// <param name="id">Optional ID</param>
         /// <param name="autosarProjectFiles">Optional AutosarProjectFiles of the reference</param>
         /// <returns>The new AUTOSAR reference.</returns>
