@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.Core.UndoRedo;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
@@ -309,6 +310,44 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
         }
 
         Assert.Equal(expected, selector.ShortName.Value);
+      }
+    }
+
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void SettingTheStoredChildAgainKeepsItRegistered(bool inDialog)
+    {
+      using (var project = new Project())
+      {
+        IARPackage demo = Demo(TestModel.Load(project, Packages));
+        IAdminData adminData = demo.AdminData.SetNew();
+        // SetField is protected; no public setter stores an existing instance again.
+        MethodInfo setField = demo.AdminData.GetType().GetMethod("SetField", BindingFlags.Instance | BindingFlags.NonPublic);
+        Action assertRegistered = () =>
+        {
+          Assert.Same(adminData, project.GetObject<IAdminData>(adminData.SdId));
+          Assert.Contains(adminData, project.QueryElements<IAdminData>());
+        };
+
+        if (inDialog)
+        {
+          using (IDialogContainer dialog = ((BaseElement)demo).OpenDialog())
+          {
+            // Sets the container value over itself.
+            setField.Invoke(demo.AdminData, new object[] { adminData });
+            assertRegistered();
+            // The commit stores the unchanged value over the field.
+            dialog.CommitDialog = true;
+          }
+        }
+        else
+        {
+          setField.Invoke(demo.AdminData, new object[] { adminData });
+        }
+
+        Assert.Same(adminData, demo.AdminData.Value);
+        assertRegistered();
       }
     }
 

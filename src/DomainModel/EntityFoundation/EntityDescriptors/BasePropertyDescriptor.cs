@@ -234,17 +234,17 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 TPropertyType oldValue = Ddc.GetValue();
                 Ddc.SetValue(DialogContainer.GetActualContainer(), value);
 
-                // The new value is added before the old one is removed, so a value that is set
-                // again over itself ends up removed.
-                BaseElement.AddElementToDictionaries(value, true, false, true);
+                // The old value is removed before the new one is added, so a value that is set
+                // again over itself stays registered.
                 BaseElement.RemoveElementFromDictionaries(oldValue);
+                BaseElement.AddElementToDictionaries(value, true, false, true);
 
                 return;
             }
             TPropertyType old = Field;
             Field = value;
-            BaseElement.AddElementToDictionaries(value, true, false, true);
             BaseElement.RemoveElementFromDictionaries(old);
+            BaseElement.AddElementToDictionaries(value, true, false, true);
 
             // The undo command stores the old value; running it calls SilentSet, which records the
             // value it replaces as the redo step.
@@ -289,8 +289,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             // Undo and redo bypass the write check, the container and notifications. Subclasses
             // can adapt the restored value through PrepareSilentSetElement.
             Field = PrepareSilentSetElement(value);
-            // Here the old value is removed before the new one is added, unlike in SetField, so
-            // restoring the same instance keeps it in the dictionaries.
+            // As in SetField, the old value is removed before the new one is added, so restoring
+            // the same instance keeps it in the dictionaries.
             BaseElement.RemoveElementFromDictionaries(oldValue);
             BaseElement.AddElementToDictionaries(value, true, false, true);
 
