@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Specialized;
 using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Xml;
 using System.Xml.Linq;
+using torneTec.ZalmeRa.Core.UndoRedo;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
@@ -11,9 +13,11 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Filter;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ModelRestrictionTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.SpecialDataDef;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using Xunit;
 
@@ -119,6 +123,76 @@ namespace torneTec.ZalmeRa.DomainModel.Tests
 
         XElement written = XElement.Parse(TestModel.Write(root));
         Assert.Equal(XElement.Parse(TestModel.Arxml(SdgDefPackage)).ToString(SaveOptions.DisableFormatting), written.ToString(SaveOptions.DisableFormatting));
+      }
+    }
+
+    private static IPrimitiveListDescriptor<FullBindingTimeEnum> ModeBindingTimes(IAutosar root)
+    {
+      return root.ArPackages.Single().Elements.OfType<ISdgDef>().Single().SdgClasses.First()
+        .Attributes.OfType<ISdgPrimitiveAttributeWithVariation>().Single().ValidBindingTimes;
+    }
+
+    [Fact]
+    public void RemovingAValueMissingFromAPrimitiveListChangesNothingAndReportsFalse()
+    {
+      using (var project = new Project())
+      {
+        IAutosar root = TestModel.Load(project, SdgDefPackage);
+        IPrimitiveListDescriptor<FullBindingTimeEnum> times = ModeBindingTimes(root);
+        int changes = 0;
+        ((INotifyCollectionChanged)times).CollectionChanged += (sender, e) => changes++;
+
+        Assert.True(times.TryRemove(FullBindingTimeEnum.LinkTime).IsValid);
+        Assert.False(times.Remove(FullBindingTimeEnum.LinkTime));
+        Assert.Equal(0, changes);
+        Assert.Equal(new[] { FullBindingTimeEnum.SystemDesignTime, FullBindingTimeEnum.PostBuild }, times);
+
+        Assert.True(times.Remove(FullBindingTimeEnum.PostBuild));
+        Assert.Equal(1, changes);
+        Assert.Equal(new[] { FullBindingTimeEnum.SystemDesignTime }, times);
+      }
+    }
+
+    [Fact]
+    public void UndoAndRedoOfAddingADuplicateToAPrimitiveListKeepTheOrder()
+    {
+      using (var project = new Project())
+      {
+        IAutosar root = TestModel.Load(project, SdgDefPackage);
+        IPrimitiveListDescriptor<FullBindingTimeEnum> times = ModeBindingTimes(root);
+        FullBindingTimeEnum design = FullBindingTimeEnum.SystemDesignTime, post = FullBindingTimeEnum.PostBuild, link = FullBindingTimeEnum.LinkTime;
+        UndoRedoManager.Instance.Clear();
+        UndoRedoManager.DoTracking = true;
+        try
+        {
+          times.Add(link);
+          times.Add(design);
+
+          Assert.True(UndoRedoManager.Instance.Undo());
+          Assert.Equal(new[] { design, post, link }, times);
+          Assert.True(UndoRedoManager.Instance.Redo());
+          Assert.Equal(new[] { design, post, link, design }, times);
+
+          // Removing the first of two equal values: redo after undo removes that one again.
+          Assert.True(times.Remove(design));
+          Assert.True(UndoRedoManager.Instance.Undo());
+          Assert.Equal(new[] { design, post, link, design }, times);
+          Assert.True(UndoRedoManager.Instance.Redo());
+          Assert.Equal(new[] { post, link, design }, times);
+
+          Assert.True(UndoRedoManager.Instance.Undo());
+          Assert.True(UndoRedoManager.Instance.Undo());
+          Assert.True(UndoRedoManager.Instance.Undo());
+          Assert.Equal(new[] { design, post }, times);
+          Assert.True(UndoRedoManager.Instance.Redo());
+          Assert.True(UndoRedoManager.Instance.Redo());
+          Assert.Equal(new[] { design, post, link, design }, times);
+        }
+        finally
+        {
+          UndoRedoManager.DoTracking = false;
+          UndoRedoManager.Instance.Clear();
+        }
       }
     }
 

@@ -307,9 +307,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 List.Add(item);
                 if (UndoRedoManager.DoTracking && !UndoRedoManager.IsUndoRedoTrackingIgnored)
                 {
-                    // Adding is undone by removing the item. Undo is recorded only for live edits,
+                    // Adding is undone by removing the value at the index it was appended at, so an
+                    // equal value earlier in the list stays. Undo is recorded only for live edits,
                     // because dialog edits are recorded as a whole on commit.
-                    var undoCommand = new RemoveCommand(this, item);
+                    var undoCommand = new RemoveCommand(this, item, List.Count - 1);
                     UndoRedoManager.Instance.AddCommand(new UndoRedoCommand(undoCommand));
                 }
             }
@@ -323,7 +324,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         {
             List.Insert(index, item);
             if (redoCommand != null)
-                redoCommand.AddRedoAction(new RemoveCommand(this, item));
+                redoCommand.AddRedoAction(new RemoveCommand(this, item, index));
         }
 
         /// <summary>
@@ -360,13 +361,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         }
 
         /// <summary>
-        /// Removes the first equal item. Its index is captured first so that redo can put it back
-        /// at the same position.
+        /// Removes the value at the recorded index, not the first equal one, so duplicates keep
+        /// their order. Redo puts it back at the same index.
         /// </summary>
-        private void SilentRemove(TValueType item, IUndoRedoCommand redoCommand)
+        private void SilentRemove(TValueType item, int index, IUndoRedoCommand redoCommand)
         {
-            var index = List.IndexOf(item);
-            List.Remove(item);
+            List.RemoveAt(index);
             if (redoCommand != null)
                 redoCommand.AddRedoAction(new AddCommand(this, item, index));
         }
@@ -601,17 +601,17 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// Removes the specified item.
         /// </summary>
         /// <param name="item">The item.</param>
-        /// <returns><c>true</c> if the item was successfully removed from the
-        /// list, otherwise <c>false</c>.</returns>
+        /// <returns>The check result. A value that is not in the list is left alone and the
+        /// passing check result is returned, as in the other list descriptors.</returns>
         public virtual ElementCheckResult TryRemove(TValueType item)
         {
             var result = CheckRemove(item);
             if (!result)
                 return result;
 
-            // The return value of RemoveFromList is ignored. The Remove notification and the
-            // mixed-content removal are raised even when the item was not in the list.
-            RemoveFromList(item);
+            // Nothing is notified and mixed content is not touched unless a value was removed.
+            if (!RemoveFromList(item))
+                return result;
             this.Owner.NotifyCollectionChanged(this, NotifyCollectionChangedAction.Remove, item, true);
             if(IsMixedContent)
                 GetMixedContentDescriptor().RemoveContent(item, PropertyName);
@@ -620,9 +620,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 
         public bool Remove(TValueType item)
         {
-            // The check result is converted to a bool by EvaluateResultForException, which is
-            // expected to throw on failure.
-            return (bool)BaseElement.EvaluateResultForException(TryRemove(item));
+            // A failed check throws. Otherwise the result tells whether the value was in the list,
+            // as in CalculatedListDescriptor, because TryRemove passes for a missing value too.
+            var contained = Contains(item);
+            BaseElement.EvaluateResultForException(TryRemove(item));
+            return contained;
         }
 
         public ElementCheckResult CheckClear()
@@ -942,13 +944,13 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         {
             public void Run(IUndoRedoCommand redoCommand)
             {
-                Decriptor.SilentRemove(Value, redoCommand);
+                Decriptor.SilentRemove(Value, Index, redoCommand);
             }
 
             /// <summary>
-            /// Index 0 is not used, because SilentRemove finds the item by value.
+            /// Index is the position of the value to remove, where it was added.
             /// </summary>
-            internal RemoveCommand(PrimitiveListDescriptor<TValueType> decriptor, TValueType redoValue) : base(decriptor, redoValue, 0)
+            internal RemoveCommand(PrimitiveListDescriptor<TValueType> decriptor, TValueType redoValue, int index) : base(decriptor, redoValue, index)
             {
             }
         }

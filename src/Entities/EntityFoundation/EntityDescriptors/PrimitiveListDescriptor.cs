@@ -119,9 +119,9 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors {
             ElementCheckResult ret = CheckRemove(item);
             // Order is list change, then notification, then mixed content; listeners therefore see
             // the list already updated but the mixed content not yet.
-            if (ret) {
-                // IList.Remove does nothing for a missing value, yet the Remove notification and
-                // the mixed-content removal still follow.
+            // A value that is not in the list is left alone, with no notification and no
+            // mixed-content change; the passing check result is still returned.
+            if (ret && this.List.Contains(item)) {
                 this.List.Remove(item);
                 Owner.NotifyCollectionChanged(this, NotifyCollectionChangedAction.Remove, item, true);
                 if (this.IsMixedContent) {
@@ -132,9 +132,11 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors {
         }
 
         public Boolean Remove(TValueType item) {
-            // Unlike TryRemove, a failed check here is turned into a result by
-            // EvaluateResultForException rather than returned as is.
-            return BaseElement.EvaluateResultForException(TryRemove(item));
+            // A failed check throws. Otherwise the result tells whether the value was in the list,
+            // because TryRemove passes for a missing value too.
+            bool contained = this.List.Contains(item);
+            BaseElement.EvaluateResultForException(TryRemove(item));
+            return contained;
         }
 
         ElementCheckResult IPrimitiveListDescriptor.CheckAdd(object item) {
