@@ -207,12 +207,12 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.BlockElements
     {
       base.ReadFromXml(reader, header);
       torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject element;
+      int preSorting = 0;
       // Runs only while the reader sits on a DEF-ITEM start element in the current namespace, so
       // no items leaves the existing list untouched.
       while (reader.IsStartElement("DEF-ITEM", reader.NamespaceURI))
       {
         torneTec.ZalmeRa.Entities.EntityFoundation.Xml.IdentifiableHeader itemHeader = torneTec.ZalmeRa.Entities.EntityFoundation.Xml.XmlReaderHelper.ReadIdentifiableHeader(reader);
-        int preSorting = 0;
         if ((itemHeader != null))
         {
           int index;
